@@ -1,0 +1,515 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.Ax.Xpp;
+    using Microsoft.Dynamics.AX.XppExecutionTraces;
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    
+    
+    [Serializable]
+    [CompilerTypeAttribute(CompilerElementType.Table)]
+    [DebuggerTypeProxyAttribute(typeof(DLWPCEInvoicePaymentMethodDebuggerProxy))]
+    public class DLWPCEInvoicePaymentMethod : Common
+    {
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_DLWPCEInvoicePaymentMethodId;
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_PaymentMethod_ID;
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_Description_ID;
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_IdxPaymentMethod_Idx_ID;
+        
+        public static XppPrePostDelegate ?shouldThrowExceptionOnZeroDeletePreHandler;
+        
+        public static XppPrePostDelegate ?shouldThrowExceptionOnZeroDeletePostHandler;
+        
+        public static XppPrePostDelegate ?findPreHandler;
+        
+        public static XppPrePostDelegate ?findPostHandler;
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private Dictionary<string, Stack<int>> cocErrorStackCounts;
+        
+        public DLWPCEInvoicePaymentMethod() : 
+                base(__k_DLWPCEInvoicePaymentMethodId)
+        {
+        }
+        
+        [GeneratedCodeAttribute("xppc", "7.0.0.0")]
+        static DLWPCEInvoicePaymentMethod()
+        {
+            try
+            {
+                __k_DLWPCEInvoicePaymentMethodId = PredefinedFunctions.Tablename2id("DLWPCEInvoicePaymentMethod");
+                ReflectionCallHelper.InitializeXppType("DLWPCEInvoicePaymentMethod");
+                __k_PaymentMethod_ID = PredefinedFunctions.Fieldname2id(__k_DLWPCEInvoicePaymentMethodId, "PaymentMethod");
+                __k_Description_ID = PredefinedFunctions.Fieldname2id(__k_DLWPCEInvoicePaymentMethodId, "Description");
+                __k_IdxPaymentMethod_Idx_ID = PredefinedFunctions.Indexname2id(__k_DLWPCEInvoicePaymentMethodId, "IdxPaymentMethod");
+            }
+            catch (Exception _en_a4)
+            {
+                throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", _en_a4);
+            }
+        }
+        
+        public DLWPCEInvoicePaymentMethod(int cursor) : 
+                base(cursor)
+        {
+        }
+
+        public DLWPCEInvoicePaymentMethod(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor cursor) : 
+                base(cursor)
+        {
+        }        
+
+        public override Common makeRecord()
+        {
+            return new DLWPCEInvoicePaymentMethod();
+        }
+        
+        public string PaymentMethod
+        {
+            get
+            {
+                return ((string)(Field(__k_PaymentMethod_ID)));
+            }
+            set
+            {
+                FieldSet(value, __k_PaymentMethod_ID);
+            }
+        }
+        
+        public string Description
+        {
+            get
+            {
+                return ((string)(Field(__k_Description_ID)));
+            }
+            set
+            {
+                FieldSet(value, __k_Description_ID);
+            }
+        }
+        
+        public override int __tablehandle()
+        {
+            return __k_DLWPCEInvoicePaymentMethodId;
+        }
+        
+        public DLWPCEInvoicePaymentMethod orig()
+        {
+            Common origCommon = (Common)(base.orig());
+            DLWPCEInvoicePaymentMethod ret;
+            if ((origCommon.GetType() != typeof(Common)))
+            {
+                ret = ((DLWPCEInvoicePaymentMethod)(origCommon.GetMapTable()))
+                ;
+            }
+            else
+            {
+                ret = new DLWPCEInvoicePaymentMethod();
+                ret.SetNullCursor();
+            }
+            return ret;
+        }
+        
+        public DLWPCEInvoicePaymentMethod data()
+        {
+            Common dataCommon = base.data();
+            DLWPCEInvoicePaymentMethod data;
+            if ((dataCommon.GetType() != typeof(Common)))
+            {
+                data = ((DLWPCEInvoicePaymentMethod)(dataCommon.GetMapTable()));
+            }
+            else
+            {
+                data = new DLWPCEInvoicePaymentMethod();
+                data.SetNullCursor();
+            }
+            return data;
+        }
+        
+        public DLWPCEInvoicePaymentMethod data(Common _cursor)
+        {
+            Common dataCommon = base.data(_cursor);
+            DLWPCEInvoicePaymentMethod data;
+            if ((dataCommon.GetType() != typeof(Common)))
+            {
+                data = ((DLWPCEInvoicePaymentMethod)(dataCommon.GetMapTable()));
+            }
+            else
+            {
+                data = new DLWPCEInvoicePaymentMethod();
+                data.SetNullCursor();
+            }
+            return data;
+        }
+
+        [DebuggerHidden()]
+        public override bool shouldThrowExceptionOnZeroDelete()
+        {
+            if ((DLWPCEInvoicePaymentMethod.DLWPCEInvoicePaymentMethodCoCHelper.shouldThrowExceptionOnZeroDeleteList.Count > 0))
+            {
+                Stack<int> ?_en_a5 = null;
+                try
+                {
+                    _en_a5 = this.getCocErrorStackCount("shouldThrowExceptionOnZeroDelete");
+                    _en_a5.Push(0);
+                    return DLWPCEInvoicePaymentMethod.DLWPCEInvoicePaymentMethodCoCHelper.callShouldThrowExceptionOnZeroDelete(this);
+                }
+                finally
+                {
+                    _en_a5!.Pop();
+                    if ((_en_a5.Count <= 0))
+                    {
+                        this.removeCocErrorStackCount("shouldThrowExceptionOnZeroDelete");
+                    }
+                }
+            }
+            return this.shouldThrowExceptionOnZeroDeleteImpl();
+        }
+        
+        public bool shouldThrowExceptionOnZeroDeleteImpl()
+        {
+            XppPrePostArgs _fn_a3 = null;
+            bool _p_pop0 = false;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter
+                    ("xppSource://Source/BRALERIXPeppolConnector\\AxTable_DLWPCEInvoicePaymentMethod.xpp"
+                    + "", "Dynamics.AX.Application.DLWPCEInvoicePaymentMethod::shouldThrowExceptionOnZer"
+                    + "oDelete", 10U);
+                _p_pop0 = ManagedSessionState.EnterPublisherScope("table:DLWPCEInvoicePaymentMethod.shouldThrowExceptionOnZeroDelete"
+                    , 1, "ixsalio");
+                if (shouldThrowExceptionOnZeroDeletePreHandler is not null || shouldThrowExceptionOnZeroDeletePostHandler is not null)
+                {
+                    _fn_a3 = new XppPrePostArgs(this);
+                    if (shouldThrowExceptionOnZeroDeletePreHandler is not null)
+                    {
+                        shouldThrowExceptionOnZeroDeletePreHandler(_fn_a3);
+                    }
+                }
+
+                bool ret = true;
+                if (shouldThrowExceptionOnZeroDeletePostHandler is not null)
+                {
+                    _fn_a3.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    _fn_a3.setReturnValue(ret);
+                    shouldThrowExceptionOnZeroDeletePostHandler(_fn_a3);
+                    ret = CastHelper.ToBoolean(_fn_a3.getReturnValue());
+                }
+
+                return ret;
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit
+                    ("xppSource://Source/BRALERIXPeppolConnector\\AxTable_DLWPCEInvoicePaymentMethod.xpp"
+                    + "", "Dynamics.AX.Application.DLWPCEInvoicePaymentMethod::shouldThrowExceptionOnZer"
+                    + "oDelete", 10U);
+                if (_p_pop0)
+                {
+                    ManagedSessionState.LeavePublisherScope("table:DLWPCEInvoicePaymentMethod.shouldThrowExceptionOnZeroDelete"
+                        , 1, "ixsalio");
+                }
+            }
+        }
+        
+        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+        [OptionalParameterGeneratedMethodAttribute()]
+        [DebuggerHidden()]
+        public static DLWPCEInvoicePaymentMethod find([In] string _paymentMethod, [In] bool _forUpdate, [In] [DefaultParameterValueAttribute(true)] bool _useLegacyVersion)
+        {
+            if (_useLegacyVersion)
+            {
+                _forUpdate = false;
+            }
+
+            if ((DLWPCEInvoicePaymentMethod.DLWPCEInvoicePaymentMethodCoCHelper.findList.Count > 0))
+            {
+                try
+                {
+                    if (((DLWPCEInvoicePaymentMethod.getFindCocErrorStackCount()) is null))
+                    {
+                        DLWPCEInvoicePaymentMethod.setFindCocErrorStackCount(new Stack<int>());
+                    }
+
+                    DLWPCEInvoicePaymentMethod.getFindCocErrorStackCount().Push(0);
+                    return DLWPCEInvoicePaymentMethod.DLWPCEInvoicePaymentMethodCoCHelper.callFind(null
+                        , _paymentMethod, _forUpdate, _useLegacyVersion);
+                }
+                finally
+                {
+                    DLWPCEInvoicePaymentMethod.getFindCocErrorStackCount()!.Pop();
+                    if ((DLWPCEInvoicePaymentMethod.getFindCocErrorStackCount().Count <= 0))
+                    {
+                        DLWPCEInvoicePaymentMethod.setFindCocErrorStackCount(null);
+                    }
+                }
+            }
+            return DLWPCEInvoicePaymentMethod.findImpl(_paymentMethod, _forUpdate, _useLegacyVersion);
+        }
+        
+        [DebuggerHidden()]
+        public static DLWPCEInvoicePaymentMethod find([In] string _paymentMethod)
+        {
+            bool _en_a21 = false;
+            return DLWPCEInvoicePaymentMethod.find(_paymentMethod, _en_a21, true);
+        }
+        
+        [DebuggerHidden()]
+        public static DLWPCEInvoicePaymentMethod find([In] string _paymentMethod, [In] bool _forUpdate)
+        {
+            return DLWPCEInvoicePaymentMethod.find(_paymentMethod, _forUpdate, false);
+        }
+        
+        public static DLWPCEInvoicePaymentMethod findImpl([In] string _paymentMethod, [In] bool _forUpdate, [In] [DefaultParameterValueAttribute(true)] bool _useLegacyVersion)
+        {
+            XppPrePostArgs _fn_a4 = null;
+            bool _p_pop0 = false;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter
+                    ("xppSource://Source/BRALERIXPeppolConnector\\AxTable_DLWPCEInvoicePaymentMethod.xpp"
+                    + "", "Dynamics.AX.Application.DLWPCEInvoicePaymentMethod::find", 25U);
+                _p_pop0 = ManagedSessionState.EnterPublisherScope("table:DLWPCEInvoicePaymentMethod.find"
+                    , 1, "ixsalio");
+                if (DLWPCEInvoicePaymentMethod.findPreHandler is not null || DLWPCEInvoicePaymentMethod.findPostHandler is not null)
+                {
+                    _fn_a4 = new XppPrePostArgs((object)null);
+                    if (DLWPCEInvoicePaymentMethod.findPreHandler is not null)
+                    {
+                        _fn_a4.addArg("_paymentMethod", EdtHelper.GetEdtStringTruncated(_paymentMethod, "DLWPCEInvoicePaymentMethodType"
+                            ));
+                        _fn_a4.addArg("_forUpdate", _forUpdate);
+                        DLWPCEInvoicePaymentMethod.findPreHandler(_fn_a4);
+                        _paymentMethod = CastHelper.ObjectToString(_fn_a4.getArg("_paymentMethod"));
+                        _forUpdate = CastHelper.ToBoolean(_fn_a4.getArg("_forUpdate"));
+                    }
+                }
+
+                DLWPCEInvoicePaymentMethod paymentMethod = new DLWPCEInvoicePaymentMethod();
+                _paymentMethod = EdtHelper.GetEdtStringTruncated(_paymentMethod, "DLWPCEInvoicePaymentMethodType");
+                if (_forUpdate)
+                {
+                    paymentMethod.selectForUpdate(_forUpdate);
+                }
+
+                paymentMethod.Find(paymentMethod.__tablehandle());
+                paymentMethod.FirstOnly();
+                DLWPCEInvoicePaymentMethod _en_a22 = paymentMethod;
+                PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)_en_a22, DLWPCEInvoicePaymentMethod.__k_PaymentMethod_ID), (exprNode)new valueNode(_paymentMethod), Operator.Equal), paymentMethod);
+                paymentMethod.EndFind();
+                DLWPCEInvoicePaymentMethod ret = paymentMethod;
+
+                if (DLWPCEInvoicePaymentMethod.findPostHandler is not null)
+                {
+                    _fn_a4.setArg("_paymentMethod", _paymentMethod);
+                    _fn_a4.setArg("_forUpdate", _forUpdate);
+                    _fn_a4.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    _fn_a4.setReturnValue(ret);
+                    DLWPCEInvoicePaymentMethod.findPostHandler(_fn_a4);
+                    if (CastHelper.ObjectToCommon(_fn_a4.getReturnValue()) is Common _fn_a5 && _fn_a5.GetType() != typeof(Common))
+                    {
+                        ret = (DLWPCEInvoicePaymentMethod)_fn_a5.GetMapTable();
+                    }
+                    else
+                    {
+                        ret = new DLWPCEInvoicePaymentMethod();
+                        ret.SetNullCursor();
+                    }
+                }
+
+                return ret;
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit
+                    ("xppSource://Source/BRALERIXPeppolConnector\\AxTable_DLWPCEInvoicePaymentMethod.xpp"
+                    + "", "Dynamics.AX.Application.DLWPCEInvoicePaymentMethod::find", 25U);
+                if (_p_pop0)
+                {
+                    ManagedSessionState.LeavePublisherScope("table:DLWPCEInvoicePaymentMethod.find"
+                        , 1, "ixsalio");
+                }
+            }
+        }
+        
+        private Stack<int> getCocErrorStackCount(string key)
+        {
+            if ((this.cocErrorStackCounts is null))
+            {
+                this.cocErrorStackCounts = new Dictionary<string, Stack<int>>();
+            }
+
+            Stack<int> ret;
+            if (this.cocErrorStackCounts.TryGetValue(key, out ret))
+            {
+                return ret;
+            }
+
+            ret = new Stack<int>();
+            this.cocErrorStackCounts.Add(key, ret);
+            return ret;
+        }
+        
+        private void removeCocErrorStackCount(string key)
+        {
+            this.cocErrorStackCounts.Remove(key);
+        }
+        
+        [SpecialNameAttribute()]
+        public static Stack<int> getFindCocErrorStackCount()
+        {
+            return ((Stack<int>)(XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(DLWPCEInvoicePaymentMethod).TypeHandle.Value.ToInt64(), 1))));
+        }
+        
+        [SpecialNameAttribute()]
+        public static void setFindCocErrorStackCount(Stack<int> key)
+        {
+            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(DLWPCEInvoicePaymentMethod).TypeHandle.Value.ToInt64(), 1), key);
+        }
+
+        #region "Debugger support"
+
+        [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
+        internal object __Extensions { get => ((object)(ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(DLWPCEInvoicePaymentMethod), this))); }
+        
+        #endregion   
+        
+        public class DLWPCEInvoicePaymentMethodCoCHelper
+        {
+            public static List<ShouldThrowExceptionOnZeroDeleteDelegate> shouldThrowExceptionOnZeroDeleteList = new List<ShouldThrowExceptionOnZeroDeleteDelegate>(4);
+            
+            public static List<Type> shouldThrowExceptionOnZeroDeleteTypeList = new List<Type>(4);
+            
+            public static List<FindDelegate> findList = new List<FindDelegate>(4);
+            
+            [DebuggerHidden()]
+            public static bool callShouldThrowExceptionOnZeroDelete(DLWPCEInvoicePaymentMethod instance)
+            {
+                Stack<int> errorStackCount = instance.getCocErrorStackCount("shouldThrowExceptionOnZeroDelete");
+                Stack<int> localErrorStackCount13 = errorStackCount;
+                if (((errorStackCount is not null) && (DLWPCEInvoicePaymentMethod.DLWPCEInvoicePaymentMethodCoCHelper.shouldThrowExceptionOnZeroDeleteList is not null) && errorStackCount.Count != 0))
+                {
+                    int index;
+                    if (((index = errorStackCount.Peek()) < DLWPCEInvoicePaymentMethod.DLWPCEInvoicePaymentMethodCoCHelper.shouldThrowExceptionOnZeroDeleteList.Count))
+                    {
+                        while ((index < DLWPCEInvoicePaymentMethod.DLWPCEInvoicePaymentMethodCoCHelper.shouldThrowExceptionOnZeroDeleteTypeList.Count))
+                        {
+                            if ((instance.GetType().Equals(DLWPCEInvoicePaymentMethod.DLWPCEInvoicePaymentMethodCoCHelper.shouldThrowExceptionOnZeroDeleteTypeList[index]) || instance.GetType().IsSubclassOf(DLWPCEInvoicePaymentMethod.DLWPCEInvoicePaymentMethodCoCHelper.shouldThrowExceptionOnZeroDeleteTypeList[index])))
+                            {
+                                break;
+                            }
+
+                            index++;
+                        }
+
+                        if ((index < DLWPCEInvoicePaymentMethod.DLWPCEInvoicePaymentMethodCoCHelper.shouldThrowExceptionOnZeroDeleteList.Count))
+                        {
+                            ShouldThrowExceptionOnZeroDeleteDelegate handler = DLWPCEInvoicePaymentMethod.DLWPCEInvoicePaymentMethodCoCHelper.shouldThrowExceptionOnZeroDeleteList[index];
+                            DLWPCEInvoicePaymentMethod thisArg = instance;
+                            Stack<int> _en_a30 = localErrorStackCount13;
+                            _en_a30.Pop();
+                            _en_a30.Push(index + 1);
+                            return handler.Invoke(thisArg);
+                        }
+
+                        localErrorStackCount13.Pop();
+                        localErrorStackCount13.Push(index);
+                    }
+                }
+
+                return instance.shouldThrowExceptionOnZeroDeleteImpl();
+            }
+            
+            [DebuggerHidden()]
+            public static DLWPCEInvoicePaymentMethod callFind(DLWPCEInvoicePaymentMethod instance, string arg0, bool arg1, bool _useLegacyVersion)
+            {
+                Stack<int> errorStackCount = DLWPCEInvoicePaymentMethod.getFindCocErrorStackCount();
+                Stack<int> localErrorStackCount14 = errorStackCount;
+                if (((errorStackCount is not null) && (DLWPCEInvoicePaymentMethod.DLWPCEInvoicePaymentMethodCoCHelper.findList is not null) && errorStackCount.Count != 0))
+                {
+                    int index;
+                    if (((index = errorStackCount.Peek()) < DLWPCEInvoicePaymentMethod.DLWPCEInvoicePaymentMethodCoCHelper.findList.Count))
+                    {
+                        FindDelegate handler = DLWPCEInvoicePaymentMethod.DLWPCEInvoicePaymentMethodCoCHelper.findList[index];
+                        string paramArg0 = arg0;
+                        bool paramArg1 = arg1;
+                        Stack<int> _en_a31 = localErrorStackCount14;
+                        _en_a31.Pop();
+                        _en_a31.Push(index + 1);
+                        return handler.Invoke(paramArg0, paramArg1);
+                    }
+                }
+
+                return DLWPCEInvoicePaymentMethod.findImpl(arg0, arg1, _useLegacyVersion);
+            }
+        }
+        
+        public delegate DLWPCEInvoicePaymentMethod FindDelegate(string p0, bool p1);
+        
+        public delegate bool ShouldThrowExceptionOnZeroDeleteDelegate(DLWPCEInvoicePaymentMethod p0);
+        
+        public class DLWPCEInvoicePaymentMethodDebuggerProxy
+        {
+            private DLWPCEInvoicePaymentMethod debuggedObject;
+            
+            public DLWPCEInvoicePaymentMethodDebuggerProxy(DLWPCEInvoicePaymentMethod debuggedObject)
+            {
+                this.debuggedObject = debuggedObject;
+            }
+            
+            public string PaymentMethod
+            {
+                get
+                {
+                    return ((string)(debuggedObject.GetDebuggerDisplay("PaymentMethod")));
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("PaymentMethod", value);
+                }
+            }
+            
+            public string Description
+            {
+                get
+                {
+                    return ((string)(debuggedObject.GetDebuggerDisplay("Description")));
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("Description", value);
+                }
+            }
+            
+            public object Base_Fields
+            {
+                get
+                {
+                    TableSystemFields ret = new TableSystemFields(debuggedObject);
+                    return ret;
+                }
+            }
+            
+            public object Extension_Fields
+            {
+                get
+                {
+                    TableExtensionFields ret = new TableExtensionFields(debuggedObject);
+                    return ret;
+                }
+            }
+        }
+    }
+}

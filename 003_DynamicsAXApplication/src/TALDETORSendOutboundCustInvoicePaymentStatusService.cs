@@ -1,0 +1,537 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.Ax.Xpp;
+    using Microsoft.Dynamics.AX.XppExecutionTraces;
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Collections.Generic;
+    using System.Diagnostics;
+    using System.Runtime.InteropServices;
+
+    public class TALDETORSendOutboundCustInvoicePaymentStatusService : SysOperationServiceBase
+    {
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_TALDETORSendOutboundCustInvoicePaymentStatusServiceId;
+        public static XppPrePostDelegate axp;
+        public static XppPrePostDelegate axq;
+        public static XppPrePostDelegate axr;
+        public static XppPrePostDelegate axs;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private Dictionary<string, Stack<int>> callStacks;
+
+        [DebuggerHidden]
+        public TALDETORSendOutboundCustInvoicePaymentStatusService()
+        {
+        }
+
+        [GeneratedCode("xppc", "7.0.0.0")]
+        static TALDETORSendOutboundCustInvoicePaymentStatusService()
+        {
+            try
+            {
+                ReflectionCallHelper.InitializeXppType("TALDETORSendOutboundCustInvoicePaymentStatusService");
+                __k_TALDETORSendOutboundCustInvoicePaymentStatusServiceId = PredefinedFunctions.ClassName2Id("TALDETORSendOutboundCustInvoicePaymentStatusService");
+            }
+            catch (Exception ex)
+            {
+                throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", ex);
+            }
+        }
+
+        public override int handle()
+        {
+            return __k_TALDETORSendOutboundCustInvoicePaymentStatusServiceId;
+        }
+
+        [DebuggerHidden]
+        public virtual void process([In] TALDETORSendOutboundCustInvoicePaymentStatusDataContract _contract)
+        {
+            if (TALDETORSendOutboundCustInvoicePaymentStatusServiceCoCHelper.processList.Count > 0)
+            {
+                Stack<int> stack = null;
+                try
+                {
+                    stack = getCallStack("process");
+                    stack.Push(0);
+                    TALDETORSendOutboundCustInvoicePaymentStatusServiceCoCHelper.bul(this, _contract);
+                }
+                finally
+                {
+                    stack.Pop();
+                    if (stack.Count == 0)
+                    {
+                        removeCallStack("process");
+                    }
+                }
+            }
+            else
+            {
+                axu(_contract);
+            }
+        }
+
+        public void axu([In] TALDETORSendOutboundCustInvoicePaymentStatusDataContract _contract)
+        {
+            bool publisherScopeEntered = false;
+            XppPrePostArgs prePostArgs = default(XppPrePostArgs);
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXPeppolConnector\\AxClass_TALDETORSendOutboundCustInvoicePaymentStatusService.xpp", "Dynamics.AX.Application.TALDETORSendOutboundCustInvoicePaymentStatusService::process", 39u);
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:TALDETORSendOutboundCustInvoicePaymentStatusService.process", 1, "ixsalio");
+                if (axp != null || axq != null)
+                {
+                    prePostArgs = new XppPrePostArgs(this);
+                    if (axp != null)
+                    {
+                        prePostArgs.addArg("_contract", _contract);
+                        axp(prePostArgs);
+                        _contract = (TALDETORSendOutboundCustInvoicePaymentStatusDataContract)prePostArgs.getArg("_contract");
+                    }
+                }
+                DLWCLicenseChecker.check(TALDETORConstants.PackageCodeFR);
+                QueryRun queryRun = null;
+                CustInvoiceJour custInvoiceJour = new CustInvoiceJour();
+                int processedCount = 0;
+                int failedCount = 0;
+                queryRun = (QueryRun)ReflectionCallHelper.MakeNewQueryRunObj("", new Args(null, _contract.getQuery()));
+                if (!TrueFalseHelper.TrueFalse(TALDETORPeppolParameters.find().DefaultEInvoicePaymentMethod))
+                {
+                    Global.warning(LabelHelper.GetLabel("TALDETOR", "TALDETORDefaultPaymMethodWarning"));
+                }
+
+                while (queryRun.next())
+                {
+                    SetPrefixGuard setPrefixGuard = SetPrefixGuard.CreateSetPrefixGuard();
+                    try
+                    {
+                        Common common = queryRun.get(CustInvoiceJour.__k_CustInvoiceJourId);
+                        if (common == null)
+                        {
+                            common = new Common();
+                            common.SetNullCursor();
+                        }
+
+                        CustInvoiceJour currentInvoice;
+                        if (((object)common).GetType() != typeof(Common))
+                        {
+                            currentInvoice = (CustInvoiceJour)common.GetMapTable();
+                        }
+                        else
+                        {
+                            currentInvoice = new CustInvoiceJour();
+                            ((Common)currentInvoice).SetNullCursor();
+                        }
+
+                        custInvoiceJour = currentInvoice;
+                        setPrefixGuard.PushPrefix(custInvoiceJour.InvoiceId);
+                        if (processCustInvoice(custInvoiceJour))
+                        {
+                            processedCount++;
+                        }
+                        else
+                        {
+                            failedCount++;
+                        }
+                    }
+                    finally
+                    {
+                        ((IDisposable)setPrefixGuard).Dispose();
+                    }
+                }
+
+                object[] processedArgs = new object[1];
+                string text = LabelHelper.GetLabel("TALDETOR", "TALDETOR0234");
+                processedArgs[0] = processedCount;
+                Global.info(PredefinedFunctions.strfmt(text, processedArgs));
+                if (TrueFalseHelper.TrueFalse(failedCount))
+                {
+                    text = LabelHelper.GetLabel("TALDETOR", "TALDETOR0235");
+                    object[] failedArgs = new object[1];
+                    failedArgs[0] = failedCount;
+                    Global.info(PredefinedFunctions.strfmt(text, failedArgs));
+                }
+
+                if (axq != null)
+                {
+                    prePostArgs.setArg("_contract", _contract);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    axq(prePostArgs);
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXPeppolConnector\\AxClass_TALDETORSendOutboundCustInvoicePaymentStatusService.xpp", "Dynamics.AX.Application.TALDETORSendOutboundCustInvoicePaymentStatusService::process", 39u);
+                if (publisherScopeEntered)
+                {
+                    ManagedSessionState.LeavePublisherScope("class:TALDETORSendOutboundCustInvoicePaymentStatusService.process", 1, "ixsalio");
+                }
+            }
+        }
+
+        [DebuggerHidden]
+        public virtual void processManually([In] TALDETORSendManualOutboundCustInvoicePaymentStatusDataContract _contract)
+        {
+            if (TALDETORSendOutboundCustInvoicePaymentStatusServiceCoCHelper.processManuallyList.Count > 0)
+            {
+                Stack<int> stack = null;
+                try
+                {
+                    stack = getCallStack("processManually");
+                    stack.Push(0);
+                    TALDETORSendOutboundCustInvoicePaymentStatusServiceCoCHelper.bum(this, _contract);
+                }
+                finally
+                {
+                    stack.Pop();
+                    if (stack.Count == 0)
+                    {
+                        removeCallStack("processManually");
+                    }
+                }
+            }
+            else
+            {
+                axv(_contract);
+            }
+        }
+
+        public void axv([In] TALDETORSendManualOutboundCustInvoicePaymentStatusDataContract _contract)
+        {
+            bool publisherScopeEntered = false;
+            XppPrePostArgs prePostArgs = default(XppPrePostArgs);
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXPeppolConnector\\AxClass_TALDETORSendOutboundCustInvoicePaymentStatusService.xpp", "Dynamics.AX.Application.TALDETORSendOutboundCustInvoicePaymentStatusService::processManually", 80u);
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:TALDETORSendOutboundCustInvoicePaymentStatusService.processManually", 1, "ixsalio");
+                if (axr != null || axs != null)
+                {
+                    prePostArgs = new XppPrePostArgs(this);
+                    if (axr != null)
+                    {
+                        prePostArgs.addArg("_contract", _contract);
+                        axr(prePostArgs);
+                        _contract = (TALDETORSendManualOutboundCustInvoicePaymentStatusDataContract)prePostArgs.getArg("_contract");
+                    }
+                }
+
+                CustInvoiceJour custInvoiceJour = new CustInvoiceJour();
+                int processedCount = 0;
+                int failedCount = 0;
+                PredefinedFunctions.ttsbegin();
+                custInvoiceJour = CustInvoiceJour.findRecId(_contract.parmInvoiceRecId(), true);
+                if (TrueFalseHelper.TrueFalse(((Common)custInvoiceJour).RecId) ? ((DLWPCEInvoicePaymentStatusTypes)((Common)custInvoiceJour).getFieldValue("DLWPCEInvoicePaymentStatusType") != ExtensibleEnumValues.DLWPCEInvoicePaymentStatusTypes_Values.Ok) : false)
+                {
+                    SetPrefixGuard setPrefixGuard = SetPrefixGuard.CreateSetPrefixGuard();
+                    try
+                    {
+                        setPrefixGuard.PushPrefix(custInvoiceJour.InvoiceId);
+                        if (_contract.parmUpdateManually() != NoYes.No)
+                        {
+                            ((Common)custInvoiceJour).setFieldValue("DLWPCEInvoicePaymentStatusType", ExtensibleEnumValues.DLWPCEInvoicePaymentStatusTypes_Values.Ok);
+                            custInvoiceJour.update();
+                            processedCount++;
+                        }
+                        else if (processCustInvoice(custInvoiceJour))
+                        {
+                            processedCount++;
+                        }
+                        else
+                        {
+                            failedCount++;
+                        }
+                    }
+                    finally
+                    {
+                        ((IDisposable)setPrefixGuard).Dispose();
+                    }
+                }
+
+                PredefinedFunctions.ttscommit();
+                string text = LabelHelper.GetLabel("TALDETOR", "TALDETOR0234");
+                object[] processedArgs = new object[1];
+                processedArgs[0] = processedCount;
+                Global.info(PredefinedFunctions.strfmt(text, processedArgs));
+                if (TrueFalseHelper.TrueFalse(failedCount))
+                {
+                    text = LabelHelper.GetLabel("TALDETOR", "TALDETOR0235");
+                    object[] failedArgs = new object[1];
+                    failedArgs[0] = failedCount;
+                    Global.info(PredefinedFunctions.strfmt(text, failedArgs));
+                }
+
+                if (axs != null)
+                {
+                    prePostArgs.setArg("_contract", _contract);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    axs(prePostArgs);
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXPeppolConnector\\AxClass_TALDETORSendOutboundCustInvoicePaymentStatusService.xpp", "Dynamics.AX.Application.TALDETORSendOutboundCustInvoicePaymentStatusService::processManually", 80u);
+                if (publisherScopeEntered)
+                {
+                    ManagedSessionState.LeavePublisherScope("class:TALDETORSendOutboundCustInvoicePaymentStatusService.processManually", 1, "ixsalio");
+                }
+            }
+        }
+
+        [DebuggerHidden]
+        protected virtual bool processCustInvoice([In] CustInvoiceJour _custInvoiceJour)
+        {
+            if (TALDETORSendOutboundCustInvoicePaymentStatusServiceCoCHelper.processCustInvoiceList.Count > 0)
+            {
+                Stack<int> stack = null;
+                try
+                {
+                    stack = getCallStack("processCustInvoice");
+                    stack.Push(0);
+                    return TALDETORSendOutboundCustInvoicePaymentStatusServiceCoCHelper.bun(this, _custInvoiceJour);
+                }
+                finally
+                {
+                    stack.Pop();
+                    if (stack.Count == 0)
+                    {
+                        removeCallStack("processCustInvoice");
+                    }
+                }
+            }
+
+            return axw(_custInvoiceJour);
+        }
+
+        protected bool axw([In] CustInvoiceJour _custInvoiceJour)
+        {
+            nint tryPointer = default(nint);
+            bool result;
+            int tryBlockLevel = default(int);
+            bool publisherScopeEntered = false;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXPeppolConnector\\AxClass_TALDETORSendOutboundCustInvoicePaymentStatusService.xpp", "Dynamics.AX.Application.TALDETORSendOutboundCustInvoicePaymentStatusService::processCustInvoice", 121u);
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:TALDETORSendOutboundCustInvoicePaymentStatusService.processCustInvoice", 1, "ixsalio");
+                bool sent = false;
+                Exception exception = null;
+                DLWPCEInvoicePaymentStatusTypes paymentStatus = ExtensibleEnumValues.DLWPCEInvoicePaymentStatusTypes_Values.Error;
+                if (!TrueFalseHelper.TrueFalse((string)((Common)_custInvoiceJour).getFieldValue("TALDETORSupplierId")))
+                {
+                    object[] args = new object[1];
+                    string text = LabelHelper.GetLabel("TALDETOR", "TALDETOR0216");
+                    args[0] = _custInvoiceJour.InvoiceId;
+                    result = Global.checkFailed(PredefinedFunctions.strfmt(text, args));
+                }
+                else
+                {
+                    CompanyInfo companyInfo = CompanyInfo.find();
+                    if (companyInfo == null)
+                    {
+                        throw new NullReferenceException();
+                    }
+
+                    if (!TrueFalseHelper.TrueFalse(TALDETORCompanyInfoTable_Extension.TALDETORGetConnectionId((CompanyInfo)((Common)companyInfo).GetConcreteTable(), (string)((Common)_custInvoiceJour).getFieldValue("TALDETORSupplierId"))))
+                    {
+                        object[] args = new object[1];
+                        string text = LabelHelper.GetLabel("TALDETOR", "TALDETOR0216");
+                        args[0] = _custInvoiceJour.InvoiceId;
+                        result = Global.checkFailed(PredefinedFunctions.strfmt(text, args));
+                    }
+                    else
+                    {
+                        int retryCount = PredefinedFunctions.SwapOutRetryCount();
+                        int tryStartLevel = PredefinedFunctions.TryStart(ref tryPointer);
+                        try
+                        {
+                            tryBlockLevel = PredefinedFunctions.TryBlockLevelCount();
+                            try
+                            {
+                                PredefinedFunctions.EnterTryBlock();
+                                if (!string.IsNullOrEmpty((string)((Common)_custInvoiceJour).getFieldValue("TALDETORSupplierId")) ? ((DLWPCEInvoicePaymentStatusTypes)((Common)_custInvoiceJour).getFieldValue("DLWPCEInvoicePaymentStatusType") != ExtensibleEnumValues.DLWPCEInvoicePaymentStatusTypes_Values.Ok) : false)
+                                {
+                                    sent = TALDETORSendOutboundDocumentHelper.createOutboundPaymentStatus(_custInvoiceJour);
+                                    if (sent)
+                                    {
+                                        paymentStatus = ExtensibleEnumValues.DLWPCEInvoicePaymentStatusTypes_Values.Ok;
+                                    }
+                                }
+                            }
+                            catch (Exception caught)
+                            {
+                                exception = caught;
+                                PredefinedFunctions.SetTryBlockLevelCount(tryBlockLevel);
+                                CLRInterop.setCLRException(exception);
+                                PredefinedFunctions.ttsabort();
+                                if (tryStartLevel != 0)
+                                {
+                                    throw;
+                                }
+
+                                Global.error(exception.ToString());
+                            }
+                        }
+                        finally
+                        {
+                            nint prefixPointer = PredefinedFunctions.delprefix(tryPointer);
+                            PredefinedFunctions.SetTryBlockLevelCount(tryBlockLevel);
+                            PredefinedFunctions.ReplaceRetryCount(retryCount);
+                        }
+                        PredefinedFunctions.ttsbegin();
+                        ((Common)_custInvoiceJour).selectForUpdate(true);
+                        ((Common)_custInvoiceJour).setFieldValue("DLWPCEInvoicePaymentStatusType", paymentStatus);
+                        _custInvoiceJour.update();
+                        PredefinedFunctions.ttscommit();
+                        result = sent;
+                    }
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXPeppolConnector\\AxClass_TALDETORSendOutboundCustInvoicePaymentStatusService.xpp", "Dynamics.AX.Application.TALDETORSendOutboundCustInvoicePaymentStatusService::processCustInvoice", 121u);
+                if (publisherScopeEntered)
+                {
+                    ManagedSessionState.LeavePublisherScope("class:TALDETORSendOutboundCustInvoicePaymentStatusService.processCustInvoice", 1, "ixsalio");
+                }
+            }
+
+            return result;
+        }
+
+        private Stack<int> getCallStack(string _methodName)
+        {
+            if (callStacks == null)
+            {
+                callStacks = new Dictionary<string, Stack<int>>();
+            }
+
+            if (callStacks.TryGetValue(_methodName, out Stack<int> value))
+            {
+                return value;
+            }
+
+            value = new Stack<int>();
+            callStacks.Add(_methodName, value);
+            return value;
+        }
+
+        private void removeCallStack(string _methodName)
+        {
+            callStacks.Remove(_methodName);
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
+        internal object __Extensions => ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(TALDETORSendOutboundCustInvoicePaymentStatusService), this);
+
+        public class TALDETORSendOutboundCustInvoicePaymentStatusServiceCoCHelper
+        {
+            public static List<jj> processList = new List<jj>(4);
+
+            public static List<Type> processTypeList = new List<Type>(4);
+
+            public static List<jk> processManuallyList = new List<jk>(4);
+
+            public static List<Type> processManuallyTypeList = new List<Type>(4);
+
+            public static List<jl> processCustInvoiceList = new List<jl>(4);
+
+            public static List<Type> processCustInvoiceTypeList = new List<Type>(4);
+
+            [DebuggerHidden]
+            public static void bul(TALDETORSendOutboundCustInvoicePaymentStatusService instance, TALDETORSendOutboundCustInvoicePaymentStatusDataContract arg0)
+            {
+                Stack<int> stack = instance.getCallStack("process");
+                if (stack != null && processList != null && stack.Count != 0)
+                {
+                    int index = stack.Peek();
+                    if (index < processList.Count)
+                    {
+                        while (index < processTypeList.Count && !(instance.GetType().Equals(processTypeList[index]) || instance.GetType().IsSubclassOf(processTypeList[index])))
+                        {
+                            index++;
+                        }
+
+                        if (index < processList.Count)
+                        {
+                            jj handler = processList[index];
+                            stack.Pop();
+                            stack.Push(index + 1);
+                            handler(instance, arg0);
+                            return;
+                        }
+
+                        stack.Pop();
+                        stack.Push(index);
+                    }
+                }
+
+                instance.axu(arg0);
+            }
+
+            [DebuggerHidden]
+            public static void bum(TALDETORSendOutboundCustInvoicePaymentStatusService instance, TALDETORSendManualOutboundCustInvoicePaymentStatusDataContract arg0)
+            {
+                Stack<int> stack = instance.getCallStack("processManually");
+                if (stack != null && processManuallyList != null && stack.Count != 0)
+                {
+                    int index = stack.Peek();
+                    if (index < processManuallyList.Count)
+                    {
+                        while (index < processManuallyTypeList.Count && !(instance.GetType().Equals(processManuallyTypeList[index]) || instance.GetType().IsSubclassOf(processManuallyTypeList[index])))
+                        {
+                            index++;
+                        }
+
+                        if (index < processManuallyList.Count)
+                        {
+                            jk handler = processManuallyList[index];
+                            stack.Pop();
+                            stack.Push(index + 1);
+                            handler(instance, arg0);
+                            return;
+                        }
+
+                        stack.Pop();
+                        stack.Push(index);
+                    }
+                }
+
+                instance.axv(arg0);
+            }
+
+            [DebuggerHidden]
+            public static bool bun(TALDETORSendOutboundCustInvoicePaymentStatusService instance, CustInvoiceJour arg0)
+            {
+                Stack<int> stack = instance.getCallStack("processCustInvoice");
+                if (stack != null && processCustInvoiceList != null && stack.Count != 0)
+                {
+                    int index = stack.Peek();
+                    if (index < processCustInvoiceList.Count)
+                    {
+                        while (index < processCustInvoiceTypeList.Count && !(instance.GetType().Equals(processCustInvoiceTypeList[index]) || instance.GetType().IsSubclassOf(processCustInvoiceTypeList[index])))
+                        {
+                            index++;
+                        }
+
+                        if (index < processCustInvoiceList.Count)
+                        {
+                            jl handler = processCustInvoiceList[index];
+                            stack.Pop();
+                            stack.Push(index + 1);
+                            return handler(instance, arg0);
+                        }
+
+                        stack.Pop();
+                        stack.Push(index);
+                    }
+                }
+
+                return instance.axw(arg0);
+            }
+        }
+
+        public delegate void jj(TALDETORSendOutboundCustInvoicePaymentStatusService p0, TALDETORSendOutboundCustInvoicePaymentStatusDataContract p1);
+
+        public delegate bool jl(TALDETORSendOutboundCustInvoicePaymentStatusService p0, CustInvoiceJour p1);
+
+        public delegate void jk(TALDETORSendOutboundCustInvoicePaymentStatusService p0, TALDETORSendManualOutboundCustInvoicePaymentStatusDataContract p1);
+    }
+}
