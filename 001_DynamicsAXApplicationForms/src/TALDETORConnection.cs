@@ -15,6 +15,7 @@ namespace Dynamics.AX.Application.Forms
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]private QueryRun _TALDETORConnection_qr;
         public FormTabPageControl UnifiedPostTabPage;
+        private c TALDETORConnection_ds;
         public Form                form;
         public TALDETORConnection     element;
         private xArgs              xArgs;

@@ -1,0 +1,112 @@
+// Stand-in for what the host does when it loads the model and when a user opens a form: the
+// registration calls of the model, record selection, and a form session (open, select or create a
+// record, edit fields through the data source, close with or without OK). The start (run/) and the
+// tests share it.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+
+namespace Microsoft.Dynamics.Ax.Xpp
+{
+    public static class Start
+    {
+        private static bool registered;
+
+        /// <summary>Calls the model's event-handler and chain-of-command registrations once.</summary>
+        public static void RegisterModel(Assembly model)
+        {
+            if (registered) return;
+            registered = true;
+            foreach (string name in new[] { "Dynamics.AX.Application.EventHandler.EventHandlersInitializeClass", "Dynamics.AX.Application.ChainOfCommand.ChainOfCommandInitializeClass" })
+            {
+                model.GetType(name)?.GetMethod("InitMethod")?.Invoke(null, null);
+            }
+        }
+
+        /// <summary>The records of a table whose fields hold the given values.</summary>
+        public static List<Common> FindRecords(string table, IEnumerable<KeyValuePair<string, string>> filters)
+        {
+            Type type = XppTypes.Application(table) ?? throw new ArgumentException("No table " + table);
+            var buffer = (Common)Activator.CreateInstance(type);
+            buffer.Search(buffer.TableId);
+            var found = new List<Common>();
+            while (buffer.NextRec())
+            {
+                if (filters.All(f => ValueConverter.Compare(buffer.getFieldValue(f.Key), Parse(f.Value, FieldType(type, f.Key))) == 0))
+                {
+                    found.Add(buffer.data());
+                }
+            }
+            return found;
+        }
+
+        public static Type FieldType(Type table, string field) => Common.FieldProperty(table, field)?.PropertyType ?? typeof(string);
+
+        /// <summary>A value typed on the command line, read as the field's type (enums by name or number).</summary>
+        public static object Parse(string text, Type type)
+        {
+            if (type.IsEnum) return long.TryParse(text, out long n) ? Enum.ToObject(type, n) : Enum.Parse(type, text, true);
+            if (type == typeof(string)) return text;
+            return ValueConverter.To(text, type);
+        }
+
+        /// <summary>Opens a form as a user does and reports rows, editable fields and controls.</summary>
+        public static FormRun OpenForm(string name, Common record, bool create, IEnumerable<KeyValuePair<string, string>> sets,
+            IEnumerable<KeyValuePair<string, string>> checks, bool ok, StringBuilder output)
+        {
+            Type type = XppTypes.Find("Dynamics.AX.Application.Forms." + name) ?? throw new ArgumentException("No form " + name);
+            var args = new Args(name);
+            if (record != null) args.record(record);
+            var form = (FormRun)Activator.CreateInstance(type, new object[] { args });
+            form.init();
+            form.run();
+            FormDataSource ds = form.dataSource();
+            if (record != null && ds != null && ds.table() == record.TableId) ds.findRecord(record);
+            if (create) ds.create();
+            foreach (var set in sets)
+            {
+                ds.fieldByName(set.Key).setValue(Parse(set.Value, FieldType(ds.cursor().GetType(), set.Key)));
+            }
+            foreach (var check in checks)
+            {
+                ((FormCheckBoxControl)form.controlByName(check.Key)).value(int.Parse(check.Value, CultureInfo.InvariantCulture));
+            }
+            bool written = true;
+            if (ok && ds != null && (create || sets.Any()))
+            {
+                written = ds.write();
+            }
+            if (written && ok) form.closeOk();
+            else form.close();
+            Describe(form, output);
+            if (ok && !written) output.AppendLine("Not saved.");
+            return form;
+        }
+
+        private static void Describe(FormRun form, StringBuilder output)
+        {
+            foreach (FormDataSource ds in form.DataSources)
+            {
+                Type table = ds.cursor().GetType();
+                string[] fields = table.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)
+                    .Where(p => p.CanWrite && p.GetIndexParameters().Length == 0).Select(p => p.Name).ToArray();
+                var rows = new List<Common>(ds.Rows);
+                if (ds.IsNew) rows.Insert(0, ds.cursor());
+                output.AppendLine($"Data source {ds.name()}: {rows.Count} row(s)");
+                foreach (Common row in rows)
+                {
+                    output.AppendLine("  " + string.Join("  ", fields.Select(f => f + "=" + PredefinedFunctions.ValueToString(row.getFieldValue(f)))));
+                }
+                output.AppendLine("  Editable: " + string.Join(", ", fields.Where(f => ds.allowEdit() && (!ds.Fields.TryGetValue(f, out var o) || o.allowEdit()))));
+                output.AppendLine("  Read-only: " + string.Join(", ", fields.Where(f => !ds.allowEdit() || (ds.Fields.TryGetValue(f, out var o) && !o.allowEdit()))));
+            }
+            foreach (var control in form.Controls.Values)
+            {
+                output.AppendLine($"Control {control.name()}: {(control.allowEdit() && control.enabled() ? "editable" : "read-only")}{(control is FormCheckBoxControl box ? ", value " + box.value() : "")}");
+            }
+        }
+    }
+}
