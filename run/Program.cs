@@ -26,8 +26,14 @@ internal static class Program
                     Common record = Records(args);
                     Start.OpenForm(args[0], record, args.Remove("--new"), Pairs(args, "--set"), Pairs(args, "--check"), args.Remove("--ok"), output);
                     break;
+                case "class":
+                    var selected = new List<Common>();
+                    for (Common selection = Records(args); selection != null; selection = Records(args)) selected.Add(selection);
+                    Start.RunClass(args[0], selected, Pairs(args, "--set"), Pairs(args, "--range"));
+                    break;
                 default:
                     Console.Error.WriteLine("usage: run [--db FILE] [--company ID] form NAME [--record TABLE FIELD=VALUE...] [--new] [--set FIELD=VALUE]... [--check CONTROL=0|1] [--ok]");
+                    Console.Error.WriteLine("       run [--db FILE] [--company ID] class NAME [--record TABLE FIELD=VALUE...]... [--set parmX=VALUE]... [--range TABLE.FIELD=VALUE]...");
                     return 2;
             }
         }

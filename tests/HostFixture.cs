@@ -28,5 +28,21 @@ namespace Peppol.Tests
         }
 
         protected static List<Common> Rows(string table, params string[] filters) => Start.FindRecords(table, Pairs(filters));
+
+        /// <summary>Inserts a record of a table with field values by name.</summary>
+        protected static Common Insert(string table, params (string Field, object Value)[] fields)
+        {
+            var record = (Common)System.Activator.CreateInstance(XppTypes.Application(table));
+            foreach (var (field, value) in fields) record.setFieldValue(field, value);
+            record.doInsert();
+            return record;
+        }
+
+        /// <summary>The replacement web services, started in-process on a free port with the tests' data.</summary>
+        protected static Stubs.Services.ReplacementServices StartServices()
+        {
+            string file = System.IO.Path.Combine(System.AppContext.BaseDirectory, "services-data.json");
+            return Stubs.Services.ReplacementServices.Start(0, file);
+        }
     }
 }

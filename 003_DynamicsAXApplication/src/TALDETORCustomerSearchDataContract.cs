@@ -315,7 +315,7 @@ namespace Dynamics.AX.Application
 			}
 			set
 			{
-				parmQuery(value);
+				parmQuery(value, false);
 			}
 		}
 	}

@@ -178,7 +178,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.parmParticipantId(value);
+                this.parmParticipantId(value, false);
             }
         }
 

@@ -62,7 +62,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("scheme")]
-        public virtual string parmScheme([In] string _scheme, [In] [DefaultParameterValue(true)] bool I___useSkipCurrentCOCParameterHandlingBehavior)
+        public virtual string parmScheme([In, Optional] string _scheme, [In] [Optional] [DefaultParameterValue(true)] bool I___useSkipCurrentCOCParameterHandlingBehavior)
         {
             if (I___useSkipCurrentCOCParameterHandlingBehavior)
             {
@@ -142,7 +142,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("value")]
-        public virtual string parmValue([In] string _value, [In] [DefaultParameterValue(true)] bool I___useSkipCurrentCOCParameterHandlingBehavior)
+        public virtual string parmValue([In, Optional] string _value, [In] [Optional] [DefaultParameterValue(true)] bool I___useSkipCurrentCOCParameterHandlingBehavior)
         {
             if (I___useSkipCurrentCOCParameterHandlingBehavior)
             {
@@ -240,7 +240,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.parmScheme(value);
+                this.parmScheme(value, false);
             }
         }
 
@@ -254,7 +254,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.parmValue(value);
+                this.parmValue(value, false);
             }
         }
 

@@ -63,7 +63,7 @@ namespace Dynamics.AX.Application
 
         [OptionalParameterGeneratedMethodAttribute, DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never)]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("matches"), DataCollection(Microsoft.Dynamics.Ax.Xpp.Types.Class, "TALDETORCustomerSearchMatch")]
-        public virtual Microsoft.Dynamics.Ax.Xpp.List parmMatches([In] Microsoft.Dynamics.Ax.Xpp.List _matches, [In, DefaultParameterValue(true)] bool set)
+        public virtual Microsoft.Dynamics.Ax.Xpp.List parmMatches([In, Optional] Microsoft.Dynamics.Ax.Xpp.List _matches, [In, Optional, DefaultParameterValue(true)] bool set)
         {
             if (set)
             {
@@ -134,7 +134,7 @@ namespace Dynamics.AX.Application
 
         [OptionalParameterGeneratedMethodAttribute, DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never)]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("total-result-count")]
-        public virtual int parmTotalResultCount([In] int _totalResultCount, [In, DefaultParameterValue(true)] bool set)
+        public virtual int parmTotalResultCount([In, Optional] int _totalResultCount, [In, Optional, DefaultParameterValue(true)] bool set)
         {
             if (set)
             {
@@ -215,7 +215,7 @@ namespace Dynamics.AX.Application
 
             set
             {
-                this.parmMatches(List.DotNetCollectionToXppCollection<object>(value, Microsoft.Dynamics.Ax.Xpp.Types.AnyType));
+                this.parmMatches(List.DotNetCollectionToXppCollection<object>(value, Microsoft.Dynamics.Ax.Xpp.Types.AnyType), false);
             }
         }
 
@@ -231,7 +231,7 @@ namespace Dynamics.AX.Application
 
             set
             {
-                this.parmTotalResultCount(value);
+                this.parmTotalResultCount(value, false);
             }
         }
 

@@ -195,7 +195,7 @@ namespace Dynamics.AX.Application
                 // The scheme and the normalized registration number fill the two placeholders of
                 // the participant identifier. The TALDETORUseCountryCode field value is read as an
                 // integer and then as a boolean.
-                this.setRequestUrl(PredefinedFunctions.strfmt(peppolQueryString, new object[] { taxRegistrationTypeApplicabilityRule.getFieldValue("TALDETORElectronicAddressScheme"), this.getTaxRegistrationId(taxRegistration.RegistrationNumber, Convert.ToBoolean(Convert.ToInt32(taxRegistrationTypeApplicabilityRule.getFieldValue("TALDETORUseCountryCode")))) }));
+                this.setRequestUrl(PredefinedFunctions.strfmt(peppolQueryString, new object[] { taxRegistrationTypeApplicabilityRule.getFieldValue("TALDETORElectronicAddressScheme"), this.getTaxRegistrationId(taxRegistration.RegistrationNumber, Convert.ToBoolean(Convert.ToInt32(taxRegistrationTypeApplicabilityRule.getFieldValue("TALDETORUseCountryCode"))), false) }));
 
                 response = this.doRequest();
                 requestCount++;
@@ -270,7 +270,7 @@ namespace Dynamics.AX.Application
                 customerSearchLog.ParticipantId = EdtHelper.GetEdtStringTruncated(participantId, "TALDETORParticipantId");
                 customerSearchLog.StatusDateTime = DateTimeUtil.utcNow();
                 customerSearchLog.EInvoiceAttachment = this.peppolParameters.EInvoiceAttachment; 
-                customerSearchLog.Match = isMatching;
+                customerSearchLog.Match = isMatching ? NoYes.Yes : NoYes.No;
                     
                 if (!customerSearchLog.Validatewrite())
                 {

@@ -39,5 +39,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
     {
         public Args() { }
         public Args(string name) { this.name(name); }
+
+        public Args(object caller, object argsObject)
+        {
+            this.caller(caller);
+            this.@object(argsObject);
+        }
     }
 }

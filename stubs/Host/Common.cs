@@ -133,7 +133,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public bool isTmp() => false;
         public void clear() => Clear();
 
-        internal void Clear()
+        public void Clear()
         {
             values = NewValues();
             original = NewValues();

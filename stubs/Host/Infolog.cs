@@ -74,6 +74,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public static string Text() => string.Join(Environment.NewLine, Lines.Select(l => l.ToString()));
 
+        public static int PrefixCount => prefixes.Count;
+
         public static int PushPrefix(string prefix)
         {
             prefixes.Add(prefix);

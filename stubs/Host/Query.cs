@@ -1,8 +1,13 @@
-// Stand-in for the host's queries: Query with its data sources and ranges, and QueryRun that reads
-// the rows of the root data source.
+// Stand-in for the host's queries: a query by name from its definition (shipped with the model as
+// Query.NAME.json resources), its data sources and ranges in X++ range syntax, pack/unpack for
+// contracts, and QueryRun that reads the rows of the root data source.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Text.Json;
+using System.Text.RegularExpressions;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
@@ -12,14 +17,47 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public Query() { }
 
+        /// <summary>The query of that name, from its definition.</summary>
         public Query(string name)
         {
             QueryName = name;
+            using JsonDocument definition = JsonDocument.Parse(Definition(name));
+            foreach (JsonElement ds in definition.RootElement.GetProperty("DataSources").EnumerateArray())
+            {
+                addDataSource(PredefinedFunctions.Tablename2id(ds.GetProperty("Table").GetString()));
+            }
+        }
+
+        /// <summary>A query unpacked from the container that pack made.</summary>
+        public Query(object packed)
+        {
+            object[] container = packed as object[] ?? new object[0];
+            if (container.Length < 2) return;
+            QueryName = (string)container[0];
+            foreach (object[] ds in ((object[])container[1]).Cast<object[]>())
+            {
+                QueryBuildDataSource source = addDataSource(PredefinedFunctions.Tablename2id((string)ds[0]));
+                foreach (object[] range in ((object[])ds[1]).Cast<object[]>())
+                {
+                    source.addRange(PredefinedFunctions.Fieldname2id(source.table(), (string)range[0])).value((string)range[1]);
+                }
+            }
+        }
+
+        private static string Definition(string name)
+        {
+            foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic))
+            {
+                using Stream stream = assembly.GetManifestResourceStream("Query." + name + ".json");
+                if (stream != null) return new StreamReader(stream).ReadToEnd();
+            }
+            throw new InvalidOperationException("No definition of query " + name);
         }
 
         public string QueryName { get; private set; }
         public string name() => QueryName;
         public int dataSourceCount() => dataSources.Count;
+        public Query VerifyKernelClass() => this;
 
         public QueryBuildDataSource addDataSource(int tableId)
         {
@@ -31,6 +69,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public QueryBuildDataSource dataSourceNo(int number) => dataSources[number - 1];
         public QueryBuildDataSource dataSourceTable(int tableId) => dataSources.FirstOrDefault(d => d.table() == tableId);
         internal IReadOnlyList<QueryBuildDataSource> DataSources => dataSources;
+
+        public object[] pack() => new object[]
+        {
+            QueryName ?? "",
+            dataSources.Select(d => (object)new object[] { d.name(), d.Ranges.Select(r => (object)new object[] { IdRegistry.Name(r.field()), r.value() }).ToArray() }).ToArray()
+        };
     }
 
     public class QueryBuildDataSource : XppObjectBase
@@ -56,6 +100,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return range;
         }
 
+        public QueryBuildRange findRange(int fieldId) => ranges.FirstOrDefault(r => r.field() == fieldId);
         internal IReadOnlyList<QueryBuildRange> Ranges => ranges;
     }
 
@@ -69,6 +114,37 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public int field() => fieldId;
         public string value() => rangeValue;
         public string value(string value) => rangeValue = value ?? "";
+
+        /// <summary>
+        /// X++ range syntax: alternatives separated by commas, each a value, "!value", "from..to"
+        /// (either end open) or a pattern with * and ?; an empty range matches everything.
+        /// </summary>
+        internal bool Matches(object fieldValue)
+        {
+            if (rangeValue.Trim().Length == 0) return true;
+            return rangeValue.Split(',').Select(a => a.Trim()).Any(alternative => MatchesOne(fieldValue, alternative));
+        }
+
+        private static bool MatchesOne(object fieldValue, string alternative)
+        {
+            if (alternative.StartsWith("!")) return !MatchesOne(fieldValue, alternative.Substring(1));
+            int dots = alternative.IndexOf("..", StringComparison.Ordinal);
+            if (dots >= 0)
+            {
+                string from = alternative.Substring(0, dots), to = alternative.Substring(dots + 2);
+                return (from.Length == 0 || ValueConverter.Compare(fieldValue, Typed(fieldValue, from)) >= 0)
+                    && (to.Length == 0 || ValueConverter.Compare(fieldValue, Typed(fieldValue, to)) <= 0);
+            }
+            if (alternative.Contains('*') || alternative.Contains('?'))
+            {
+                string pattern = "^" + Regex.Escape(alternative).Replace("\\*", ".*").Replace("\\?", ".") + "$";
+                return Regex.IsMatch(PredefinedFunctions.ValueToString(fieldValue), pattern, RegexOptions.IgnoreCase);
+            }
+            return ValueConverter.Compare(fieldValue, Typed(fieldValue, alternative)) == 0;
+        }
+
+        private static object Typed(object fieldValue, string text) =>
+            fieldValue == null || fieldValue is string ? text : ValueConverter.Normalize(Start.Parse(text, fieldValue.GetType()));
     }
 
     public class QueryRun : XppObjectBase
@@ -78,7 +154,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         private int position = -1;
 
         public QueryRun(Query query) { runQuery = query; }
-        public QueryRun(object query) { runQuery = query as Query ?? (query as QueryRun)?.runQuery; }
+        public QueryRun(object query) { runQuery = query as Query ?? (query as QueryRun)?.runQuery ?? new Query(query); }
 
         public Query query() => runQuery;
 
@@ -101,12 +177,40 @@ namespace Microsoft.Dynamics.Ax.Xpp
             var result = new List<Common>();
             while (buffer.NextRec())
             {
-                if (root.Ranges.All(r => r.value().Length == 0 || ValueConverter.Compare(buffer.getFieldValue(IdRegistry.Name(r.field())), r.value()) == 0))
+                if (root.Ranges.All(r => r.Matches(buffer.getFieldValue(IdRegistry.Name(r.field())))))
                 {
                     result.Add(buffer.data());
                 }
             }
             return result;
         }
+    }
+
+    /// <summary>Containers as JSON text: the encoding of packed values.</summary>
+    public static class Containers
+    {
+        public static string ToJson(object[] container) => JsonSerializer.Serialize(container.Select(Encode).ToArray());
+
+        private static object Encode(object value) => value switch
+        {
+            object[] nested => new Dictionary<string, object> { ["c"] = nested.Select(Encode).ToArray() },
+            _ => ValueConverter.Normalize(value)
+        };
+
+        public static object[] FromJson(string text)
+        {
+            using JsonDocument document = JsonDocument.Parse(text);
+            return document.RootElement.EnumerateArray().Select(Decode).ToArray();
+        }
+
+        private static object Decode(JsonElement element) => element.ValueKind switch
+        {
+            JsonValueKind.Object => element.GetProperty("c").EnumerateArray().Select(Decode).ToArray(),
+            JsonValueKind.String => element.GetString(),
+            JsonValueKind.Number => element.TryGetInt64(out long l) ? l : (object)element.GetDecimal(),
+            JsonValueKind.True => true,
+            JsonValueKind.False => false,
+            _ => null
+        };
     }
 }

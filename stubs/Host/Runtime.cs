@@ -95,7 +95,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 case string s: return s.Length > 0;
                 case Enum e: return Convert.ToInt64(e) != 0;
                 case Common c: return c.RecId != 0;
-                default: return Convert.ToDecimal(value, CultureInfo.InvariantCulture) != 0;
+                case IConvertible number: return Convert.ToDecimal(number, CultureInfo.InvariantCulture) != 0;
+                default: return true;
             }
         }
 
@@ -136,6 +137,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static void TrackFormInitializationMethodStarted(string method, object form) { }
         public static void TrackFormInitializationMethodEnded(string method, object form) { }
         public static IDisposable DisposableInitExtDesignETWEvent() => new NoScope();
+
+        /// <summary>A QueryRun over the query that the args carry.</summary>
+        public static object MakeNewQueryRunObj(string name, Args args) => new QueryRun(args.@object());
 
         private sealed class NoScope : IDisposable
         {

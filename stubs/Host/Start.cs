@@ -53,6 +53,27 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return ValueConverter.To(text, type);
         }
 
+        /// <summary>Runs a class's main as a menu item does, on the selected records, with the dialog's values.</summary>
+        public static void RunClass(string name, IList<Common> selected, IEnumerable<KeyValuePair<string, string>> values, IEnumerable<KeyValuePair<string, string>> ranges)
+        {
+            Type type = XppTypes.Application(name) ?? throw new ArgumentException("No class " + name);
+            MethodInfo main = type.GetMethod("main", BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(Args) }, null)
+                ?? throw new ArgumentException("Class " + name + " has no main");
+            var args = new Args(name);
+            if (selected.Count > 0) args.record(selected[0]);
+            DialogInput.Clear();
+            DialogInput.Values.AddRange(values);
+            DialogInput.Ranges.AddRange(ranges);
+            try
+            {
+                main.Invoke(null, new object[] { args });
+            }
+            catch (TargetInvocationException e) when (e.InnerException != null)
+            {
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+            }
+        }
+
         /// <summary>Opens a form as a user does and reports rows, editable fields and controls.</summary>
         public static FormRun OpenForm(string name, Common record, bool create, IEnumerable<KeyValuePair<string, string>> sets,
             IEnumerable<KeyValuePair<string, string>> checks, bool ok, StringBuilder output)

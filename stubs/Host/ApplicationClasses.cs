@@ -1,0 +1,58 @@
+// Stand-in for host application classes and kernel functions that the model calls: date and
+// time, strings, setPrefix guards, interop permissions and the query-run factory.
+using System;
+using System.Linq;
+using Microsoft.Dynamics.Ax.Xpp;
+using Microsoft.Dynamics.Ax.Xpp.AxShared;
+
+namespace Dynamics.AX.Application
+{
+    public static class DateTimeUtil
+    {
+        public static utcdatetime utcNow() => DateTimeUtilities.Now();
+        public static utcdatetime getSystemDateTime() => DateTimeUtilities.Now();
+        public static Date date(utcdatetime value) => new Date(value.Value);
+        public static utcdatetime newDateTime(Date date, int secondsOfDay) => new utcdatetime(date.Value.AddSeconds(secondsOfDay));
+    }
+
+    public static partial class Global
+    {
+        public static bool strEndsWith(string text, string end) => (text ?? "").EndsWith(end ?? "", StringComparison.OrdinalIgnoreCase);
+        public static string strReplace(string text, string from, string to) => string.IsNullOrEmpty(from) ? text : (text ?? "").Replace(from, to ?? "");
+    }
+
+    /// <summary>A setPrefix scope: infolog lines written inside it carry its prefixes.</summary>
+    public sealed class SetPrefixGuard : IDisposable
+    {
+        private readonly int level;
+
+        private SetPrefixGuard() { level = Infolog.PrefixCount + 1; }
+
+        public static SetPrefixGuard CreateSetPrefixGuard() => new SetPrefixGuard();
+        public void PushPrefix(string prefix) => Infolog.PushPrefix(prefix);
+        public void Dispose() => Infolog.PopPrefix(level);
+    }
+
+    public enum InteropKind
+    {
+        ClrInterop,
+        ComInterop,
+        DllInterop
+    }
+
+    public class InteropPermission
+    {
+        public InteropPermission(InteropKind kind) { }
+        public void assert() { }
+    }
+}
+
+namespace Microsoft.Dynamics.Ax.Xpp
+{
+    public static partial class PredefinedFunctions
+    {
+        public static string GetNullString() => "";
+        public static string Strlwr(string text) => (text ?? "").ToLowerInvariant();
+        public static string StrAlpha(string text) => new string((text ?? "").Where(char.IsLetterOrDigit).ToArray());
+    }
+}
