@@ -10,6 +10,7 @@ using Newtonsoft.Json.Linq;
 
 namespace Dynamics.AX.Application
 {
+    [Dynamics.AX.Application.Attributes.TALDETORPeppolConnectorTypeAttribute("TALDETORConnectorTypes.Banqup")]
     public class TALDETORBanqupConnector : TALDETORAbstractConnector
     {
         private static readonly int classId = PredefinedFunctions.ClassName2Id("TALDETORBanqupConnector");
@@ -48,6 +49,16 @@ namespace Dynamics.AX.Application
         /// <param name = "_paymentReference">Payment reference</param>
         /// <param name = "_comment">Payment Comment</param>
         /// <returns>True if status have been set successfuly</returns>
+        public override bool createOutboundPaymentStatus(string _supplierId, string _documentId, decimal _paymentAmount, Date _closedDate, string _paymentMethod)
+        {
+            return this.createOutboundPaymentStatus(_supplierId, _documentId, _paymentAmount, _closedDate, _paymentMethod, "", "");
+        }
+
+        public override bool createOutboundPaymentStatus(string _supplierId, string _documentId, decimal _paymentAmount, Date _closedDate, string _paymentMethod, string _paymentReference)
+        {
+            return this.createOutboundPaymentStatus(_supplierId, _documentId, _paymentAmount, _closedDate, _paymentMethod, _paymentReference, "");
+        }
+
         [SuppressBPWarning("SMRMethodParameters", "needed for api call")]
         public override bool createOutboundPaymentStatus(string _supplierId, string _documentId, decimal _paymentAmount, Date _closedDate, string _paymentMethod, string _paymentReference = "", string _comment = "")
         {
@@ -74,15 +85,15 @@ namespace Dynamics.AX.Application
             this.setRequestUrl(PredefinedFunctions.strfmt(apiPath, new object[] { spaceId, documentId }));
 
             request = new TALDETORBanqupCreatePaymentStatusRequest();
-            request.parmComment(_comment);
-            request.parmPaymentAmount(_paymentAmount);
-            request.parmPaymentMethod(_paymentMethod);
-            request.parmPaymentReferenceNumber(_paymentReference);
-            request.parmSharePaymentStatus(true);
+            request.parmComment(_comment, false);
+            request.parmPaymentAmount(_paymentAmount, false);
+            request.parmPaymentMethod(_paymentMethod, false);
+            request.parmPaymentReferenceNumber(_paymentReference, false);
+            request.parmSharePaymentStatus(true, false);
 
             if (TrueFalseHelper.TrueFalse(_closedDate))
             {
-                request.parmPaymentDate(PredefinedFunctions.Date2Str(_closedDate, 321, 2, 3, 2, 3, 4));
+                request.parmPaymentDate(PredefinedFunctions.Date2Str(_closedDate, 321, 2, 3, 2, 3, 4), false);
             }
 
             // serialize payment status request as JSON object
@@ -118,7 +129,7 @@ namespace Dynamics.AX.Application
         /// <param name = "_supplierId">The supplier ID</param>
         /// <param name = "_xmlStream">The invoice data</param>
         /// <param name = "_fileName">The file name that should displayed in the tradex portal</param>
-        /// <returns>A container with status(sent/failed) and message beeing an error or a documentId</returns>
+        /// <returns>A container with the document id and the status (sent)</returns>
         public override object[] createOutboundInvoice(string _supplierId, Stream _xmlStream, string _fileName)
         {
             object[] con = ContainerHelper.connull;
@@ -151,7 +162,7 @@ namespace Dynamics.AX.Application
                 var id = fileId;
                 var status = statusSent;
 
-                con = new object[] { PredefinedFunctions.ContainerPack(status), PredefinedFunctions.ContainerPack(id) };
+                con = new object[] { PredefinedFunctions.ContainerPack(id), PredefinedFunctions.ContainerPack(status) };
             }
 
             return con;
@@ -185,14 +196,14 @@ namespace Dynamics.AX.Application
             this.setRequestUrl(apiPath);
 
             request = new TALDETORBanqupCreateVendInvoiceRefusalRequest();
-            request.parmReason(_refusalReason);
-            request.parmOtherReason(_comment);
-            request.parmAdditionalComment(_comment);
+            request.parmReason(_refusalReason, false);
+            request.parmOtherReason(_comment, false);
+            request.parmAdditionalComment(_comment, false);
 
             // build request object
-            requestWrapper.parmSpaceId(spaceId);
-            requestWrapper.parmDocuments(_vendInvoiceInfoTableRecords);
-            requestWrapper.parmData(request);
+            requestWrapper.parmSpaceId(spaceId, false);
+            requestWrapper.parmDocuments(_vendInvoiceInfoTableRecords, false);
+            requestWrapper.parmData(request, false);
 
             //serialize refusal request to json object
             body = FormJsonSerializer.serializeClass(requestWrapper);
@@ -210,7 +221,7 @@ namespace Dynamics.AX.Application
         /// <param name = "_supplierId">Supplier ID from TALDETORPartnerSenderConnection</param>
         /// <param name = "_xmlStream">XML data</param>
         /// <param name = "_fileName">string file name</param>
-        /// <returns>container with Status and DocumentId</returns>
+        /// <returns>container with DocumentId and Status</returns>
         public override object[] createOutboundCreditNote(string _supplierId, Stream _xmlStream, string _fileName)
         {
             //add filename validation and truncation
@@ -469,7 +480,7 @@ namespace Dynamics.AX.Application
             this.contentType = TALDETORWebRequestConstants.contentTypeApplicationJson;
             this.setRequestUrl(PredefinedFunctions.strfmt(_apiPath, new object[] { _supplierId, _documentId }));
             request = new TALDETORBanqupCreateDocumentRepresentationRequest();
-            request.parmDocumentType(_documentTypeId);
+            request.parmDocumentType(_documentTypeId, false);
             var requestStr = FormJsonSerializer.serializeClass(request);
 
             var response = this.doRequest(requestStr);
@@ -749,12 +760,12 @@ namespace Dynamics.AX.Application
             this.setRequestUrl(PredefinedFunctions.strfmt(apiPath, new object[] { _supplierId }));
 
             request = new TALDETORBanqupCreateFileRequest();
-            request.parmFileName(_fileName);
-            request.parmFileType(fileType);
-            request.parmContentType(TALDETORWebRequestConstants.contentTypeApplicationXml);
-            request.parmMetaData(new TALDETORBanqupCreateFileRequestMetaData());
-            request.parmMetaData().parmFolder(folder);
-            request.parmMetaData().parmDocumentCategory(category);
+            request.parmFileName(_fileName, false);
+            request.parmFileType(fileType, false);
+            request.parmContentType(TALDETORWebRequestConstants.contentTypeApplicationXml, false);
+            request.parmMetaData(new TALDETORBanqupCreateFileRequestMetaData(), false);
+            request.parmMetaData().parmFolder(folder, false);
+            request.parmMetaData().parmDocumentCategory(category, false);
 
             // serialize document file request to JSON object
             json = FormJsonSerializer.serializeClass(request);

@@ -127,7 +127,7 @@ namespace Dynamics.AX.Application
         System.Diagnostics.DebuggerHidden(),
         Dynamics.AX.Application.Attributes.DataMemberAttribute("id")
         ]
-        public virtual string parmFileId([System.Runtime.InteropServices.InAttribute()] string _documentId,[System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.DefaultParameterValueAttribute((object) (bool) true)] bool _useCurrentValue)
+        public virtual string parmFileId([System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.InAttribute()] string _documentId,[System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.DefaultParameterValueAttribute((object) (bool) true)] bool _useCurrentValue)
         {
             // With _useCurrentValue true, which is the default, the passed value is replaced by
             // the stored one, so the call reads the field without changing it. Pass false to store
@@ -233,7 +233,7 @@ namespace Dynamics.AX.Application
         System.Diagnostics.DebuggerHidden(),
         Dynamics.AX.Application.Attributes.DataMemberAttribute("filename")
         ]
-        public virtual string parmFileName([System.Runtime.InteropServices.InAttribute()] string _filename,[System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.DefaultParameterValueAttribute((object) (bool) true)] bool _useCurrentValue)
+        public virtual string parmFileName([System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.InAttribute()] string _filename,[System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.DefaultParameterValueAttribute((object) (bool) true)] bool _useCurrentValue)
         {
             // Same read/write rule as parmFileId: the default true returns the stored filename,
             // and false stores _filename.
@@ -330,7 +330,7 @@ namespace Dynamics.AX.Application
         System.Diagnostics.DebuggerHidden(),
         Dynamics.AX.Application.Attributes.DataMemberAttribute("uploadurl")
         ]
-        public virtual string parmUploadURL([System.Runtime.InteropServices.InAttribute()] string _uploadUrl,[System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.DefaultParameterValueAttribute((object) (bool) true)] bool _useCurrentValue)
+        public virtual string parmUploadURL([System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.InAttribute()] string _uploadUrl,[System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.DefaultParameterValueAttribute((object) (bool) true)] bool _useCurrentValue)
         {
             // The default true makes this a getter. Pass false to store _uploadUrl, which is sent
             // and read as JSON field "uploadurl".
@@ -424,7 +424,7 @@ namespace Dynamics.AX.Application
         System.Diagnostics.DebuggerHidden(),
         Dynamics.AX.Application.Attributes.DataMemberAttribute("createdate")
         ]
-        public virtual utcdatetime parmCreatedDateTime([System.Runtime.InteropServices.InAttribute()] utcdatetime _createdDateTime,[System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.DefaultParameterValueAttribute((object) (bool) true)] bool _useCurrentValue)
+        public virtual utcdatetime parmCreatedDateTime([System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.InAttribute()] utcdatetime _createdDateTime,[System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.DefaultParameterValueAttribute((object) (bool) true)] bool _useCurrentValue)
         {
             // The default true makes this a getter. Pass false to store _createdDateTime.
             if (_useCurrentValue)

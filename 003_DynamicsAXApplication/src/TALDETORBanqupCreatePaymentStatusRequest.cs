@@ -61,7 +61,7 @@ namespace Dynamics.AX.Application
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHiddenAttribute]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("comment")]
-        public virtual string parmComment([System.Runtime.InteropServices.InAttribute()] string _comment, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool useDefault)
+        public virtual string parmComment([System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.InAttribute()] string _comment, [System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool useDefault)
         {
             if (useDefault)
             {
@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHiddenAttribute]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("paymentAmount")]
-        public virtual decimal parmPaymentAmount([System.Runtime.InteropServices.InAttribute()] decimal _paymentAmount, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool useDefault)
+        public virtual decimal parmPaymentAmount([System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.InAttribute()] decimal _paymentAmount, [System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool useDefault)
         {
             if (useDefault)
             {
@@ -205,7 +205,7 @@ namespace Dynamics.AX.Application
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHiddenAttribute]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("paymentDate")]
-        public virtual string parmPaymentDate([System.Runtime.InteropServices.InAttribute()] string _paymentDate, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool useDefault)
+        public virtual string parmPaymentDate([System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.InAttribute()] string _paymentDate, [System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool useDefault)
         {
             if (useDefault)
             {
@@ -278,7 +278,7 @@ namespace Dynamics.AX.Application
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHiddenAttribute]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("paymentReferenceNumber")]
-        public virtual string parmPaymentReferenceNumber([System.Runtime.InteropServices.InAttribute()] string _paymentReferenceNumber, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool useDefault)
+        public virtual string parmPaymentReferenceNumber([System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.InAttribute()] string _paymentReferenceNumber, [System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool useDefault)
         {
             if (useDefault)
             {
@@ -350,7 +350,7 @@ namespace Dynamics.AX.Application
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHiddenAttribute]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("paymentMethod")]
-        public virtual string parmPaymentMethod([System.Runtime.InteropServices.InAttribute()] string _paymentMethod, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool useDefault)
+        public virtual string parmPaymentMethod([System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.InAttribute()] string _paymentMethod, [System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool useDefault)
         {
             if (useDefault)
             {
@@ -422,7 +422,7 @@ namespace Dynamics.AX.Application
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHiddenAttribute]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("sharePaymentStatus")]
-        public virtual bool parmSharePaymentStatus([System.Runtime.InteropServices.InAttribute()] bool _sharePaymentStatus, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool useDefault)
+        public virtual bool parmSharePaymentStatus([System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.InAttribute()] bool _sharePaymentStatus, [System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool useDefault)
         {
             if (useDefault)
             {

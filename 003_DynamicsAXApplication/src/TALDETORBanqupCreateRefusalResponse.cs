@@ -188,7 +188,7 @@ namespace Dynamics.AX.Application
 		[global::System.Diagnostics.DebuggerHiddenAttribute()]
         [global::Dynamics.AX.Application.Attributes.DataMemberAttribute("success")]
         [global::Dynamics.AX.Application.Attributes.DataCollectionAttribute(global::Microsoft.Dynamics.Ax.Xpp.Types.String)]
-		public virtual global::Microsoft.Dynamics.Ax.Xpp.List parmSuccess([global::System.Runtime.InteropServices.InAttribute()] global::Microsoft.Dynamics.Ax.Xpp.List _documentIdsSuccess, [global::System.Runtime.InteropServices.InAttribute()][global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool __useDefault)
+		public virtual global::Microsoft.Dynamics.Ax.Xpp.List parmSuccess([System.Runtime.InteropServices.Optional] [global::System.Runtime.InteropServices.InAttribute()] global::Microsoft.Dynamics.Ax.Xpp.List _documentIdsSuccess, [System.Runtime.InteropServices.Optional] [global::System.Runtime.InteropServices.InAttribute()][global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool __useDefault)
 		{
             // When the caller passes no value, the current field is used as the argument, so the
             // setter below writes it back unchanged and the call acts as a getter.
@@ -268,7 +268,7 @@ namespace Dynamics.AX.Application
                     // swapped one.
                     xppParameters.setArg("_documentIdsSuccess", _documentIdsSuccess);
 
-                    xppParameters.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.XppPost);
+                    xppParameters.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 
                     xppParameters.setReturnValue(result);
 
@@ -299,7 +299,7 @@ namespace Dynamics.AX.Application
 		[global::System.Diagnostics.DebuggerHiddenAttribute()]
         [global::Dynamics.AX.Application.Attributes.DataMemberAttribute("failure")]
         [global::Dynamics.AX.Application.Attributes.DataCollectionAttribute(global::Microsoft.Dynamics.Ax.Xpp.Types.String)]
-		public virtual global::Microsoft.Dynamics.Ax.Xpp.List parmFailure([global::System.Runtime.InteropServices.InAttribute()] global::Microsoft.Dynamics.Ax.Xpp.List _documentIdsFailure, [global::System.Runtime.InteropServices.InAttribute()][global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool __useDefault)
+		public virtual global::Microsoft.Dynamics.Ax.Xpp.List parmFailure([System.Runtime.InteropServices.Optional] [global::System.Runtime.InteropServices.InAttribute()] global::Microsoft.Dynamics.Ax.Xpp.List _documentIdsFailure, [System.Runtime.InteropServices.Optional] [global::System.Runtime.InteropServices.InAttribute()][global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool __useDefault)
 		{
             // A getter-style call feeds the current field back through the setter path.
             if (__useDefault)
@@ -371,7 +371,7 @@ namespace Dynamics.AX.Application
                 {
                     xppParameters.setArg("_documentIdsFailure", _documentIdsFailure);
 
-                    xppParameters.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.XppPost);
+                    xppParameters.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 
                     xppParameters.setReturnValue(result);
 

@@ -137,7 +137,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden()]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("spaceExtensions")]
-        public virtual TALDETORBanqupSpaceExtension parmSpaceExtension([In()] TALDETORBanqupSpaceExtension _spaceExtension, [In()][DefaultParameterValue(true)] bool getOnly)
+        public virtual TALDETORBanqupSpaceExtension parmSpaceExtension([System.Runtime.InteropServices.Optional] [In()] TALDETORBanqupSpaceExtension _spaceExtension, [System.Runtime.InteropServices.Optional] [In()][DefaultParameterValue(true)] bool getOnly)
         {
             if (getOnly)
             {
@@ -211,7 +211,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden()]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("document")]
-        public virtual string parmDocument([In()] string _document, [In()][DefaultParameterValue(true)] bool getOnly)
+        public virtual string parmDocument([System.Runtime.InteropServices.Optional] [In()] string _document, [System.Runtime.InteropServices.Optional] [In()][DefaultParameterValue(true)] bool getOnly)
         {
             if (getOnly)
             {

@@ -61,7 +61,7 @@ namespace Dynamics.AX.Application
 		[EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
 		[Dynamics.AX.Application.Attributes.DataMemberAttribute("document_representations"), Dynamics.AX.Application.Attributes.DataCollectionAttribute(Types.Class, "TALDETORBanqupDocumentRepresentation")]
-		public virtual Microsoft.Dynamics.Ax.Xpp.List parmDocuments(Microsoft.Dynamics.Ax.Xpp.List _documentRepresentations, [DefaultParameterValue(true)] bool set)
+		public virtual Microsoft.Dynamics.Ax.Xpp.List parmDocuments([System.Runtime.InteropServices.Optional] Microsoft.Dynamics.Ax.Xpp.List _documentRepresentations, [System.Runtime.InteropServices.Optional] [DefaultParameterValue(true)] bool set)
 		{
 			if (set)
 			{
@@ -135,7 +135,7 @@ namespace Dynamics.AX.Application
 		[EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
 		[Dynamics.AX.Application.Attributes.DataMemberAttribute("totalElements")]
-		public virtual int parmTotalElements(int _totalElements, [DefaultParameterValue(true)] bool set)
+		public virtual int parmTotalElements([System.Runtime.InteropServices.Optional] int _totalElements, [System.Runtime.InteropServices.Optional] [DefaultParameterValue(true)] bool set)
 		{
 			if (set)
 			{
@@ -209,7 +209,7 @@ namespace Dynamics.AX.Application
 		[EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
 		[Dynamics.AX.Application.Attributes.DataMemberAttribute("pageSize")]
-		public virtual int parmPageSize(int _pageSize, [DefaultParameterValue(true)] bool set)
+		public virtual int parmPageSize([System.Runtime.InteropServices.Optional] int _pageSize, [System.Runtime.InteropServices.Optional] [DefaultParameterValue(true)] bool set)
 		{
 			if (set)
 			{
@@ -283,7 +283,7 @@ namespace Dynamics.AX.Application
 		[EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
 		[Dynamics.AX.Application.Attributes.DataMemberAttribute("currentPage")]
-		public virtual int parmCurrentPage(int _currentPage, [DefaultParameterValue(true)] bool set)
+		public virtual int parmCurrentPage([System.Runtime.InteropServices.Optional] int _currentPage, [System.Runtime.InteropServices.Optional] [DefaultParameterValue(true)] bool set)
 		{
 			if (set)
 			{

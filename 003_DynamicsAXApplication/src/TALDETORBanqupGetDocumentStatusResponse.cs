@@ -75,7 +75,7 @@ namespace Dynamics.AX.Application
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("id")]
-        public virtual string parmDocumentId([In] string _documentId, [In, DefaultParameterValue(true)] bool useDefault)
+        public virtual string parmDocumentId([System.Runtime.InteropServices.Optional] [In] string _documentId, [System.Runtime.InteropServices.Optional] [In, DefaultParameterValue(true)] bool useDefault)
         {
             if (useDefault)
             {
@@ -160,7 +160,7 @@ namespace Dynamics.AX.Application
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("status")]
-        public virtual TALDETORBanqupDocumentStatus parmDocumentStatus([In] TALDETORBanqupDocumentStatus _documentStatus, [In, DefaultParameterValue(true)] bool useDefault)
+        public virtual TALDETORBanqupDocumentStatus parmDocumentStatus([System.Runtime.InteropServices.Optional] [In] TALDETORBanqupDocumentStatus _documentStatus, [System.Runtime.InteropServices.Optional] [In, DefaultParameterValue(true)] bool useDefault)
         {
             if (useDefault)
             {

@@ -54,7 +54,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute()]
         [DebuggerHiddenAttribute()]
         [DataMemberAttribute("id")]
-        public virtual string parmDocumentId(string _documentId, bool _useCurrentValue = true)
+        public virtual string parmDocumentId([System.Runtime.InteropServices.Optional] string _documentId, bool _useCurrentValue = true)
         {
             if (_useCurrentValue)
             {
@@ -131,7 +131,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute()]
         [DebuggerHiddenAttribute()]
         [DataMemberAttribute("timestamps")]
-        public virtual TALDETORBanqupInboundDocumentTimeStamps parmTimeStamps(TALDETORBanqupInboundDocumentTimeStamps _banqupInboundDocumentTimeStamps, bool _useCurrentValue = true)
+        public virtual TALDETORBanqupInboundDocumentTimeStamps parmTimeStamps([System.Runtime.InteropServices.Optional] TALDETORBanqupInboundDocumentTimeStamps _banqupInboundDocumentTimeStamps, bool _useCurrentValue = true)
         {
             if (_useCurrentValue)
             {
@@ -208,7 +208,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute()]
         [DebuggerHiddenAttribute()]
         [DataMemberAttribute("metadata")]
-        public virtual TALDETORBanqupInboundDocumentMetaData parmMetaData(TALDETORBanqupInboundDocumentMetaData _metaData, bool _useCurrentValue = true)
+        public virtual TALDETORBanqupInboundDocumentMetaData parmMetaData([System.Runtime.InteropServices.Optional] TALDETORBanqupInboundDocumentMetaData _metaData, bool _useCurrentValue = true)
         {
             if (_useCurrentValue)
             {

@@ -67,7 +67,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("buyerReference")]
-        public virtual string parmBuyerReference([In] string _buyerReference, [In][DefaultParameterValue(true)] bool _useCurrentValue)
+        public virtual string parmBuyerReference([System.Runtime.InteropServices.Optional] [In] string _buyerReference, [System.Runtime.InteropServices.Optional] [In][DefaultParameterValue(true)] bool _useCurrentValue)
         {
             // With the default true, the passed value is replaced by the stored one, so a call
             // without arguments reads the field; only an explicit false lets a new value be
@@ -167,7 +167,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("documentNumber")]
-        public virtual string parmDocumentNumber([In] string _documentNumber, [In][DefaultParameterValue(true)] bool _useCurrentValue)
+        public virtual string parmDocumentNumber([System.Runtime.InteropServices.Optional] [In] string _documentNumber, [System.Runtime.InteropServices.Optional] [In][DefaultParameterValue(true)] bool _useCurrentValue)
         {
             // As with the buyer reference, the default true turns this into a read of the stored
             // number.
@@ -257,7 +257,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("supplier")]
-        public virtual TALDETORBanqupSupplier parmSupplier([In] TALDETORBanqupSupplier _supplier, [In][DefaultParameterValue(true)] bool _useCurrentValue)
+        public virtual TALDETORBanqupSupplier parmSupplier([System.Runtime.InteropServices.Optional] [In] TALDETORBanqupSupplier _supplier, [System.Runtime.InteropServices.Optional] [In][DefaultParameterValue(true)] bool _useCurrentValue)
         {
             // By default the stored supplier replaces the argument, so passing a new supplier
             // needs an explicit false.

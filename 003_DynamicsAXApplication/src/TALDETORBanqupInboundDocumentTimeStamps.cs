@@ -65,8 +65,8 @@ namespace Dynamics.AX.Application
         [DebuggerHidden]
         [Attributes.DataMemberAttribute(@"createdAt")]
         public virtual utcdatetime parmCreatedDateTime(
-                [System.Runtime.InteropServices.InAttribute] utcdatetime _createdDateTime,
-                [System.Runtime.InteropServices.InAttribute, System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _optional)
+                [System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.InAttribute] utcdatetime _createdDateTime,
+                [System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.InAttribute, System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _optional)
         {
             
 
@@ -154,8 +154,8 @@ namespace Dynamics.AX.Application
         [DebuggerHidden]
         [Attributes.DataMemberAttribute(@"updatedAt")]
         public virtual utcdatetime parmUpdatedDateTime(
-                [System.Runtime.InteropServices.InAttribute] utcdatetime _updatedDateTime,
-                [System.Runtime.InteropServices.InAttribute, System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _optional)
+                [System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.InAttribute] utcdatetime _updatedDateTime,
+                [System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.InAttribute, System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _optional)
         {
             
 

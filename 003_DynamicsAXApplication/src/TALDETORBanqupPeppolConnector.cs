@@ -94,7 +94,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
         [Attributes.DataMember("peppol")]
-        public virtual TALDETORBanqupPeppolConnectorStatus parmPeppol([In] TALDETORBanqupPeppolConnectorStatus _peppol, [In] [DefaultParameterValue(true)] bool useDefault)
+        public virtual TALDETORBanqupPeppolConnectorStatus parmPeppol([System.Runtime.InteropServices.Optional] [In] TALDETORBanqupPeppolConnectorStatus _peppol, [System.Runtime.InteropServices.Optional] [In] [DefaultParameterValue(true)] bool useDefault)
         {
             if (useDefault)
             {

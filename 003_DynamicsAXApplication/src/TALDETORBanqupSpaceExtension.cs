@@ -60,7 +60,7 @@ namespace Dynamics.AX.Application
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
 		[Dynamics.AX.Application.Attributes.DataMember("com.unifiedpost.btx.connectors")]
-		public virtual TALDETORBanqupPeppolConnector parmConnector([In] TALDETORBanqupPeppolConnector _connector, [In] [DefaultParameterValue(true)] bool _invocationContext)
+		public virtual TALDETORBanqupPeppolConnector parmConnector([System.Runtime.InteropServices.Optional] [In] TALDETORBanqupPeppolConnector _connector, [System.Runtime.InteropServices.Optional] [In] [DefaultParameterValue(true)] bool _invocationContext)
 		{
 			if (_invocationContext)
 			{

@@ -17,6 +17,7 @@ using Dynamics.AX.Application.Attributes;
 namespace Dynamics.AX.Application
 {
     [CompilerTypeAttribute(CompilerElementType.Class)]
+    [Dynamics.AX.Application.Attributes.TALDETORPeppolConnectorTypeAttribute("TALDETORConnectorTypes.IbanityFlowin")]
     public class TALDETORIbanityConnector : TALDETORAbstractConnector
     {
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]

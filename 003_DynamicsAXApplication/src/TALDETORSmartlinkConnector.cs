@@ -22,6 +22,7 @@ namespace Dynamics.AX.Application
     
     
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
+    [Dynamics.AX.Application.Attributes.TALDETORPeppolConnectorTypeAttribute("TALDETORConnectorTypes.SmartLink")]
     public partial class TALDETORSmartlinkConnector : TALDETORAbstractConnector
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

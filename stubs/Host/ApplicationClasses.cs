@@ -18,6 +18,8 @@ namespace Dynamics.AX.Application
     public static partial class Global
     {
         public static bool strEndsWith(string text, string end) => (text ?? "").EndsWith(end ?? "", StringComparison.OrdinalIgnoreCase);
+        public static utcdatetime utcDateTimeNull() => PredefinedFunctions.GetNullDateTime();
+        public static void exceptionTextFallThrough() { }
         public static string strReplace(string text, string from, string to) => string.IsNullOrEmpty(from) ? text : (text ?? "").Replace(from, to ?? "");
     }
 
@@ -40,7 +42,7 @@ namespace Dynamics.AX.Application
         DllInterop
     }
 
-    public class InteropPermission
+    public class InteropPermission : XppObjectBase
     {
         public InteropPermission(InteropKind kind) { }
         public void assert() { }

@@ -9,11 +9,18 @@ namespace Microsoft.Dynamics.Ax.Xpp.AxShared
     public struct utcdatetime : IComparable<utcdatetime>, IEquatable<utcdatetime>
     {
         public static readonly DateTime NullValue = new DateTime(1900, 1, 1, 0, 0, 0, DateTimeKind.Utc);
-        private readonly DateTime value;
+        private DateTime value;
 
         public utcdatetime(DateTime value) { this.value = DateTime.SpecifyKind(value, DateTimeKind.Utc); }
 
         public DateTime Value => value == default ? NullValue : value;
+
+        /// <summary>The moment as a UTC DateTime, settable as the generated bridges do.</summary>
+        public DateTime ValueUtc
+        {
+            get => Value;
+            set => this.value = DateTime.SpecifyKind(value, DateTimeKind.Utc);
+        }
         public bool IsNull => Value == NullValue;
 
         public static implicit operator DateTime(utcdatetime v) => v.Value;

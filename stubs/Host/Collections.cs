@@ -85,6 +85,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         public bool @in(object value) => items.Any(i => ValueConverter.Compare(i, value) == 0);
+        public bool In(object value) => @in(value);
         public int elements() => items.Count;
         public bool empty() => items.Count == 0;
         public ListEnumerator getEnumerator() => new ListEnumerator(items);

@@ -9,3 +9,5 @@ namespace Microsoft.Dynamics.Ax.Xpp.Labels { internal static class NamespaceMark
 namespace Microsoft.Dynamics.Ax.Xpp.Kernel { internal static class NamespaceMarker { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Reflection { internal static class NamespaceMarker { } }
 namespace Microsoft.Dynamics.Ax.Xpp.DataContracts { internal static class NamespaceMarker { } }
+namespace Microsoft.Dynamics.Ax.Xpp.ERExchangeFormat { internal static class NamespaceMarker { } }
+namespace Microsoft.Dynamics.Ax.Xpp.ERExchangeFormat.Json { internal static class NamespaceMarker { } }

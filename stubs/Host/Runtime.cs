@@ -104,6 +104,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static int ObjectToInt(object value) => value == null ? 0 : Convert.ToInt32(value, CultureInfo.InvariantCulture);
         public static long ObjectToInt64(object value) => value == null ? 0 : Convert.ToInt64(value, CultureInfo.InvariantCulture);
         public static Common ObjectToCommon(object value) => value as Common;
+        public static decimal ObjectToReal(object value) => value == null ? 0 : Convert.ToDecimal(value, CultureInfo.InvariantCulture);
+        public static AxShared.utcdatetime ObjectToDateTime(object value) => (AxShared.utcdatetime)ValueConverter.To(value, typeof(AxShared.utcdatetime));
     }
 
     public static class EqualHelper
@@ -120,6 +122,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
     public static class EdtHelper
     {
         public static string GetEdtStringTruncated(string value, string edtName) => value ?? "";
+
+        /// <summary>The text that a += appends to a string of the extended data type.</summary>
+        public static string GetEdtStringConcatenated(string appended, string edtName, string current) => appended ?? "";
     }
 
     /// <summary>Statics that X++ keeps per session; the stand-in runs one session.</summary>
@@ -223,6 +228,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
     {
     }
 
+    [AttributeUsage(AttributeTargets.All)]
+    public class XppTypeAttribute : Attribute
+    {
+    }
+
     /// <summary>The X++ NoYes enum.</summary>
     public enum NoYes
     {
@@ -234,7 +244,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
     public class XppObjectBase
     {
         public virtual int handle() => PredefinedFunctions.ClassName2Id(GetType().Name);
-        public virtual void @new() { }
+        protected virtual bool __shouldCallNew(Type thisType) => false;
+        public object VerifyKernelClass() => this;
     }
 
     /// <summary>Finds the types of the loaded assemblies by X++ name.</summary>

@@ -46,8 +46,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         private bool showDialog = true;
         private bool showProgressForm;
 
-        protected virtual bool __shouldCallNew(Type thisType) => false;
-
         public void @new(string className, string methodName, SysOperationExecutionMode mode)
         {
             serviceClass = className;

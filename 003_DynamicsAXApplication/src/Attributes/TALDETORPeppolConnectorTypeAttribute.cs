@@ -8,6 +8,8 @@ using Microsoft.Dynamics.Ax.Xpp;
 /// </summary>
 public partial class TALDETORPeppolConnectorTypeAttribute: Attribute, IXppNetAttribute
 {
+    private Dynamics.AX.Application.TALDETORPeppolConnectorTypeAttribute xppAttribute;
+
     public TALDETORPeppolConnectorTypeAttribute()
     {
         this.xppAttribute = new Dynamics.AX.Application.TALDETORPeppolConnectorTypeAttribute();
