@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application
         public delegate Query GetQueryDelegate(TALDETOROutboundCustInvoiceStatusDataContract p0);
         [AifQueryType("_packedQuery", "TALDETORCustInvoiceJourStatusQuery"), Dynamics.AX.Application.Attributes.DataMemberAttribute, EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         [DebuggerHidden]
-        public virtual string parmQuery([In] string _packedQuery, [In] bool useDefault = true)
+        public virtual string parmQuery([System.Runtime.InteropServices.Optional] [In] string _packedQuery, [In] bool useDefault = true)
         {
             // When useDefault is true the argument is replaced by the current field, so the call
             // acts as a getter. The __k_parmQuery getter relies on this, while its setter passes

@@ -118,7 +118,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod, DebuggerHidden, Dynamics.AX.Application.Attributes.DataMember, AifQueryType("_packedQuery", "TALDETORProjInvoiceJourStatusQuery")]
-        public virtual string parmQuery([In] string _packedQuery, [DefaultParameterValue(true), In] bool _optionalParmQuery)
+        public virtual string parmQuery([System.Runtime.InteropServices.Optional] [In] string _packedQuery, [System.Runtime.InteropServices.Optional] [DefaultParameterValue(true), In] bool _optionalParmQuery)
         {
             if (_optionalParmQuery)
             {
@@ -290,7 +290,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.parmQuery(value);
+                this.parmQuery(value, false);
             }
         }
 

@@ -322,7 +322,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.parmQuery(value);
+                this.parmQuery(value, false);
             }
         }
 

@@ -14,6 +14,7 @@ namespace Dynamics.AX.Application
         public long Party { get => (long)getFieldValue("Party"); set => setFieldValue("Party", value); }
         public bool EInvoice { get => (bool)getFieldValue("EInvoice"); set => setFieldValue("EInvoice", value); }
         public NoYes EInvoiceAttachment { get => (NoYes)getFieldValue("EInvoiceAttachment"); set => setFieldValue("EInvoiceAttachment", value); }
+        public string PaymMode { get => (string)getFieldValue("PaymMode"); set => setFieldValue("PaymMode", value); }
 
         public static CustTable find(string accountNum, bool forUpdate = false) => Tables.FindBy<CustTable>("AccountNum", accountNum, forUpdate);
     }

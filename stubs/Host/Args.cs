@@ -34,6 +34,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
         /// <summary>The table id of the record handed on, 0 without one.</summary>
         public int dataset() => argsRecord == null ? 0 : argsRecord.TableId;
     }
+}
+
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.Ax.Xpp;
 
     public class Args : xArgs
     {

@@ -55,6 +55,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
             set => SetRaw("DataAreaId", value);
         }
 
+        public string dataAreaId => DataAreaId;
+
         public utcdatetime CreatedDateTime => (utcdatetime)ValueConverter.To(GetRaw("CreatedDateTime"), typeof(utcdatetime));
         public utcdatetime ModifiedDateTime => (utcdatetime)ValueConverter.To(GetRaw("ModifiedDateTime"), typeof(utcdatetime));
 
@@ -129,6 +131,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         public Common GetMapTable() => this;
+        public Common GetConcreteTable() => this;
+        public void dispose() { }
+
+        /// <summary>A map (such as CustVendInvoiceJour) over a record of one of its tables.</summary>
+        internal virtual void MapOver(Common record) => data(record);
         public void SetNullCursor() => Clear();
         public bool isTmp() => false;
         public void clear() => Clear();
@@ -167,6 +174,16 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         public void Index(int indexId) { }
+        public void Dirs() { }
+
+        /// <summary>The aggregates of a select: code 119 sums the field; other codes select it plainly.</summary>
+        public void AggregationList(FieldList fields)
+        {
+            statement.Aggregates.AddRange(fields.Fields.Where(f => f.Value == 119).Select(f => IdRegistry.Name(f.Key)));
+        }
+
+        /// <summary>Runs a select of the named fields, as EndFind does.</summary>
+        public void DirFld(int fieldId) => EndFind();
 
         public void Order(FieldList fields)
         {
@@ -341,6 +358,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     {
         public readonly List<JoinNode> Nodes = new List<JoinNode>();
         public readonly List<(Common Buffer, int FieldId, int Direction)> Order = new List<(Common, int, int)>();
+        public readonly List<string> Aggregates = new List<string>();
         public readonly bool Search;
         public bool FirstOnly;
         public List<Dictionary<Common, Dictionary<string, object>>> Results;
@@ -372,6 +390,16 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 ordered = sorted;
             }
             Results = ordered.ToList();
+            if (Aggregates.Count > 0)
+            {
+                // An aggregate select gives one row holding the sums (nothing else, no RecId).
+                var sums = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+                foreach (string field in Aggregates)
+                {
+                    sums[field] = Results.Sum(r => Convert.ToDecimal(FieldOf(r, Nodes[0].Buffer, field) ?? 0m, System.Globalization.CultureInfo.InvariantCulture));
+                }
+                Results = new List<Dictionary<Common, Dictionary<string, object>>> { new Dictionary<Common, Dictionary<string, object>> { [Nodes[0].Buffer] = sums } };
+            }
             if (FirstOnly && Results.Count > 1) Results = Results.Take(1).ToList();
             position = -1;
         }
@@ -523,6 +551,20 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static binNode newBinNode(exprNode left, exprNode right, XppOperator op) => new binNode(left, right, (int)op);
         public static notNode newNotNode(exprNode operand) => new notNode(operand);
         public static void Where(exprNode where, Common buffer) => buffer.joinNode.Where = where;
+
+        public static Dictionary<Common, FieldList> GetFieldQCollection() => new Dictionary<Common, FieldList>();
+
+        public static void AddFieldQ(Dictionary<Common, FieldList> fields, Common buffer, int tableId, int fieldId, int direction, int arrayIndex)
+        {
+            if (!fields.TryGetValue(buffer, out FieldList list)) fields[buffer] = list = new FieldList();
+            list.Add(fieldId, direction);
+        }
+
+        /// <summary>Orders the select of each buffer by its fields.</summary>
+        public static void OrderQ(Dictionary<Common, FieldList> fields)
+        {
+            foreach (var entry in fields) entry.Key.Order(entry.Value);
+        }
 
         public static void ttsbegin() => Database.TtsBegin();
         public static void ttscommit() => Database.TtsCommit();

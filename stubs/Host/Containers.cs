@@ -21,18 +21,48 @@ namespace Microsoft.Dynamics.Ax.Xpp
         /// <summary>A value as a container element.</summary>
         public static object ContainerPack(object value) => value;
 
-        /// <summary>conIns: the value inserted at a one-based position (0 or 1 is the front).</summary>
+        /// <summary>Sets the element at a zero-based position of the container.</summary>
         public static object[] AddToContainer(object value, int position, object[] container)
         {
-            var list = (container ?? ContainerHelper.connull).ToList();
-            list.Insert(Math.Min(Math.Max(position - 1, 0), list.Count), value);
-            return list.ToArray();
+            container[position] = value;
+            return container;
         }
 
         public static object qpeek(object[] container, int position) =>
             container != null && position >= 1 && position <= container.Length ? container[position - 1] : null;
 
         public static int qlen(object[] container) => container?.Length ?? 0;
+
+        // The bookkeeping of X++ try blocks: an exception thrown inside a transaction is caught
+        // only outside it, so a try block starts at the current transaction level.
+        private static int tryBlockLevel;
+        private static int retryCount;
+
+        public static int SwapOutRetryCount()
+        {
+            int count = retryCount;
+            retryCount = 0;
+            return count;
+        }
+
+        public static void ReplaceRetryCount(int count) => retryCount = count;
+
+        public static int TryStart(ref nint prefixPosition)
+        {
+            prefixPosition = Infolog.PrefixCount;
+            return Database.TtsLevel;
+        }
+
+        public static int TryBlockLevelCount() => tryBlockLevel;
+        public static void EnterTryBlock() => tryBlockLevel++;
+        public static void SetTryBlockLevelCount(int level) => tryBlockLevel = level;
+
+        /// <summary>Drops the setPrefix prefixes pushed since the try block started.</summary>
+        public static nint delprefix(nint prefixPosition)
+        {
+            Infolog.PopPrefix((int)prefixPosition + 1);
+            return prefixPosition;
+        }
 
         public static utcdatetime GetNullDateTime() => new utcdatetime(utcdatetime.NullValue);
         public static Date GetNullDate() => new Date(Date.NullValue);

@@ -2,12 +2,17 @@
 // current record, create/write), data fields with allowEdit and modified(), controls made on demand
 // by name, and the design-time objects the generated forms touch in __InitializeExtDesign.
 using System;
+using Dynamics.AX.Application;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
+    public class FormRun : xFormRun
+    {
+    }
+
     public class xFormRun : XppObjectBase
     {
         protected xArgs formArgs;
@@ -21,15 +26,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public Form form() => buildForm;
         public xArgs args() => formArgs;
-    }
 
-    public class FormRun : xFormRun
-    {
         private readonly List<FormDataSource> dataSources = new List<FormDataSource>();
         private readonly Dictionary<string, FormControl> controls = new Dictionary<string, FormControl>(StringComparer.OrdinalIgnoreCase);
         private bool initialized;
-
-        public FormRun() { }
 
         public string Name => buildForm?.Name ?? GetType().Name;
         public IReadOnlyList<FormDataSource> DataSources => dataSources;
@@ -37,7 +37,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public bool Closed { get; private set; }
         public bool ClosedOk { get; private set; }
 
-        public FormBuildDesign design() => buildForm.design();
+        public FormDesign design() => new FormDesign(this);
         public void RegisterXppILImplementation(string name) { }
         public void addDisplayMethod(string name, int a, int b, int c, int d, string dataSource, bool flag) { }
         public virtual int kernelhandle() => handle();
@@ -122,6 +122,14 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
     }
 
+    /// <summary>The running form's design: its controls by name.</summary>
+    public class FormDesign
+    {
+        private readonly xFormRun formRun;
+        internal FormDesign(xFormRun formRun) { this.formRun = formRun; }
+        public FormControl controlName(string name) => formRun.controlByName(name);
+    }
+
     public class FormObjectSet : XppObjectBase
     {
         public FormObjectSet() { }
@@ -131,7 +139,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     public class FormDataSource : FormObjectSet
     {
-        private FormRun formRun;
+        private xFormRun formRun;
         private string dsName;
         private Type tableType;
         private Query dsQuery;
@@ -145,7 +153,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public FormDataSource() { }
         public FormDataSource(IntPtr nativeHandle) : base(nativeHandle) { }
 
-        internal void Setup(FormRun form, string name, Type table)
+        internal void Setup(xFormRun form, string name, Type table)
         {
             formRun = form;
             dsName = name;
@@ -292,6 +300,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public virtual void modified() { }
         public virtual bool validate() => true;
 
+        /// <summary>Overrides of the field's methods (such as lookupReference) by the form method of that name.</summary>
+        public readonly Dictionary<string, string> Overrides = new Dictionary<string, string>();
+        public void registerOverrideMethod(string method, string formMethod) => Overrides[method] = formMethod;
+
         /// <summary>What a user's edit does: the value goes into the record, then modified runs.</summary>
         public void setValue(object value)
         {
@@ -308,17 +320,17 @@ namespace Microsoft.Dynamics.Ax.Xpp
         private bool isMandatory;
         protected object controlValue;
 
-        public FormRun FormRun { get; private set; }
+        public xFormRun FormRun { get; private set; }
         public string ControlName { get; private set; }
 
-        internal void Setup(FormRun form, string name)
+        internal void Setup(xFormRun form, string name)
         {
             FormRun = form;
             ControlName = name;
         }
 
         public string name() => ControlName;
-        public FormRun formRun() => FormRun;
+        public xFormRun formRun() => FormRun;
         public bool allowEdit(bool value) => editAllowed = value;
         public bool allowEdit() => editAllowed;
         public bool enabled(bool value) => isEnabled = value;
@@ -352,6 +364,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
     }
 
     public class FormGroupControl : FormControl
+    {
+    }
+
+    public class FormReferenceControl : FormControl
     {
     }
 

@@ -147,6 +147,42 @@ namespace Microsoft.Dynamics.Ax.Xpp
             fieldValue == null || fieldValue is string ? text : ValueConverter.Normalize(Start.Parse(text, fieldValue.GetType()));
     }
 
+    /// <summary>Containers as JSON text: the encoding of packed values.</summary>
+    public static class Containers
+    {
+        public static string ToJson(object[] container) => JsonSerializer.Serialize(container.Select(Encode).ToArray());
+
+        private static object Encode(object value) => value switch
+        {
+            object[] nested => new Dictionary<string, object> { ["c"] = nested.Select(Encode).ToArray() },
+            _ => ValueConverter.Normalize(value)
+        };
+
+        public static object[] FromJson(string text)
+        {
+            using JsonDocument document = JsonDocument.Parse(text);
+            return document.RootElement.EnumerateArray().Select(Decode).ToArray();
+        }
+
+        private static object Decode(JsonElement element) => element.ValueKind switch
+        {
+            JsonValueKind.Object => element.GetProperty("c").EnumerateArray().Select(Decode).ToArray(),
+            JsonValueKind.String => element.GetString(),
+            JsonValueKind.Number => element.TryGetInt64(out long l) ? l : (object)element.GetDecimal(),
+            JsonValueKind.True => true,
+            JsonValueKind.False => false,
+            _ => null
+        };
+    }
+}
+
+namespace Dynamics.AX.Application
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using Microsoft.Dynamics.Ax.Xpp;
+
     public class QueryRun : XppObjectBase
     {
         private readonly Query runQuery;
@@ -184,33 +220,5 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
             return result;
         }
-    }
-
-    /// <summary>Containers as JSON text: the encoding of packed values.</summary>
-    public static class Containers
-    {
-        public static string ToJson(object[] container) => JsonSerializer.Serialize(container.Select(Encode).ToArray());
-
-        private static object Encode(object value) => value switch
-        {
-            object[] nested => new Dictionary<string, object> { ["c"] = nested.Select(Encode).ToArray() },
-            _ => ValueConverter.Normalize(value)
-        };
-
-        public static object[] FromJson(string text)
-        {
-            using JsonDocument document = JsonDocument.Parse(text);
-            return document.RootElement.EnumerateArray().Select(Decode).ToArray();
-        }
-
-        private static object Decode(JsonElement element) => element.ValueKind switch
-        {
-            JsonValueKind.Object => element.GetProperty("c").EnumerateArray().Select(Decode).ToArray(),
-            JsonValueKind.String => element.GetString(),
-            JsonValueKind.Number => element.TryGetInt64(out long l) ? l : (object)element.GetDecimal(),
-            JsonValueKind.True => true,
-            JsonValueKind.False => false,
-            _ => null
-        };
     }
 }

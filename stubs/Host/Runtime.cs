@@ -1,6 +1,7 @@
 // Stand-in for the host's X++ runtime kernel (Microsoft.Dynamics.Ax.Xpp): ids by name, casts,
 // session statics, pre/post event arguments, labels and the no-op trace and debugger helpers.
 using System;
+using Dynamics.AX.Application;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
@@ -15,6 +16,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         private static readonly Dictionary<int, string> names = new Dictionary<int, string>();
         private static readonly object gate = new object();
 
+        /// <summary>The id of a name: a hash of it, so that ids stored in the database stay valid between runs.</summary>
         public static int Id(string kind, string name)
         {
             lock (gate)
@@ -22,7 +24,13 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 string key = kind + ":" + name;
                 if (!ids.TryGetValue(key, out int id))
                 {
-                    id = ids.Count + 1;
+                    uint hash = 2166136261;
+                    foreach (char c in key.ToLowerInvariant())
+                    {
+                        hash = (hash ^ c) * 16777619;
+                    }
+                    id = (int)(hash % 1000000) + 1;
+                    while (names.ContainsKey(id)) id++;
                     ids[key] = id;
                     names[id] = name;
                 }
@@ -104,6 +112,18 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static int ObjectToInt(object value) => value == null ? 0 : Convert.ToInt32(value, CultureInfo.InvariantCulture);
         public static long ObjectToInt64(object value) => value == null ? 0 : Convert.ToInt64(value, CultureInfo.InvariantCulture);
         public static Common ObjectToCommon(object value) => value as Common;
+        public static object[] ObjectToContainer(object value) => value as object[] ?? new object[0];
+        public static AxShared.Date ObjectToDate(object value) => (AxShared.Date)ValueConverter.To(value, typeof(AxShared.Date));
+
+        /// <summary>A record seen through another table or map type.</summary>
+        public static T CastCommon<T>(Common record, CommonCastMode mode, CommonCastContext context) where T : Common, new()
+        {
+            if (record is T same) return same;
+            var map = new T();
+            map.MapOver(record);
+            return map;
+        }
+
         public static decimal ObjectToReal(object value) => value == null ? 0 : Convert.ToDecimal(value, CultureInfo.InvariantCulture);
         public static AxShared.utcdatetime ObjectToDateTime(object value) => (AxShared.utcdatetime)ValueConverter.To(value, typeof(AxShared.utcdatetime));
     }
@@ -168,6 +188,24 @@ namespace Microsoft.Dynamics.Ax.Xpp
     {
         public static string GetLabel(string file, string id) => id != null && id.StartsWith("@") ? id : "@" + file + ":" + id;
         public static string GetLabel(string id) => id;
+    }
+
+    public enum CommonCastMode
+    {
+        None = 0,
+        Map = 1
+    }
+
+    public enum CommonCastContext
+    {
+        None = 0
+    }
+
+    /// <summary>The CLR exception that an X++ catch saw last.</summary>
+    public static class CLRInterop
+    {
+        public static Exception LastException { get; private set; }
+        public static void setCLRException(Exception exception) => LastException = exception;
     }
 
     public enum XppEventHandlerCalledWhen
@@ -273,13 +311,12 @@ namespace Microsoft.Dynamics.AX.XppExecutionTraces
         public static void WriteEventXppMethodExit(string source, string method, uint line) { }
     }
 
-    /// <summary>The name some files reach the traces through.</summary>
-    public static class XppExecutionTraces
-    {
-        public class Microsoft_Dynamics_AX_XppExecutionTraces : XppExecutionTraces_Base { }
-    }
+}
 
-    public class XppExecutionTraces_Base : Microsoft_Dynamics_AX_XppExecutionTraces { }
+namespace Dynamics.AX.XppExecutionTraces
+{
+    /// <summary>The name some files reach the traces through (XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces).</summary>
+    public class Microsoft_Dynamics_AX_XppExecutionTraces : Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces { }
 }
 
 namespace Microsoft.Dynamics.AX.DataAccess.Kernel

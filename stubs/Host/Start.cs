@@ -3,6 +3,7 @@
 // record, edit fields through the data source, close with or without OK). The start (run/) and the
 // tests share it.
 using System;
+using Dynamics.AX.Application;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;

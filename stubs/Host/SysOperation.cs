@@ -7,18 +7,11 @@ using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Text.Json;
+using Dynamics.AX.Application;
 using Dynamics.AX.Application.Attributes;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public enum SysOperationExecutionMode
-    {
-        Synchronous,
-        Asynchronous,
-        ReliableAsynchronous,
-        ScheduledBatch
-    }
-
     /// <summary>What the user enters in a dialog, given by the start: parm values and query ranges.</summary>
     public static class DialogInput
     {
@@ -150,10 +143,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
     }
 
-    public class SysOperationServiceController : SysOperationController
-    {
-    }
-
     public class SysOperationServiceBase : XppObjectBase
     {
     }
@@ -220,5 +209,20 @@ namespace Microsoft.Dynamics.Ax.Xpp
     {
         public static string base64Encode(object[] packed) => Convert.ToBase64String(Encoding.UTF8.GetBytes(Containers.ToJson(packed)));
         public static object[] base64Decode(string text) => string.IsNullOrEmpty(text) ? new object[0] : Containers.FromJson(Encoding.UTF8.GetString(Convert.FromBase64String(text)));
+    }
+}
+
+namespace Dynamics.AX.Application
+{
+    public enum SysOperationExecutionMode
+    {
+        Synchronous,
+        Asynchronous,
+        ReliableAsynchronous,
+        ScheduledBatch
+    }
+
+    public class SysOperationServiceController : Microsoft.Dynamics.Ax.Xpp.SysOperationController
+    {
     }
 }
