@@ -31,9 +31,16 @@ internal static class Program
                     for (Common selection = Records(args); selection != null; selection = Records(args)) selected.Add(selection);
                     Start.RunClass(args[0], selected, Pairs(args, "--set"), Pairs(args, "--range"));
                     break;
+                case "import":
+                    output.AppendLine(DataManagement.Import(args[0], System.IO.File.ReadAllText(args[1])));
+                    break;
+                case "export":
+                    output.Append(DataManagement.Export(args[0]));
+                    break;
                 default:
                     Console.Error.WriteLine("usage: run [--db FILE] [--company ID] form NAME [--record TABLE FIELD=VALUE...] [--new] [--set FIELD=VALUE]... [--check CONTROL=0|1] [--ok]");
                     Console.Error.WriteLine("       run [--db FILE] [--company ID] class NAME [--record TABLE FIELD=VALUE...]... [--set parmX=VALUE]... [--range TABLE.FIELD=VALUE]...");
+                    Console.Error.WriteLine("       run [--db FILE] [--company ID] import ENTITY FILE | export ENTITY");
                     return 2;
             }
         }

@@ -547,7 +547,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-        protected virtual System.Boolean isAnyMappedDataSourceFieldSet_DS1([System.Runtime.InteropServices.In] Dynamics.AX.Application.TALDETORDocumentStatusEntity _taldeTorDocumentStatusEntity, [System.Runtime.InteropServices.In] System.String disabledConfigKey, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] System.Boolean _isRecordValueCheckOnly)
+        protected virtual System.Boolean isAnyMappedDataSourceFieldSet_DS1([System.Runtime.InteropServices.In] Dynamics.AX.Application.TALDETORDocumentStatusEntity _taldeTorDocumentStatusEntity, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Optional] System.String disabledConfigKey, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] System.Boolean _isRecordValueCheckOnly)
         {
           bool returnValue = false;
           try

@@ -1240,7 +1240,7 @@ namespace Dynamics.AX.Application
         }
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, EditorBrowsable(EditorBrowsableState.Never)]
-        private string getTaxRegistrationId([In] string _registrationId, [In] bool _keepCountry, [In] bool _keepCountryOmitted = true)
+        private string getTaxRegistrationId([In] string _registrationId, [In, Optional] bool _keepCountry, [In] bool _keepCountryOmitted = true)
         {
             string edtStringTruncated;
             try

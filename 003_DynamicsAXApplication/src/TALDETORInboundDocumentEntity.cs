@@ -633,7 +633,7 @@ namespace Dynamics.AX.Application
 
 
             [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] TALDETORInboundDocumentEntity _taldeTorInboundDocumentEntity, [In] string disabledConfigKey, [In, DefaultParameterValue(true)] bool _considerZeroLengthStringSet)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] TALDETORInboundDocumentEntity _taldeTorInboundDocumentEntity, [In, Optional] string disabledConfigKey, [In, Optional, DefaultParameterValue(true)] bool _considerZeroLengthStringSet)
             {
                 bool leaveScope = false;
                 bool ret_val;

@@ -669,7 +669,7 @@ Microsoft.Dynamics.Ax.Xpp.Common record = null;
             /// </summary>
             [OptionalParameterGeneratedMethodAttribute()]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS1(TALDETORMultiVATSuppliersEntity _TALDETORMultiVATSuppliersEntity, string disabledConfigKey, bool useDefaultConfigKey = true)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS1(TALDETORMultiVATSuppliersEntity _TALDETORMultiVATSuppliersEntity, [System.Runtime.InteropServices.Optional] string disabledConfigKey, bool useDefaultConfigKey = true)
             {
                 bool publisherScopeEntered = false;
                 try

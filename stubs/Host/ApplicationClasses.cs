@@ -54,5 +54,25 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static string GetNullString() => "";
         public static string Strlwr(string text) => (text ?? "").ToLowerInvariant();
         public static string StrAlpha(string text) => new string((text ?? "").Where(char.IsLetterOrDigit).ToArray());
+        public static int Strlen(string text) => (text ?? "").Length;
+
+        /// <summary>X++ strFind: the 1-based position of the first of the characters from start on, 0 when none.</summary>
+        public static int StrFind(string text, string characters, int start, int length)
+        {
+            text = text ?? "";
+            for (int i = Math.Max(start, 1) - 1; i < Math.Min(text.Length, start - 1 + length); i++)
+            {
+                if ((characters ?? "").IndexOf(text[i]) >= 0) return i + 1;
+            }
+            return 0;
+        }
+
+        /// <summary>X++ substr: length characters from the 1-based start.</summary>
+        public static string Substr(string text, int start, int length)
+        {
+            text = text ?? "";
+            int from = Math.Min(Math.Max(start, 1) - 1, text.Length);
+            return text.Substring(from, Math.Max(0, Math.Min(length, text.Length - from)));
+        }
     }
 }

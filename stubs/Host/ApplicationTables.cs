@@ -46,6 +46,20 @@ namespace Dynamics.AX.Application
         public long Party { get => (long)Field(__k_Party_ID); set => FieldSet(value, __k_Party_ID); }
     }
 
+    public class VendTable : Common
+    {
+        public long Party { get => (long)getFieldValue("Party"); set => setFieldValue("Party", value); }
+    }
+
+    /// <summary>An attachment reference: the record it belongs to by table, RecId and company.</summary>
+    public class DocuRef : Common
+    {
+        public static readonly int __k_DocuRefId = PredefinedFunctions.Tablename2id("DocuRef");
+        public static readonly int __k_RefTableId_ID = PredefinedFunctions.Fieldname2id(__k_DocuRefId, "RefTableId");
+        public static readonly int __k_RefRecId_ID = PredefinedFunctions.Fieldname2id(__k_DocuRefId, "RefRecId");
+        public static readonly int __k_RefCompanyId_ID = PredefinedFunctions.Fieldname2id(__k_DocuRefId, "RefCompanyId");
+    }
+
     /// <summary>The kernel's find by one field, used by the host tables' own find methods.</summary>
     internal static class Tables
     {

@@ -1,7 +1,8 @@
 // Stand-in for the host's record buffer (Microsoft.Dynamics.Ax.Xpp.Common): field values by name,
 // the select statements the generated code builds (Find/Search/FirstOnly/ForUpdate/Join/Where/
 // Order/EndFind/NextRec) and the kernel's insert, update and delete, which run the table's
-// overrides as X++ does whichever spelling the caller uses.
+// overrides as X++ does whichever spelling the caller uses. The kernel write ends in
+// __doInsert/__doUpdate/__doDelete, which a data entity overrides (DataEntities.cs).
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -14,7 +15,7 @@ using Microsoft.Dynamics.AX.DataAccess.Kernel;
 namespace Microsoft.Dynamics.Ax.Xpp
 {
     [Serializable]
-    public class Common : ICursor
+    public partial class Common : ICursor
     {
         private static readonly Dictionary<(Type, string), PropertyInfo> propertyCache = new Dictionary<(Type, string), PropertyInfo>();
         private Dictionary<string, object> values = NewValues();
@@ -23,6 +24,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         internal JoinNode joinNode;
         private bool forUpdate;
         private bool firstOnly;
+        private readonly HashSet<string> fieldsSet = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+        private bool trackingFieldsSet = true;
 
         public Common() { }
         public Common(int tableIdOrConnection) { }
@@ -55,6 +58,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
             set => SetRaw("DataAreaId", value);
         }
 
+        public string dataAreaId => DataAreaId;
+
         public utcdatetime CreatedDateTime => (utcdatetime)ValueConverter.To(GetRaw("CreatedDateTime"), typeof(utcdatetime));
         public utcdatetime ModifiedDateTime => (utcdatetime)ValueConverter.To(GetRaw("ModifiedDateTime"), typeof(utcdatetime));
 
@@ -72,8 +77,18 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public void setFieldValue(string name, object value) => SetRaw(name, value);
 
         internal object GetRaw(string name) => values.TryGetValue(name, out object value) ? value : null;
-        internal void SetRaw(string name, object value) => values[name] = ValueConverter.Normalize(value);
+
+        internal void SetRaw(string name, object value)
+        {
+            values[name] = ValueConverter.Normalize(value);
+            if (trackingFieldsSet) fieldsSet.Add(name);
+        }
+
         internal IReadOnlyDictionary<string, object> Values => values;
+
+        /// <summary>Whether later field assignments count as set (a data entity maps only set fields); what was set stays set.</summary>
+        public void trackFieldExternallySet(bool track) => trackingFieldsSet = track;
+        public bool isFieldSet(int fieldId) => fieldsSet.Contains(IdRegistry.Name(fieldId) ?? "");
 
         internal static PropertyInfo FieldProperty(Type type, string name)
         {
@@ -137,18 +152,23 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
             values = NewValues();
             original = NewValues();
+            fieldsSet.Clear();
         }
 
         internal void Load(Dictionary<string, object> row)
         {
             values = new Dictionary<string, object>(row, StringComparer.OrdinalIgnoreCase);
             original = new Dictionary<string, object>(row, StringComparer.OrdinalIgnoreCase);
+            fieldsSet.Clear();
         }
+
+        public void dispose() { }
 
         // ---- selects ---------------------------------------------------------------------------
 
         public void selectForUpdate(bool value) => forUpdate = value;
         public bool selectForUpdate() => forUpdate;
+        public void ForUpdate() => forUpdate = true;
 
         public void Find(int tableId) => StartStatement(false);
         public void Search(int tableId) => StartStatement(true);
@@ -167,6 +187,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         public void Index(int indexId) { }
+
+        /// <summary>A select of chosen fields (select firstonly RecId from ...): Dirs, AggregationList, then DirFld runs it.</summary>
+        public void Dirs() => StartStatement(false);
+        public void AggregationList(FieldList fields) { }
+        public void DirFld(int fieldId) => EndFind();
 
         public void Order(FieldList fields)
         {
@@ -230,22 +255,31 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public virtual bool validateDelete() => true;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void Insert() { if (CalledFromOwnOverride()) KernelInsert(); else insert(); }
-        public virtual void insert() => KernelInsert();
-        public void doInsert() => KernelInsert();
+        public void Insert() { if (CalledFromOwnOverride()) __doInsert(); else insert(); }
+        public virtual void insert() => __doInsert();
+        public void doInsert() => __doInsert();
         public virtual void __doInsert() => KernelInsert();
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void Update() { if (CalledFromOwnOverride()) KernelUpdate(); else update(); }
-        public virtual void update() => KernelUpdate();
-        public void doUpdate() => KernelUpdate();
+        public void Update() { if (CalledFromOwnOverride()) __doUpdate(); else update(); }
+        public virtual void update() => __doUpdate();
+        public void doUpdate() => __doUpdate();
         public virtual void __doUpdate() => KernelUpdate();
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void Delete() { if (CalledFromOwnOverride()) KernelDelete(); else delete(); }
-        public virtual void delete() => KernelDelete();
-        public void doDelete() => KernelDelete();
+        public void Delete() { if (CalledFromOwnOverride()) __doDelete(); else delete(); }
+        public virtual void delete() => __doDelete();
+        public void doDelete() => __doDelete();
         public virtual void __doDelete() => KernelDelete();
+        public virtual bool HasOverridenDeleteMethod() => false;
+        public virtual bool shouldThrowExceptionOnZeroDelete() => false;
+
+        /// <summary>delete_from: deletes the rows that the select on this buffer finds.</summary>
+        public void DeleteAll()
+        {
+            statement.Execute();
+            while (statement.MoveNext()) delete();
+        }
 
         /// <summary>Writes the record: update when it was read from the database, else insert.</summary>
         public void write()
@@ -516,11 +550,18 @@ namespace Microsoft.Dynamics.Ax.Xpp
         GreaterOrEqualOperator = 21
     }
 
+    /// <summary>The name some files give the operator codes.</summary>
+    public enum Operator
+    {
+        Equal = 18
+    }
+
     public static partial class PredefinedFunctions
     {
         public static fieldExpr newFieldExpr(Common buffer, int fieldId) => new fieldExpr(buffer, fieldId);
         public static binNode newBinNode(exprNode left, exprNode right, int op) => new binNode(left, right, op);
         public static binNode newBinNode(exprNode left, exprNode right, XppOperator op) => new binNode(left, right, (int)op);
+        public static binNode newBinNode(exprNode left, exprNode right, Operator op) => new binNode(left, right, (int)op);
         public static notNode newNotNode(exprNode operand) => new notNode(operand);
         public static void Where(exprNode where, Common buffer) => buffer.joinNode.Where = where;
 

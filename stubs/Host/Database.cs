@@ -301,13 +301,14 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
             left = Normalize(left);
             right = Normalize(right);
+            if (left is DateTime || right is DateTime)
+            {
+                // A date-time loaded from the database file is text.
+                return ToDateTime(left, utcdatetime.NullValue).CompareTo(ToDateTime(right, utcdatetime.NullValue));
+            }
             if (left is string || right is string)
             {
                 return string.Compare(PredefinedFunctions.ValueToString(left), PredefinedFunctions.ValueToString(right), StringComparison.OrdinalIgnoreCase);
-            }
-            if (left is DateTime || right is DateTime)
-            {
-                return ToDateTime(left, utcdatetime.NullValue).CompareTo(ToDateTime(right, utcdatetime.NullValue));
             }
             if (left is bool || right is bool)
             {

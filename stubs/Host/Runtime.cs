@@ -53,7 +53,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static int ClassName2Id(string name) => IdRegistry.Id("class", name);
         public static string classId2Name(int id) => IdRegistry.Name(id);
 
-        public static string strfmt(string format, object[] args)
+        public static string strfmt(string format, params object[] args)
         {
             string text = format ?? "";
             args = args ?? new object[0];
@@ -223,6 +223,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
     {
     }
 
+    [AttributeUsage(AttributeTargets.All)]
+    public class XppCompilerAttribute : Attribute
+    {
+    }
+
     /// <summary>The X++ NoYes enum.</summary>
     public enum NoYes
     {
@@ -235,6 +240,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     {
         public virtual int handle() => PredefinedFunctions.ClassName2Id(GetType().Name);
         public virtual void @new() { }
+        public object VerifyKernelClass() => this;
     }
 
     /// <summary>Finds the types of the loaded assemblies by X++ name.</summary>
