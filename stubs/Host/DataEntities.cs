@@ -205,7 +205,7 @@ namespace Dynamics.AX.Application
                 return true;
             }
             Common match = doFindDataSource(_entityCtx, _dataSourceCtx);
-            bool found = match != null && match.RecId != 0;
+            bool found = CastHelper.ToBoolean(match);
             if (deleting)
             {
                 if (found)

@@ -31,13 +31,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
             string unknown = header.FirstOrDefault(h => !fields.Contains(h, StringComparer.OrdinalIgnoreCase));
             if (unknown != null) throw new ArgumentException(unknown + " is not a field of " + entityName);
 
-            string executionId = entityName + "-" + Guid.NewGuid().ToString("N");
+            string executionId = NewExecutionId(entityName);
             foreach (string[] line in lines.Skip(1))
             {
-                var staging = (Common)Activator.CreateInstance(stagingType);
-                staging.setFieldValue("DefinitionGroup", entityName);
-                staging.setFieldValue("ExecutionId", executionId);
-                staging.setFieldValue("TransferStatus", DMFTransferStatus.NotStarted);
+                Common staging = NewStagingRow(stagingType, entityName, executionId, DMFTransferStatus.NotStarted);
                 for (int i = 0; i < header.Length; i++)
                 {
                     staging.setFieldValue(header[i], i < line.Length ? line[i] : "");
@@ -81,15 +78,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
             Type entityType = EntityType(entityName);
             Type stagingType = StagingType(entityName);
             string[] fields = EntityFields(stagingType);
-            string executionId = entityName + "-" + Guid.NewGuid().ToString("N");
+            string executionId = NewExecutionId(entityName);
             var csv = new StringBuilder(string.Join(",", fields) + "\n");
             var entityPrototype = (Common)Activator.CreateInstance(entityType);
             foreach (Common entity in DataEntityPersister.For(entityType).ReadEntities(entityPrototype))
             {
-                var staging = (Common)Activator.CreateInstance(stagingType);
-                staging.setFieldValue("DefinitionGroup", entityName);
-                staging.setFieldValue("ExecutionId", executionId);
-                staging.setFieldValue("TransferStatus", DMFTransferStatus.Completed);
+                Common staging = NewStagingRow(stagingType, entityName, executionId, DMFTransferStatus.Completed);
                 foreach (string field in fields)
                 {
                     staging.setFieldValue(field, entity.GetRaw(field));
@@ -98,6 +92,18 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 csv.Append(string.Join(",", fields.Select(f => Quote(Format(staging.getFieldValue(f))))) + "\n");
             }
             return csv.ToString();
+        }
+
+        private static string NewExecutionId(string entityName) => entityName + "-" + Guid.NewGuid().ToString("N");
+
+        /// <summary>A staging row of one run, with the framework's fields set.</summary>
+        private static Common NewStagingRow(Type stagingType, string entityName, string executionId, DMFTransferStatus status)
+        {
+            var staging = (Common)Activator.CreateInstance(stagingType);
+            staging.setFieldValue("DefinitionGroup", entityName);
+            staging.setFieldValue("ExecutionId", executionId);
+            staging.setFieldValue("TransferStatus", status);
+            return staging;
         }
 
         private static Type EntityType(string entityName)
