@@ -47,6 +47,11 @@ namespace Dynamics.AX.Application
         public long Party { get => (long)Field(__k_Party_ID); set => FieldSet(value, __k_Party_ID); }
     }
 
+    public class VendTable : Common
+    {
+        public long Party { get => (long)getFieldValue("Party"); set => setFieldValue("Party", value); }
+    }
+
     /// <summary>The kernel's find by one field, used by the host tables' own find methods.</summary>
     internal static class Tables
     {

@@ -61,7 +61,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static int ClassName2Id(string name) => IdRegistry.Id("class", name);
         public static string classId2Name(int id) => IdRegistry.Name(id);
 
-        public static string strfmt(string format, object[] args)
+        public static string strfmt(string format, params object[] args)
         {
             string text = format ?? "";
             args = args ?? new object[0];
@@ -268,6 +268,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     [AttributeUsage(AttributeTargets.All)]
     public class XppTypeAttribute : Attribute
+    {
+    }
+
+    [AttributeUsage(AttributeTargets.All)]
+    public class XppCompilerAttribute : Attribute
     {
     }
 
