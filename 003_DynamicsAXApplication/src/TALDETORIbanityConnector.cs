@@ -1,5 +1,6 @@
 using Microsoft.Dynamics.AX.XppExecutionTraces;
 using Microsoft.Dynamics.Ax.Xpp;
+using AxShared = Microsoft.Dynamics.Ax.Xpp.AxShared;
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
@@ -674,11 +675,29 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHiddenAttribute]
+        public override bool createOutboundPaymentStatus(string _supplierId, string _documentId, decimal _paymentAmount, AxShared.Date _closedDate, string _eInvoicePaymentMethodType)
+        {
+            return this.createOutboundPaymentStatus(_supplierId, _documentId, _paymentAmount, _closedDate, _eInvoicePaymentMethodType, "", "", true, true);
+        }
+
+        [DebuggerHiddenAttribute]
+        public override bool createOutboundPaymentStatus(string _supplierId, string _documentId, decimal _paymentAmount, AxShared.Date _closedDate, string _eInvoicePaymentMethodType, string _paymentReference)
+        {
+            return this.createOutboundPaymentStatus(_supplierId, _documentId, _paymentAmount, _closedDate, _eInvoicePaymentMethodType, _paymentReference, "", false, true);
+        }
+
+        [DebuggerHiddenAttribute]
+        public override bool createOutboundPaymentStatus(string _supplierId, string _documentId, decimal _paymentAmount, AxShared.Date _closedDate, string _eInvoicePaymentMethodType, string _paymentReference, string _comment)
+        {
+            return this.createOutboundPaymentStatus(_supplierId, _documentId, _paymentAmount, _closedDate, _eInvoicePaymentMethodType, _paymentReference, _comment, false, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHiddenAttribute]
         [SuppressBPWarningAttribute("SMRMethodParameters", "needed for api call")]
-        public override bool createOutboundPaymentStatus(
+        public virtual bool createOutboundPaymentStatus(
             string _supplierId,
             string _documentId,
             decimal _paymentAmount,

@@ -290,6 +290,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
             {
                 case null: return nullValue;
                 case DateTime d: return d;
+                case utcdatetime u: return u.Value;
+                case Date d: return d.Value;
                 case string s when s.Length == 0: return nullValue;
                 case string s: return DateTime.Parse(s, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal);
                 default: return nullValue;

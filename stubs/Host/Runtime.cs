@@ -84,7 +84,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     }
 
     /// <summary>Conversions the generated code uses where X++ converts implicitly.</summary>
-    public static class CastHelper
+    public static partial class CastHelper
     {
         public static bool ToBoolean(object value)
         {
@@ -241,7 +241,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     }
 
     /// <summary>Base of the X++ classes of the model.</summary>
-    public class XppObjectBase
+    public partial class XppObjectBase
     {
         public virtual int handle() => PredefinedFunctions.ClassName2Id(GetType().Name);
         protected virtual bool __shouldCallNew(Type thisType) => false;
