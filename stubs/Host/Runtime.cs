@@ -92,7 +92,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     }
 
     /// <summary>Conversions the generated code uses where X++ converts implicitly.</summary>
-    public static class CastHelper
+    public static partial class CastHelper
     {
         public static bool ToBoolean(object value)
         {
@@ -112,8 +112,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static int ObjectToInt(object value) => value == null ? 0 : Convert.ToInt32(value, CultureInfo.InvariantCulture);
         public static long ObjectToInt64(object value) => value == null ? 0 : Convert.ToInt64(value, CultureInfo.InvariantCulture);
         public static Common ObjectToCommon(object value) => value as Common;
-        public static object[] ObjectToContainer(object value) => value as object[] ?? new object[0];
-        public static AxShared.Date ObjectToDate(object value) => (AxShared.Date)ValueConverter.To(value, typeof(AxShared.Date));
 
         /// <summary>A record seen through another table or map type.</summary>
         public static T CastCommon<T>(Common record, CommonCastMode mode, CommonCastContext context) where T : Common, new()
@@ -201,13 +199,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         None = 0
     }
 
-    /// <summary>The CLR exception that an X++ catch saw last.</summary>
-    public static class CLRInterop
-    {
-        public static Exception LastException { get; private set; }
-        public static void setCLRException(Exception exception) => LastException = exception;
-    }
-
     public enum XppEventHandlerCalledWhen
     {
         Pre,
@@ -284,7 +275,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     }
 
     /// <summary>Base of the X++ classes of the model.</summary>
-    public class XppObjectBase
+    public partial class XppObjectBase
     {
         public virtual int handle() => PredefinedFunctions.ClassName2Id(GetType().Name);
         protected virtual bool __shouldCallNew(Type thisType) => false;
