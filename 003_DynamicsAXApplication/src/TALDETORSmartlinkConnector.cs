@@ -328,7 +328,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden()]
         [BPAttributes.SuppressBPWarningAttribute("SMRMethodParameters", "needed for api call")]
-        public override bool createOutboundPaymentStatus([In()] string _supplierId, [In()] string _documentId, [In()] decimal _paymentAmount, [In()] AxShared.Date _closedDate, [In()] string _eInvoicePaymentMethodType, [In()] string _paymentReference, [In()] string _comment, [In(), DefaultParameterValueAttribute(true)] bool _paymentReferenceIsDefault, [In(), DefaultParameterValueAttribute(true)] bool _commentIsDefault)
+        public virtual bool createOutboundPaymentStatus([In()] string _supplierId, [In()] string _documentId, [In()] decimal _paymentAmount, [In()] AxShared.Date _closedDate, [In()] string _eInvoicePaymentMethodType, [In()] string _paymentReference, [In()] string _comment, [In(), DefaultParameterValueAttribute(true)] bool _paymentReferenceIsDefault, [In(), DefaultParameterValueAttribute(true)] bool _commentIsDefault)
         {
             if (_paymentReferenceIsDefault)
             {
@@ -948,7 +948,7 @@ namespace Dynamics.AX.Application
         }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        private string doRequest([In()] string _Json, [In()] bool _rethrow, [In(), DefaultParameterValueAttribute(true)] bool _rethrowIsDefault)
+        private string doRequest([In()] string _Json, [In(), Optional] bool _rethrow, [In(), Optional, DefaultParameterValueAttribute(true)] bool _rethrowIsDefault)
         {
             if (_rethrowIsDefault)
             {

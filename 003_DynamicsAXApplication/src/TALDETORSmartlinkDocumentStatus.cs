@@ -164,7 +164,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("DocumentStatus")]
-        public virtual String parmDocumentStatus(string _documentstatus, bool asLhsValue = true)
+        public virtual String parmDocumentStatus([System.Runtime.InteropServices.Optional] string _documentstatus, bool asLhsValue = true)
         {
             if (asLhsValue)
             {
@@ -242,7 +242,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("TransmissionId")]
-        public virtual String parmTransMissionId(string _transMissionId, bool asLhsValue = true)
+        public virtual String parmTransMissionId([System.Runtime.InteropServices.Optional] string _transMissionId, bool asLhsValue = true)
         {
             if (asLhsValue)
             {
@@ -317,9 +317,9 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Errors")]
-        [Dynamics.AX.Application.Attributes.AifCollectionTypeAttribute("_listValue", Types.String)]
+        [Dynamics.AX.Application.Attributes.AifCollectionTypeAttribute("_errors", Types.String)]
         [Dynamics.AX.Application.Attributes.AifCollectionTypeAttribute("return", Types.String)]
-        public virtual List parmListValue(List _errors, bool asLhsValue = true)
+        public virtual List parmListValue([System.Runtime.InteropServices.Optional] List _errors, bool asLhsValue = true)
         {
             if (asLhsValue)
             {

@@ -88,7 +88,6 @@ namespace Dynamics.AX.Application
             [System.Runtime.InteropServices.InAttribute()]
             string _documentId = "", 
             [System.Runtime.InteropServices.InAttribute()]
-            [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)]
             bool _parmDocumentId = true)
         {
             #region SetParameters
@@ -182,7 +181,6 @@ namespace Dynamics.AX.Application
             [System.Runtime.InteropServices.InAttribute()]
             string _transMissionId = "", 
             [System.Runtime.InteropServices.InAttribute()]
-            [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)]
             bool _parmTransMissionId = true)
         {
             #region SetParameters
@@ -276,7 +274,6 @@ namespace Dynamics.AX.Application
             [System.Runtime.InteropServices.InAttribute()]
             Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime _createdDateTime = default(Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime), 
             [System.Runtime.InteropServices.InAttribute()]
-            [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)]
             bool _parmCreatedDateTime = true)
         {
             #region SetParameters
@@ -370,7 +367,6 @@ namespace Dynamics.AX.Application
             [System.Runtime.InteropServices.InAttribute()]
             string _documentNumber = "", 
             [System.Runtime.InteropServices.InAttribute()]
-            [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)]
             bool _parmDocumentNumber = true)
         {
             #region SetParameters
@@ -464,7 +460,6 @@ namespace Dynamics.AX.Application
             [System.Runtime.InteropServices.InAttribute()]
             string _supplierId = "", 
             [System.Runtime.InteropServices.InAttribute()]
-            [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)]
             bool _parmSupplierId = true)
         {
             #region SetParameters
@@ -558,7 +553,6 @@ namespace Dynamics.AX.Application
             [System.Runtime.InteropServices.InAttribute()]
             string _supplierName = "", 
             [System.Runtime.InteropServices.InAttribute()]
-            [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)]
             bool _parmSupplierName = true)
         {
             #region SetParameters

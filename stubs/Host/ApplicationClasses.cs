@@ -13,6 +13,7 @@ namespace Dynamics.AX.Application
         public static utcdatetime getSystemDateTime() => DateTimeUtilities.Now();
         public static Date date(utcdatetime value) => new Date(value.Value);
         public static utcdatetime newDateTime(Date date, int secondsOfDay) => new utcdatetime(date.Value.AddSeconds(secondsOfDay));
+        public static string toStr(utcdatetime value) => value.Value.ToString("yyyy-MM-ddTHH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
     }
 
     public static partial class Global

@@ -39,10 +39,12 @@ namespace Dynamics.AX.Application.Attributes
     {
         public AifCollectionTypeAttribute(string parameter, Types type, string className = null)
         {
+            Parameter = parameter;
             ItemType = type;
             ClassName = className;
         }
 
+        public string Parameter { get; }
         public Types ItemType { get; }
         public string ClassName { get; }
     }

@@ -105,10 +105,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return index < 0;
         }
 
+        public bool add(object key, object value) => insert(key, value);
         public bool exists(object key) => entries.Any(e => ValueConverter.Compare(e.Key, key) == 0);
         public object lookup(object key) => entries.First(e => ValueConverter.Compare(e.Key, key) == 0).Value;
         public bool remove(object key) => entries.RemoveAll(e => ValueConverter.Compare(e.Key, key) == 0) > 0;
         public int elements() => entries.Count;
+        public bool empty() => entries.Count == 0;
         public MapEnumerator getEnumerator() => new MapEnumerator(entries);
     }
 

@@ -21,12 +21,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
         /// <summary>A value as a container element.</summary>
         public static object ContainerPack(object value) => value;
 
-        /// <summary>conIns: the value inserted at a one-based position (0 or 1 is the front).</summary>
+        /// <summary>An element of a container literal: the value put at its zero-based position.</summary>
         public static object[] AddToContainer(object value, int position, object[] container)
         {
-            var list = (container ?? ContainerHelper.connull).ToList();
-            list.Insert(Math.Min(Math.Max(position - 1, 0), list.Count), value);
-            return list.ToArray();
+            container[position] = value;
+            return container;
         }
 
         public static object qpeek(object[] container, int position) =>

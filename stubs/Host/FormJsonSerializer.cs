@@ -44,7 +44,7 @@ namespace Dynamics.AX.Application
             if (type == typeof(List))
             {
                 var collection = member.GetCustomAttribute<DataCollectionAttribute>();
-                var aif = member.GetCustomAttribute<AifCollectionTypeAttribute>();
+                var aif = member.GetCustomAttributes<AifCollectionTypeAttribute>().FirstOrDefault(a => a.Parameter == member.GetParameters()[0].Name);
                 Types itemType = collection?.ItemType ?? aif?.ItemType ?? Types.String;
                 string className = collection?.ClassName ?? aif?.ClassName;
                 return ToList(json, itemType, className);

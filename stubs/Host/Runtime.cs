@@ -53,7 +53,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static int ClassName2Id(string name) => IdRegistry.Id("class", name);
         public static string classId2Name(int id) => IdRegistry.Name(id);
 
-        public static string strfmt(string format, object[] args)
+        public static string strfmt(string format, params object[] args)
         {
             string text = format ?? "";
             args = args ?? new object[0];
@@ -68,6 +68,16 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
             return text;
         }
+
+        // The try/catch bookkeeping of generated code. A try started inside a transaction gives
+        // nonzero, and its catch rethrows: X++ runs no catch block inside a transaction.
+        public static int SwapOutRetryCount() => 0;
+        public static void ReplaceRetryCount(int retryCount) { }
+        public static int TryStart(ref IntPtr transactionScope) => Database.TtsLevel;
+        public static int TryBlockLevelCount() => 0;
+        public static void SetTryBlockLevelCount(int level) { }
+        public static void EnterTryBlock() { }
+        public static void delprefix(IntPtr transactionScope) { }
 
         public static string ValueToString(object value)
         {
@@ -106,6 +116,14 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static Common ObjectToCommon(object value) => value as Common;
         public static decimal ObjectToReal(object value) => value == null ? 0 : Convert.ToDecimal(value, CultureInfo.InvariantCulture);
         public static AxShared.utcdatetime ObjectToDateTime(object value) => (AxShared.utcdatetime)ValueConverter.To(value, typeof(AxShared.utcdatetime));
+        public static AxShared.Date ObjectToDate(object value) => (AxShared.Date)ValueConverter.To(value, typeof(AxShared.Date));
+        public static object[] ObjectToContainer(object value) => value as object[] ?? ContainerHelper.connull;
+    }
+
+    /// <summary>The X++ + operator on strings.</summary>
+    public static class PlusHelper
+    {
+        public static string Plus(string left, string right) => (left ?? "") + (right ?? "");
     }
 
     public static class EqualHelper
