@@ -55,6 +55,7 @@ internal static class Program
             code = 1;
         }
         Console.Write(Infolog.Text().Length > 0 ? Infolog.Text() + Environment.NewLine : "");
+        Console.Write(Start.Output);
         Console.Write(output);
         Database.Save(db);
         return code;

@@ -16,6 +16,7 @@ namespace Peppol.Tests
         {
             Database.Reset();
             Infolog.Clear();
+            Start.Output.Clear();
             Start.RegisterModel(typeof(Dynamics.AX.Application.TALDETORConnection).Assembly);
         }
 

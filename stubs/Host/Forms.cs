@@ -337,7 +337,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public bool enabled() => isEnabled;
         public bool visible(bool value) => isVisible = value;
         public bool visible() => isVisible;
-        public bool mandatory(bool value) => isMandatory = value;
+        public bool mandatory(object value) => isMandatory = CastHelper.ToBoolean(value);
         public bool mandatory() => isMandatory;
     }
 
@@ -345,6 +345,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
     {
         public string text(string value) { controlValue = value; return value; }
         public string text() => controlValue as string ?? "";
+    }
+
+    /// <summary>A control of a value other than text or a check box (numbers, dates, enums).</summary>
+    public class FormValueControl : FormControl
+    {
+        public object Value { get => controlValue; set => controlValue = value; }
     }
 
     public class FormCheckBoxControl : FormControl

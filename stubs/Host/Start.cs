@@ -16,6 +16,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
     {
         private static bool registered;
 
+        /// <summary>What the host shows besides the infolog (dialogs, lookups); the start prints it.</summary>
+        public static readonly StringBuilder Output = new StringBuilder();
+
         /// <summary>Calls the model's event-handler and chain-of-command registrations once.</summary>
         public static void RegisterModel(Assembly model)
         {

@@ -35,6 +35,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         private string serviceClass;
         private string serviceMethod;
         private readonly Dictionary<string, object> contracts = new Dictionary<string, object>();
+        private Args controllerArgs;
         private bool loadFromSysLastValue;
         private bool showDialog = true;
         private bool showProgressForm;
@@ -48,6 +49,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public string parmClassName() => serviceClass;
         public string parmMethodName() => serviceMethod;
         public bool parmLoadFromSysLastValue(bool value) => loadFromSysLastValue = value;
+        public Args parmArgs(Args value) => controllerArgs = value;
+        public Args parmArgs() => controllerArgs;
         public bool parmShowDialog(bool value) => showDialog = value;
         public bool parmShowDialog() => showDialog;
         public bool parmShowProgressForm(bool value) => showProgressForm = value;
@@ -95,7 +98,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             object[] arguments = method.GetParameters().Select(p => getDataContractObject(p.Name)).ToArray();
             if (showDialog)
             {
-                foreach (object contract in arguments) ApplyDialogInput(contract);
+                foreach (object contract in arguments) Dialog(contract);
             }
             foreach (object contract in arguments)
             {
@@ -119,13 +122,35 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
         }
 
-        private static void ApplyDialogInput(object contract)
+        /// <summary>
+        /// The dialog of a contract: its UI builder (the contract's SysOperationContractProcessing,
+        /// or the automatic one) builds a field per data member, the start's values are entered as
+        /// a user would, and with OK the fields' values go back into the contract.
+        /// </summary>
+        private void Dialog(object contract)
         {
+            string builderName = contract.GetType().GetCustomAttribute<SysOperationContractProcessingAttribute>()?.UIBuilderClass;
+            Type builderType = builderName == null ? typeof(SysOperationAutomaticUIBuilder) : XppTypes.Application(builderName);
+            var builder = (SysOperationAutomaticUIBuilder)Activator.CreateInstance(builderType, new object[] { null, this, caption() });
+            builder.Contract = contract;
+            builder.build();
+            builder.postBuild();
             foreach (var value in DialogInput.Values)
             {
-                MethodInfo parm = contract.GetType().GetMethods().FirstOrDefault(m => string.Equals(m.Name, value.Key, StringComparison.OrdinalIgnoreCase) && m.GetParameters().Length == 2);
-                if (parm != null) DataContractMembers.Write(contract, parm, Start.Parse(value.Value, parm.GetParameters()[0].ParameterType));
+                DialogField field = builder.bindInfo().Fields.FirstOrDefault(f => string.Equals(f.Parm.Name, value.Key, StringComparison.OrdinalIgnoreCase));
+                if (field != null) field.Enter(Start.Parse(value.Value, field.Parm.GetParameters()[0].ParameterType));
             }
+            foreach (DialogField field in builder.bindInfo().Fields)
+            {
+                Start.Output.AppendLine("Dialog field " + field.Parm.Name + ": " + PredefinedFunctions.ValueToString(field.value())
+                    + (field.fieldControl().allowEdit() ? "" : ", read-only") + (field.fieldControl().mandatory() ? ", mandatory" : ""));
+                DataContractMembers.Write(contract, field.Parm, ValueConverter.To(field.value(), field.Parm.GetParameters()[0].ParameterType));
+            }
+            ApplyRanges(contract);
+        }
+
+        private static void ApplyRanges(object contract)
+        {
             foreach (var (method, _) in DataContractMembers.QueryMembers(contract.GetType()))
             {
                 if (DialogInput.Ranges.Count == 0) break;
@@ -145,6 +170,133 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     public class SysOperationServiceBase : XppObjectBase
     {
+    }
+
+    /// <summary>The dialog of a data contract: a field per data member, bound to its parm method.</summary>
+    public class SysOperationAutomaticUIBuilder : XppObjectBase
+    {
+        private SysOperationController operationController;
+        private readonly SysOperationUIBindInfo binding = new SysOperationUIBindInfo();
+        internal object Contract;
+
+        public SysOperationAutomaticUIBuilder() { }
+        public SysOperationAutomaticUIBuilder(XppObjectBase caller, SysOperationController controller, string caption) { operationController = controller; }
+
+        public void @new(XppObjectBase caller, SysOperationController controller, string caption) => operationController = controller;
+        public SysOperationController controller() => operationController;
+        public object dataContractObject() => Contract;
+        public SysOperationUIBindInfo bindInfo() => binding;
+
+        /// <summary>Makes the dialog fields, each holding its data member's current value.</summary>
+        public virtual void build()
+        {
+            foreach (var (method, _) in DataContractMembers.Members(Contract.GetType()).Where(m => m.Method.GetCustomAttribute<AifQueryTypeAttribute>() == null))
+            {
+                var field = new DialogField(this, method);
+                field.value(DataContractMembers.Read(Contract, method));
+                binding.Fields.Add(field);
+            }
+        }
+
+        public virtual void postBuild() { }
+    }
+
+    public class SysOperationUIBindInfo
+    {
+        internal readonly List<DialogField> Fields = new List<DialogField>();
+
+        public DialogField getDialogField(object contract, string parmMethodName) =>
+            Fields.FirstOrDefault(f => string.Equals(f.Parm.Name, parmMethodName, StringComparison.OrdinalIgnoreCase));
+    }
+
+    /// <summary>A field of a dialog, with its control and the overrides of the control's methods.</summary>
+    public class DialogField
+    {
+        private readonly FormControl control;
+        private readonly Dictionary<string, (string Method, object Owner)> overrides = new Dictionary<string, (string, object)>();
+        internal readonly MethodInfo Parm;
+
+        internal DialogField(XppObjectBase owner, MethodInfo parm)
+        {
+            Parm = parm;
+            Type type = parm.GetParameters()[0].ParameterType;
+            control = type == typeof(string) ? new FormStringControl()
+                : type == typeof(bool) || type == typeof(NoYes) ? new FormCheckBoxControl()
+                : (FormControl)new FormValueControl();
+        }
+
+        public FormControl fieldControl() => control;
+        public bool allowEdit(bool value) => control.allowEdit(value);
+
+        public object value()
+        {
+            switch (control)
+            {
+                case FormStringControl text: return text.text();
+                case FormCheckBoxControl check: return check.value() != 0;
+                default: return ((FormValueControl)control).Value;
+            }
+        }
+
+        public object value(object newValue)
+        {
+            switch (control)
+            {
+                case FormStringControl text: text.text(PredefinedFunctions.ValueToString(newValue)); break;
+                case FormCheckBoxControl check: check.value(CastHelper.ToBoolean(newValue) ? 1 : 0); break;
+                default: ((FormValueControl)control).Value = newValue; break;
+            }
+            return newValue;
+        }
+
+        public void registerOverrideMethod(string controlMethod, string method, object owner) => overrides[controlMethod] = (method, owner);
+
+        /// <summary>What a user's entry does: the value goes into the control, then its modified override runs.</summary>
+        internal void Enter(object newValue)
+        {
+            value(newValue);
+            Call("modified");
+        }
+
+        /// <summary>Runs the override of a control method (such as lookup or modified) with the control.</summary>
+        public object Call(string controlMethod)
+        {
+            if (!overrides.TryGetValue(controlMethod, out var handler)) return null;
+            MethodInfo method = handler.Owner.GetType().GetMethod(handler.Method, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
+            try
+            {
+                return method.Invoke(handler.Owner, new object[] { control });
+            }
+            catch (TargetInvocationException e) when (e.InnerException != null)
+            {
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+                return null;
+            }
+        }
+    }
+
+    /// <summary>A lookup of a table's records shown for a control: the start prints its rows.</summary>
+    public class SysTableLookup : XppObjectBase
+    {
+        private int tableId;
+        private FormControl control;
+        private Query lookupQuery;
+        private readonly List<int> fields = new List<int>();
+
+        public static SysTableLookup newParameters(int tableId, FormControl control) => new SysTableLookup { tableId = tableId, control = control };
+        public void addLookupfield(int fieldId, bool returnItem = false) => fields.Add(fieldId);
+        public Query parmQuery(Query query) => lookupQuery = query;
+
+        public void performFormLookup()
+        {
+            var run = new QueryRun(lookupQuery ?? new Query());
+            Start.Output.AppendLine("Lookup " + IdRegistry.Name(tableId) + ":");
+            while (run.next())
+            {
+                Common row = run.get(tableId);
+                Start.Output.AppendLine("  " + string.Join("  ", fields.Select(f => PredefinedFunctions.ValueToString(row.getFieldValue(IdRegistry.Name(f))))));
+            }
+        }
     }
 
     /// <summary>The parm methods of data contracts: read with the flag true, stored with it false.</summary>
