@@ -47,9 +47,29 @@ namespace Dynamics.AX.Application
         public long Party { get => (long)Field(__k_Party_ID); set => FieldSet(value, __k_Party_ID); }
     }
 
+
     public class VendTable : Common
     {
+        public string AccountNum { get => (string)getFieldValue("AccountNum"); set => setFieldValue("AccountNum", value); }
         public long Party { get => (long)getFieldValue("Party"); set => setFieldValue("Party", value); }
+
+        public static VendTable find(string accountNum, bool forUpdate = false) => Tables.FindBy<VendTable>("AccountNum", accountNum, forUpdate);
+    }
+
+    /// <summary>A pending vendor invoice; the model keeps its extension fields on it.</summary>
+    public class VendInvoiceInfoTable : Common
+    {
+        public static readonly int __k_VendInvoiceInfoTableId = PredefinedFunctions.Tablename2id("VendInvoiceInfoTable");
+
+        public string Num { get => (string)getFieldValue("Num"); set => setFieldValue("Num", value); }
+        public string InvoiceAccount { get => (string)getFieldValue("InvoiceAccount"); set => setFieldValue("InvoiceAccount", value); }
+        public NoYes Hold { get => (NoYes)getFieldValue("Hold"); set => setFieldValue("Hold", value); }
+        public NoYes DLWPCEInvoiceRefused { get => (NoYes)getFieldValue("DLWPCEInvoiceRefused"); set => setFieldValue("DLWPCEInvoiceRefused", value); }
+        public utcdatetime createdDateTime => CreatedDateTime;
+
+        public static VendInvoiceInfoTable findRecId(long recId, bool forUpdate = false) => Tables.FindBy<VendInvoiceInfoTable>("RecId", recId, forUpdate);
+
+        public VendTable vendTable_InvoiceAccount() => VendTable.find(InvoiceAccount);
     }
 
     /// <summary>The kernel's find by one field, used by the host tables' own find methods.</summary>

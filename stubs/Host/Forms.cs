@@ -169,6 +169,18 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public QueryRun queryRun() => dsQueryRun;
         public override Common cursor() => current;
         public IReadOnlyList<Common> Rows => rows;
+
+        /// <summary>The records marked in the grid; the selection a list page hands to its menu items.</summary>
+        public IReadOnlyList<Common> Marked { get; private set; } = new List<Common>();
+
+        /// <summary>A data source of a list page showing the given records, all marked.</summary>
+        public static FormDataSource OverRecords(Type table, List<Common> records)
+        {
+            var ds = new FormDataSource { tableType = table, dsName = table.Name, Marked = records };
+            ds.rows.AddRange(records);
+            ds.current = records[0];
+            return ds;
+        }
         public IReadOnlyDictionary<string, FormDataObject> Fields => fields;
         public bool IsNew => isNew;
 

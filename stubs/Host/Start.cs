@@ -65,6 +65,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 ?? throw new ArgumentException("Class " + name + " has no main");
             var args = new Args(name);
             if (selected.Count > 0) args.record(selected[0]);
+            global::Dynamics.AX.Application.Selection.Set(selected);
             DialogInput.Clear();
             DialogInput.Values.AddRange(values);
             DialogInput.Ranges.AddRange(ranges);
