@@ -37,9 +37,14 @@ internal static class Program
                 case "export":
                     output.Append(DataManagement.Export(args[0]));
                     break;
+                case "send-electronically":
+                    args.Insert(0, "--record");
+                    Start.SendElectronically(Records(args));
+                    break;
                 default:
                     Console.Error.WriteLine("usage: run [--db FILE] [--company ID] form NAME [--record TABLE FIELD=VALUE...] [--new] [--set FIELD=VALUE]... [--check CONTROL=0|1] [--ok]");
                     Console.Error.WriteLine("       run [--db FILE] [--company ID] class NAME [--record TABLE FIELD=VALUE...]... [--set parmX=VALUE]... [--range TABLE.FIELD=VALUE]...");
+                    Console.Error.WriteLine("       run [--db FILE] [--company ID] send-electronically CustInvoiceJour|ProjInvoiceJour FIELD=VALUE...");
                     Console.Error.WriteLine("       run [--db FILE] [--company ID] import ENTITY FILE | export ENTITY");
                     return 2;
             }

@@ -79,6 +79,17 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
         }
 
+        /// <summary>The host's action on a posted invoice journal: send it electronically.</summary>
+        public static void SendElectronically(Common invoice)
+        {
+            switch (invoice)
+            {
+                case CustInvoiceJour customerInvoice: customerInvoice.sendElectronically(PrintCopyOriginal.Original, true); break;
+                case ProjInvoiceJour projectInvoice: projectInvoice.sendElectronically(PrintCopyOriginal.Original, true); break;
+                default: throw new ArgumentException("Only CustInvoiceJour and ProjInvoiceJour are sent electronically");
+            }
+        }
+
         /// <summary>Opens a form as a user does and reports rows, editable fields and controls.</summary>
         public static FormRun OpenForm(string name, Common record, bool create, IEnumerable<KeyValuePair<string, string>> sets,
             IEnumerable<KeyValuePair<string, string>> checks, bool ok, StringBuilder output)
