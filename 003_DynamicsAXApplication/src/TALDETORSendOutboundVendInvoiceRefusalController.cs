@@ -149,7 +149,7 @@ namespace Dynamics.AX.Application
                 }
 
                 TALDETORSendOutboundVendInvoiceRefusalDataContract dataContractObject = (TALDETORSendOutboundVendInvoiceRefusalDataContract)(vendInvoiceRefusalController.getDataContractObject("_contract"));
-                dataContractObject.parmVendInvoiceInfoTableList(vendInvoiceInfoTableList);
+                dataContractObject.parmVendInvoiceInfoTableList(vendInvoiceInfoTableList, false);
 
                 vendInvoiceRefusalController.startOperation();
 

@@ -62,7 +62,7 @@ namespace Dynamics.AX.Application
         }
 
         [OptionalParameterGeneratedMethod, DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), Dynamics.AX.Application.Attributes.DataMember]
-        public virtual string parmRefusalReason([In] string _refusalReason, [In, DefaultParameterValue(true)] bool set)
+        public virtual string parmRefusalReason([System.Runtime.InteropServices.Optional] [In] string _refusalReason, [System.Runtime.InteropServices.Optional] [In, DefaultParameterValue(true)] bool set)
         {
             if (set)
             {
@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application
         }
 
         [OptionalParameterGeneratedMethod, DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), Dynamics.AX.Application.Attributes.DataMember]
-        public virtual string parmComment([In] string _comment, [In, DefaultParameterValue(true)] bool set)
+        public virtual string parmComment([System.Runtime.InteropServices.Optional] [In] string _comment, [System.Runtime.InteropServices.Optional] [In, DefaultParameterValue(true)] bool set)
         {
             if (set)
             {
@@ -204,7 +204,7 @@ namespace Dynamics.AX.Application
         }
 
         [OptionalParameterGeneratedMethod, DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never)]
-        public virtual List parmVendInvoiceInfoTableList([In] List _vendInvoiceInfoTableList, [In, DefaultParameterValue(true)] bool set)
+        public virtual List parmVendInvoiceInfoTableList([System.Runtime.InteropServices.Optional] [In] List _vendInvoiceInfoTableList, [System.Runtime.InteropServices.Optional] [In, DefaultParameterValue(true)] bool set)
         {
             if (set)
             {

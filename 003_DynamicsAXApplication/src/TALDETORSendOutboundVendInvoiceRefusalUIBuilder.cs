@@ -102,6 +102,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
+                base.postBuild();
                 // Set mandatory on "Refusal reason"
                 DialogField refusalReasonField = null;
                 refusalReasonField = this.bindInfo().getDialogField(this.dataContractObject(), "parmRefusalReason");

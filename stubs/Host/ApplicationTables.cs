@@ -65,6 +65,9 @@ namespace Dynamics.AX.Application
         public string InvoiceAccount { get => (string)getFieldValue("InvoiceAccount"); set => setFieldValue("InvoiceAccount", value); }
         public NoYes Hold { get => (NoYes)getFieldValue("Hold"); set => setFieldValue("Hold", value); }
         public NoYes DLWPCEInvoiceRefused { get => (NoYes)getFieldValue("DLWPCEInvoiceRefused"); set => setFieldValue("DLWPCEInvoiceRefused", value); }
+        public string TALDETORSupplierId { get => (string)getFieldValue("TALDETORSupplierId"); set => setFieldValue("TALDETORSupplierId", value); }
+        public string TALDETORDocumentID { get => (string)getFieldValue("TALDETORDocumentID"); set => setFieldValue("TALDETORDocumentID", value); }
+        public string DLWPCEInvoiceRefusalReasonCodeId { get => (string)getFieldValue("DLWPCEInvoiceRefusalReasonCodeId"); set => setFieldValue("DLWPCEInvoiceRefusalReasonCodeId", value); }
         public utcdatetime createdDateTime => CreatedDateTime;
 
         public static VendInvoiceInfoTable findRecId(long recId, bool forUpdate = false) => Tables.FindBy<VendInvoiceInfoTable>("RecId", recId, forUpdate);

@@ -114,6 +114,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public MapEnumerator getEnumerator() => new MapEnumerator(entries);
     }
 
+    /// <summary>The add extension method of Map that the model calls: inserts the key's value.</summary>
+    public static class Map_Extension
+    {
+        public static bool add(Map map, object key, object value) => map.insert(key, value);
+    }
+
     public class MapEnumerator : XppObjectBase
     {
         private readonly List<KeyValuePair<object, object>> entries;

@@ -55,6 +55,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public bool parmShowDialog() => showDialog;
         public bool parmShowProgressForm(bool value) => showProgressForm = value;
         protected virtual string defaultCaption() => "";
+        public virtual bool canGoBatch() => true;
         public string caption() => defaultCaption();
 
         private MethodInfo ServiceMethod()
