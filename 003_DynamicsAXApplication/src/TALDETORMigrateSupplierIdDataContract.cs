@@ -56,7 +56,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute, EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute]
-        public virtual Date parmFromDate(Date _fromDate, bool _fromDateIsDefault = true)
+        public virtual Date parmFromDate([System.Runtime.InteropServices.Optional] Date _fromDate, bool _fromDateIsDefault = true)
         {
             if (_fromDateIsDefault)
             {

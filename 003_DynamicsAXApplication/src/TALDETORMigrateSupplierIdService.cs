@@ -114,9 +114,9 @@ namespace Dynamics.AX.Application
                         _contract = (TALDETORMigrateSupplierIdDataContract)__XppPrePostArgs.getArg("_contract");
                     }
                 }
-                if (!string.IsNullOrEmpty((string) ((Microsoft.Dynamics.Ax.Xpp.Common)global::CompanyInfo.find()).getFieldValue("TALDETORSupplierId")))
+                if (!string.IsNullOrEmpty((string) ((Microsoft.Dynamics.Ax.Xpp.Common)CompanyInfo.find()).getFieldValue("TALDETORSupplierId")))
                 {
-                    this.supplierId = EdtHelper.GetEdtStringTruncated((string) ((Microsoft.Dynamics.Ax.Xpp.Common)global::CompanyInfo.find()).getFieldValue("TALDETORSupplierId"), "TALDETORSupplierId");
+                    this.supplierId = EdtHelper.GetEdtStringTruncated((string) ((Microsoft.Dynamics.Ax.Xpp.Common)CompanyInfo.find()).getFieldValue("TALDETORSupplierId"), "TALDETORSupplierId");
                     this.migrateCustInvoiceJour(_contract.parmFromDate());
                     this.migrateProjInvoiceJour(_contract.parmFromDate());
                     this.migrateInboundDocument(_contract.parmFromDate());
@@ -163,7 +163,7 @@ namespace Dynamics.AX.Application
                     num++;
                 }
                 object[] args = new object[1] { (object) num };
-                global::Global.info(PredefinedFunctions.strfmt(LabelHelper.GetLabel("TALDETOR", "TALDETOR0228"), args));
+                Global.info(PredefinedFunctions.strfmt(LabelHelper.GetLabel("TALDETOR", "TALDETOR0228"), args));
             }
             finally
             {
@@ -201,7 +201,7 @@ namespace Dynamics.AX.Application
                     num++;
                 }
                 object[] args = new object[1] { (object) num };
-                global::Global.info(PredefinedFunctions.strfmt(LabelHelper.GetLabel("TALDETOR", "TALDETOR0228"), args));
+                Global.info(PredefinedFunctions.strfmt(LabelHelper.GetLabel("TALDETOR", "TALDETOR0228"), args));
             }
             finally
             {
@@ -225,7 +225,7 @@ namespace Dynamics.AX.Application
                 TALDETORInboundDocument inboundDocument = new TALDETORInboundDocument();
                 int num = 0;
                 __SetPrefixGuard.PushPrefix(LabelHelper.GetLabel("SYS", "@SYS10619"));
-                utcdatetime fromDateTime = global::DateTimeUtil.newDateTime(_fromDate, 0);
+                utcdatetime fromDateTime = DateTimeUtil.newDateTime(_fromDate, 0);
                 taldeTorInboundDocument.Search(taldeTorInboundDocument.__tablehandle());
                 binNode createdSinceNode = PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)taldeTorInboundDocument, PredefinedFunctions.Fieldname2id(taldeTorInboundDocument.__tablehandle(), "CreatedDateTime")), (exprNode) new valueNode(fromDateTime), 21);
                 PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode((exprNode) createdSinceNode, (exprNode) PredefinedFunctions.newNotNode((exprNode) PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)taldeTorInboundDocument, TALDETORInboundDocument.__k_SupplierId_ID)), 13), (Microsoft.Dynamics.Ax.Xpp.Common)taldeTorInboundDocument);
@@ -239,7 +239,7 @@ namespace Dynamics.AX.Application
                     num++;
                 }
                 object[] args = new object[1] { (object) num };
-                global::Global.info(PredefinedFunctions.strfmt(LabelHelper.GetLabel("TALDETOR", "TALDETOR0109"), args));
+                Global.info(PredefinedFunctions.strfmt(LabelHelper.GetLabel("TALDETOR", "TALDETOR0109"), args));
             }
             finally
             {

@@ -51,6 +51,9 @@ namespace Microsoft.Dynamics.Ax.Xpp.AxShared
         public DateTime Value => value == default ? NullValue : value;
         public bool IsNull => Value == NullValue;
 
+        /// <summary>The day as a DateTime, settable as the generated data contract bridges do.</summary>
+        public DateTime DateValue { get => Value; set => this = new Date(value); }
+
         public static implicit operator DateTime(Date v) => v.Value;
         public static implicit operator Date(DateTime v) => new Date(v);
         public static bool operator ==(Date a, Date b) => a.Value == b.Value;

@@ -176,6 +176,8 @@ namespace Dynamics.AX.Application
     {
         public string DataArea { get => (string)getFieldValue("DataArea"); set => setFieldValue("DataArea", value); }
         public NoYes TALDETORMultiplePeppolSupplierIDs { get => (NoYes)getFieldValue("TALDETORMultiplePeppolSupplierIDs"); set => setFieldValue("TALDETORMultiplePeppolSupplierIDs", value); }
+        public string TALDETORSupplierId { get => (string)getFieldValue("TALDETORSupplierId"); set => setFieldValue("TALDETORSupplierId", value); }
+        public string TALDETORConnectionId { get => (string)getFieldValue("TALDETORConnectionId"); set => setFieldValue("TALDETORConnectionId", value); }
 
         /// <summary>The current company's record.</summary>
         public static CompanyInfo find() => Tables.FindBy<CompanyInfo>("DataArea", PredefinedFunctions.curext(), false);
