@@ -24,12 +24,18 @@ internal static class Program
             {
                 case "form":
                     Common record = Records(args);
-                    Start.OpenForm(args[0], record, args.Remove("--new"), Pairs(args, "--set"), Pairs(args, "--check"), args.Remove("--ok"), output);
+                    string caller = Take(args, "--caller");
+                    var lookups = new List<string>();
+                    for (string field = Take(args, "--lookup"); field != null; field = Take(args, "--lookup")) lookups.Add(field);
+                    Start.OpenForm(args[0], record, args.Remove("--new"), Pairs(args, "--set"), Pairs(args, "--check"), args.Remove("--ok"), output, caller, lookups);
                     break;
                 case "class":
                     var selected = new List<Common>();
                     for (Common selection = Records(args); selection != null; selection = Records(args)) selected.Add(selection);
                     Start.RunClass(args[0], selected, Pairs(args, "--set"), Pairs(args, "--range"));
+                    break;
+                case "er-run":
+                    Dynamics.AX.Application.ERFormatMappingRun.Run(args[0], System.IO.Path.GetFileName(args[1]), System.IO.File.ReadAllBytes(args[1]));
                     break;
                 case "import":
                     output.AppendLine(DataManagement.Import(args[0], System.IO.File.ReadAllText(args[1])));
@@ -38,9 +44,10 @@ internal static class Program
                     output.Append(DataManagement.Export(args[0]));
                     break;
                 default:
-                    Console.Error.WriteLine("usage: run [--db FILE] [--company ID] form NAME [--record TABLE FIELD=VALUE...] [--new] [--set FIELD=VALUE]... [--check CONTROL=0|1] [--ok]");
+                    Console.Error.WriteLine("usage: run [--db FILE] [--company ID] form NAME [--record TABLE FIELD=VALUE...] [--caller FORM] [--new] [--set FIELD=VALUE]... [--check CONTROL=0|1] [--lookup FIELD]... [--ok]");
                     Console.Error.WriteLine("       run [--db FILE] [--company ID] class NAME [--record TABLE FIELD=VALUE...]... [--set parmX=VALUE]... [--range TABLE.FIELD=VALUE]...");
                     Console.Error.WriteLine("       run [--db FILE] [--company ID] import ENTITY FILE | export ENTITY");
+                    Console.Error.WriteLine("       run [--db FILE] [--company ID] er-run FORMAT FILE");
                     return 2;
             }
         }

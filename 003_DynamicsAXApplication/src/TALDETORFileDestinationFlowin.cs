@@ -70,7 +70,7 @@ namespace Dynamics.AX.Application
                 returnValue = this.documentId;
                 if (parmDocumentIdPostHandler != null)
                 {
-                    args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
                     parmDocumentIdPostHandler(args);
                     // A post handler may replace the return value. Whatever it stores is converted
@@ -143,7 +143,7 @@ namespace Dynamics.AX.Application
                 returnValue = this.uploadSucceeded;
                 if (parmUploadSucceededPostHandler != null)
                 {
-                    args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
                     parmUploadSucceededPostHandler(args);
                     returnValue = CastHelper.ToBoolean(args.getReturnValue());
@@ -206,7 +206,7 @@ namespace Dynamics.AX.Application
                 returnValue = this.statusCode;
                 if (parmStatusCoePostHandler != null)
                 {
-                    args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
                     parmStatusCoePostHandler(args);
                     returnValue = CastHelper.ObjectToString(args.getReturnValue());
@@ -284,7 +284,7 @@ namespace Dynamics.AX.Application
                     // sees the values after any pre-handler change.
                     args.setArg("_stream", _stream);
                     args.setArg("_filePath", _filePath);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
                     saveFilePostHandler(args);
                     // The cast expects a Stream or null. A post handler that stores another type
@@ -356,7 +356,7 @@ namespace Dynamics.AX.Application
                 if (newFileStreamPostHandler != null)
                 {
                     args.setArg("_filePath", _filePath);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
                     newFileStreamPostHandler(args);
                     // A post handler may replace the MemoryStream with any Stream. The original

@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application.ChainOfCommand
             // The number 117 and the "init" target are passed through as given; this is the only
             // registration here that goes through the form nested-element manager rather than a
             // CoC helper list.
-            Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register("ERFormatMappingRunJobTable", "DLWPCERFormatMappingRunJobTableDatasource_Extension,Dynamics.AX.BRALERIXPeppolConnector", "ERFormatMappingRunJobTable", 117, "init");
+            Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register("ERFormatMappingRunJobTable", "Dynamics.AX.Application.DLWPCERFormatMappingRunJobTableDatasource_Extension,Dynamics.AX.BRALERIXPeppolConnector", "ERFormatMappingRunJobTable", 117, "init");
             // Each extension delegate is paired with a matching add to the type list on the next
             // line, so the two lists grow in step.
             ProjInvoiceJour.ProjInvoiceJourCoCHelper.sendElectronicallyList.Add(new ProjInvoiceJour.__n09697ea8e81aeff80271bcd4(TALDETORProjInvoiceJourTable_extension.sendElectronically));

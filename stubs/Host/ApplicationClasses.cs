@@ -1,5 +1,6 @@
 // Stand-in for host application classes and kernel functions that the model calls: date and
-// time, strings, setPrefix guards, interop permissions and the query-run factory.
+// time, strings, setPrefix guards, interop permissions, the query-run factory and RunBase's version of
+// a packed container.
 using System;
 using System.Linq;
 using Microsoft.Dynamics.Ax.Xpp;
@@ -14,6 +15,12 @@ namespace Dynamics.AX.Application
         public static Date date(utcdatetime value) => new Date(value.Value);
         public static utcdatetime newDateTime(Date date, int secondsOfDay) => new utcdatetime(date.Value.AddSeconds(secondsOfDay));
         public static string toStr(utcdatetime value) => value.Value.ToString("yyyy-MM-ddTHH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
+    }
+
+    public static class Runbase
+    {
+        /// <summary>The version that a packed container holds in its first position.</summary>
+        public static int getVersion(object[] packed) => packed != null && packed.Length > 0 ? CastHelper.ObjectToInt(packed[0]) : 0;
     }
 
     public static partial class Global

@@ -20,7 +20,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public object @object(object value) => argsObject = value;
         public Common record() => argsRecord;
         public Common record(Common value) => argsRecord = value;
-        public object caller() => argsCaller;
+        public XppObjectBase caller() => argsCaller as XppObjectBase;
         public object caller(object value) => argsCaller = value;
         public string parm() => argsParm;
         public string parm(string value) => argsParm = value ?? "";

@@ -94,7 +94,8 @@ namespace Dynamics.AX.Application.Attributes
     [AttributeUsage(AttributeTargets.Class)]
     public class ExtensionOfAttribute : Attribute
     {
-        public ExtensionOfAttribute(string extended) { }
+        public ExtensionOfAttribute(string extended) { Extended = extended; }
+        public string Extended { get; }
     }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]

@@ -203,6 +203,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 case null: return null;
                 case string s: return JsonValue.Create(s);
                 case long l: return JsonValue.Create(l);
+                case int i: return JsonValue.Create((long)i);
                 case decimal d: return JsonValue.Create(d);
                 case bool b: return JsonValue.Create(b);
                 case DateTime d: return JsonValue.Create(d.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture));

@@ -1,6 +1,8 @@
 // Stand-in for the host's forms runtime: FormRun with its data sources (a table, its query, the
 // current record, create/write), data fields with allowEdit and modified(), controls made on demand
-// by name, and the design-time objects the generated forms touch in __InitializeExtDesign.
+// by name, reference field lookups through their overrides, the extensions of data source methods
+// (FormNestedElementsCoCSubscriptionsManager), and the design-time objects the generated forms touch
+// in __InitializeExtDesign.
 using System;
 using Dynamics.AX.Application;
 using System.Collections.Generic;
@@ -13,7 +15,13 @@ namespace Microsoft.Dynamics.Ax.Xpp
     {
     }
 
-    public class xFormRun : XppObjectBase
+    /// <summary>What runs an application object, such as a form, with the Args it was given.</summary>
+    public abstract class ObjectRun : XppObjectBase
+    {
+        public abstract xArgs args();
+    }
+
+    public class xFormRun : ObjectRun
     {
         protected xArgs formArgs;
         protected Form buildForm;
@@ -25,13 +33,14 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         public Form form() => buildForm;
-        public xArgs args() => formArgs;
+        public override xArgs args() => formArgs;
 
         private readonly List<FormDataSource> dataSources = new List<FormDataSource>();
         private readonly Dictionary<string, FormControl> controls = new Dictionary<string, FormControl>(StringComparer.OrdinalIgnoreCase);
         private bool initialized;
 
         public string Name => buildForm?.Name ?? GetType().Name;
+        public string name() => Name;
         public IReadOnlyList<FormDataSource> DataSources => dataSources;
         public IReadOnlyDictionary<string, FormControl> Controls => controls;
         public bool Closed { get; private set; }
@@ -139,7 +148,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     public class FormDataSource : FormObjectSet
     {
-        private xFormRun formRun;
+        private xFormRun owner;
         private string dsName;
         private Type tableType;
         private Query dsQuery;
@@ -155,7 +164,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         internal void Setup(xFormRun form, string name, Type table)
         {
-            formRun = form;
+            owner = form;
             dsName = name;
             tableType = table;
             dsQuery = new Query();
@@ -164,6 +173,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         public string name() => dsName;
+        public xFormRun formRun() => owner;
         public int table() => PredefinedFunctions.Tablename2id(tableType.Name);
         public Query query() => dsQuery;
         public QueryRun queryRun() => dsQueryRun;
@@ -276,10 +286,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
             string field = IdRegistry.Name(fieldId);
             if (!fields.TryGetValue(field, out FormDataObject dataObject))
             {
-                Type type = formRun.form().DataFieldClass(dsName, field, formRun.GetType());
+                Type type = owner.form().DataFieldClass(dsName, field, owner.GetType());
                 dataObject = type == null
                     ? new FormDataObject()
-                    : (FormDataObject)Activator.CreateInstance(type, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { IntPtr.Zero, formRun }, null);
+                    : (FormDataObject)Activator.CreateInstance(type, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { IntPtr.Zero, owner }, null);
                 dataObject.Setup(this, field);
                 fields[field] = dataObject;
             }
@@ -315,6 +325,33 @@ namespace Microsoft.Dynamics.Ax.Xpp
         /// <summary>Overrides of the field's methods (such as lookupReference) by the form method of that name.</summary>
         public readonly Dictionary<string, string> Overrides = new Dictionary<string, string>();
         public void registerOverrideMethod(string method, string formMethod) => Overrides[method] = formMethod;
+
+        /// <summary>
+        /// What opening the lookup of a reference field does: the registered lookupReference
+        /// override (a method of the form, or of an extension of it, taking the form) runs with the
+        /// field's control and returns the record picked.
+        /// </summary>
+        public Common lookupReference()
+        {
+            if (!Overrides.TryGetValue("lookupReference", out string method)) return null;
+            xFormRun form = dataSource.formRun();
+            var control = new FormReferenceControl();
+            control.Setup(form, field);
+            MethodInfo own = form.GetType().GetMethod(method, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
+            MethodInfo extension = own != null ? null : XppTypes.All()
+                .Where(t => t.GetCustomAttribute<global::Dynamics.AX.Application.Attributes.ExtensionOfAttribute>()?.Extended == form.Name)
+                .Select(t => t.GetMethod(method, BindingFlags.Public | BindingFlags.Static)).FirstOrDefault(m => m != null)
+                ?? throw new MissingMethodException(form.Name, method);
+            try
+            {
+                return (Common)(own != null ? own.Invoke(form, new object[] { control }) : extension.Invoke(null, new object[] { form, control }));
+            }
+            catch (TargetInvocationException e) when (e.InnerException != null)
+            {
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+                return null;
+            }
+        }
 
         /// <summary>What a user's edit does: the value goes into the record, then modified runs.</summary>
         public void setValue(object value)
@@ -512,5 +549,43 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static void InitializeCoCState(object instance, string method, string form, string element) { }
 
         public static object MakeCoCNextCallOnNonOverridenMethod(string method, object[] args) => null;
+
+        /// <summary>The calls running through their extensions: the classes still to run and the host's own method.</summary>
+        private static readonly Stack<(string Method, List<Type> Extensions, Func<object> Body)> calls = new Stack<(string, List<Type>, Func<object>)>();
+
+        /// <summary>A host method of a form's element: the registered extensions' static methods of that name, then the host's body.</summary>
+        public static object Run(object instance, string method, string form, string element, Func<object> body)
+        {
+            List<Type> extensions = registrations.Where(r => r.Method == method && r.Form == form && r.Element == element)
+                .Select(r => Type.GetType(r.Type) ?? throw new InvalidOperationException("No class " + r.Type + " extends " + form + "." + element + "." + method))
+                .ToList();
+            calls.Push((method, extensions, body));
+            try
+            {
+                return MakeCoCNextCall(method, new[] { instance });
+            }
+            finally
+            {
+                calls.Pop();
+            }
+        }
+
+        /// <summary>An extension's next call: the next extension, or the host's body after the last.</summary>
+        public static object MakeCoCNextCall(string method, object[] args)
+        {
+            var call = calls.First(c => c.Method == method);
+            if (call.Extensions.Count == 0) return call.Body();
+            Type extension = call.Extensions[0];
+            call.Extensions.RemoveAt(0);
+            try
+            {
+                return extension.GetMethod(method, BindingFlags.Public | BindingFlags.Static).Invoke(null, args);
+            }
+            catch (TargetInvocationException e) when (e.InnerException != null)
+            {
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+                return null;
+            }
+        }
     }
 }

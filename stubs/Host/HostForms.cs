@@ -100,8 +100,17 @@ namespace Dynamics.AX.Application
         public string Name { get => (string)getFieldValue("Name"); set => setFieldValue("Name", value); }
         public string Destination { get => (string)getFieldValue("Destination"); set => setFieldValue("Destination", value); }
 
-        /// <summary>The lookup of the mappings whose destination is the one given; the user's pick is the first.</summary>
-        public static Common lookup(FormReferenceControl control, string destination) =>
-            Tables.FindBy<ERModelMappingTable>("Destination", destination, false);
+        /// <summary>The lookup of the mappings whose destination is the one given (shown by name); the user's pick is the first.</summary>
+        public static Common lookup(FormReferenceControl control, string destination)
+        {
+            int tableId = PredefinedFunctions.Tablename2id("ERModelMappingTable");
+            var query = new Query();
+            query.addDataSource(tableId).addRange(PredefinedFunctions.Fieldname2id(tableId, "Destination")).value(destination);
+            SysTableLookup lookup = SysTableLookup.newParameters(tableId, control);
+            lookup.addLookupfield(PredefinedFunctions.Fieldname2id(tableId, "Name"), true);
+            lookup.parmQuery(query);
+            lookup.performFormLookup();
+            return Tables.FindBy<ERModelMappingTable>("Destination", destination, false);
+        }
     }
 }

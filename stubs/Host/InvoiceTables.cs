@@ -250,6 +250,7 @@ namespace Dynamics.AX.Application
         public static readonly int __k_Status_ID = PredefinedFunctions.Fieldname2id(__k_ERFormatMappingRunJobTableId, "Status");
 
         public ERFormatMappingRunJobStatus Status { get => (ERFormatMappingRunJobStatus)Field(__k_Status_ID); set => FieldSet(value, __k_Status_ID); }
+        public string Format { get => (string)getFieldValue("Format"); set => setFieldValue("Format", value); }
     }
 
     public class EInvoiceGenerationBatchLink_W : Common

@@ -1,6 +1,7 @@
 // Stand-in for the host's queries: a query by name from its definition (shipped with the model as
 // Query.NAME.json resources), its data sources and ranges in X++ range syntax, pack/unpack for
-// contracts, and QueryRun that reads the rows of the root data source.
+// contracts, and QueryRun that reads the rows of the root data source (with a matching row in each
+// data source joined to it), and SysQuery's range values.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -67,7 +68,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         public QueryBuildDataSource dataSourceNo(int number) => dataSources[number - 1];
-        public QueryBuildDataSource dataSourceTable(int tableId) => dataSources.FirstOrDefault(d => d.table() == tableId);
+        public QueryBuildDataSource dataSourceTable(int tableId) => dataSources.SelectMany(d => d.WithJoined()).FirstOrDefault(d => d.table() == tableId);
         internal IReadOnlyList<QueryBuildDataSource> DataSources => dataSources;
 
         public object[] pack() => new object[]
@@ -82,6 +83,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         private readonly Query owner;
         private readonly int tableId;
         private readonly List<QueryBuildRange> ranges = new List<QueryBuildRange>();
+        private readonly List<QueryBuildDataSource> joined = new List<QueryBuildDataSource>();
+        private readonly List<(int Parent, int Child)> links = new List<(int, int)>();
 
         internal QueryBuildDataSource(Query owner, int tableId)
         {
@@ -102,6 +105,36 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public QueryBuildRange findRange(int fieldId) => ranges.FirstOrDefault(r => r.field() == fieldId);
         internal IReadOnlyList<QueryBuildRange> Ranges => ranges;
+
+        /// <summary>A data source joined to this one: a row is read when the joined data source has a row that matches it.</summary>
+        public QueryBuildDataSource addDataSource(int tableId)
+        {
+            var ds = new QueryBuildDataSource(owner, tableId);
+            joined.Add(ds);
+            return ds;
+        }
+
+        /// <summary>A link of a field of the parent data source (65534: RecId) to a field of this one.</summary>
+        public void addLink(int parentField, int field) => links.Add((parentField, field));
+        public void clearLinks() => links.Clear();
+        public void clearDynalinks() { }
+
+        internal IEnumerable<QueryBuildDataSource> WithJoined() => new[] { this }.Concat(joined.SelectMany(j => j.WithJoined()));
+
+        /// <summary>Whether a row of the parent has a row of each joined data source that its links and ranges take.</summary>
+        internal bool JoinsMatch(Common parent) => joined.All(j => j.Rows().Any(row => j.links.All(l =>
+            ValueConverter.Compare(parent.getFieldValue(l.Parent == 65534 ? "RecId" : IdRegistry.Name(l.Parent)), row.getFieldValue(IdRegistry.Name(l.Child))) == 0) && j.JoinsMatch(row)));
+
+        /// <summary>The rows of the table that the ranges take.</summary>
+        internal IEnumerable<Common> Rows()
+        {
+            var buffer = (Common)Activator.CreateInstance(XppTypes.Application(name()));
+            buffer.Search(tableId);
+            while (buffer.NextRec())
+            {
+                if (ranges.All(r => r.Matches(buffer.getFieldValue(IdRegistry.Name(r.field()))))) yield return buffer.data();
+            }
+        }
     }
 
     public class QueryBuildRange : XppObjectBase
@@ -207,18 +240,13 @@ namespace Dynamics.AX.Application
         {
             QueryBuildDataSource root = runQuery.DataSources.FirstOrDefault();
             if (root == null) return new List<Common>();
-            Type table = XppTypes.Application(root.name());
-            var buffer = (Common)Activator.CreateInstance(table);
-            buffer.Search(root.table());
-            var result = new List<Common>();
-            while (buffer.NextRec())
-            {
-                if (root.Ranges.All(r => r.Matches(buffer.getFieldValue(IdRegistry.Name(r.field())))))
-                {
-                    result.Add(buffer.data());
-                }
-            }
-            return result;
+            return root.Rows().Where(root.JoinsMatch).ToList();
         }
+    }
+
+    public static class SysQuery
+    {
+        /// <summary>A value as range text.</summary>
+        public static string value(object value) => PredefinedFunctions.ValueToString(value);
     }
 }

@@ -123,6 +123,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         public static decimal ObjectToReal(object value) => value == null ? 0 : Convert.ToDecimal(value, CultureInfo.InvariantCulture);
+        public static Guid ObjectToGuid(object value) => value is Guid guid ? guid : Guid.Empty;
         public static AxShared.utcdatetime ObjectToDateTime(object value) => (AxShared.utcdatetime)ValueConverter.To(value, typeof(AxShared.utcdatetime));
     }
 
@@ -296,6 +297,19 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         public static Type Application(string name) => Find("Dynamics.AX.Application." + name);
+
+        /// <summary>The types of the loaded assemblies (the model's and the host's among them).</summary>
+        public static IEnumerable<Type> All() => AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic).SelectMany(a =>
+        {
+            try
+            {
+                return a.GetTypes();
+            }
+            catch (ReflectionTypeLoadException e)
+            {
+                return e.Types.Where(t => t != null);
+            }
+        });
     }
 }
 

@@ -79,13 +79,22 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
         }
 
-        /// <summary>Opens a form as a user does and reports rows, editable fields and controls.</summary>
+        /// <summary>
+        /// Opens a form as a user does (from the caller form named, if any) and reports rows,
+        /// editable fields and controls; the lookups of the fields named are opened on the way.
+        /// </summary>
         public static FormRun OpenForm(string name, Common record, bool create, IEnumerable<KeyValuePair<string, string>> sets,
-            IEnumerable<KeyValuePair<string, string>> checks, bool ok, StringBuilder output)
+            IEnumerable<KeyValuePair<string, string>> checks, bool ok, StringBuilder output, string caller = null, IEnumerable<string> lookups = null)
         {
             Type type = XppTypes.Find("Dynamics.AX.Application.Forms." + name) ?? throw new ArgumentException("No form " + name);
             var args = new Args(name);
             if (record != null) args.record(record);
+            if (caller != null)
+            {
+                var callerForm = new FormRun();
+                callerForm.@new(new Args(caller));
+                args.caller(callerForm);
+            }
             var form = (FormRun)Activator.CreateInstance(type, new object[] { args });
             form.init();
             form.run();
@@ -99,6 +108,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
             foreach (var check in checks)
             {
                 ((FormCheckBoxControl)form.controlByName(check.Key)).value(int.Parse(check.Value, CultureInfo.InvariantCulture));
+            }
+            foreach (string field in lookups ?? new string[0])
+            {
+                ds.fieldByName(field).lookupReference();
             }
             bool written = true;
             if (ok && ds != null && (create || sets.Any()))
