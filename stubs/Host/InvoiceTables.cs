@@ -347,9 +347,12 @@ namespace Dynamics.AX.Application
         }
     }
 
-    /// <summary>The host's e-invoice export: a UBL document of the invoice, kept as the file of a finished ER run job.</summary>
+    /// <summary>The host's e-invoice export: an ER run of a UBL document of the invoice, linked to the invoice.</summary>
     internal static class EInvoiceGeneration
     {
+        /// <summary>The ER format of the e-invoices; its destinations are set up under this name.</summary>
+        public const string Format = "EInvoice";
+
         public static void Generate(Common invoice)
         {
             if (!new CustVendInvoiceJour { Journal = invoice }.canXMLBeSent()) return;
@@ -364,10 +367,8 @@ namespace Dynamics.AX.Application
             Type table = XppTypes.Application(IdRegistry.Name(contract.parmInvoiceTableId()));
             Common invoice = Start.FindRecords(table.Name, new[] { new KeyValuePair<string, string>("RecId", contract.parmInvoiceRecId().ToString(CultureInfo.InvariantCulture)) })[0];
             PredefinedFunctions.ttsbegin();
-            var runJob = new ERFormatMappingRunJobTable { Status = ERFormatMappingRunJobStatus.Success };
-            runJob.doInsert();
             string number = (string)invoice.getFieldValue(table.Name == "ProjInvoiceJour" ? "ProjInvoiceId" : "InvoiceId");
-            DocumentManagement.attachFile(runJob.TableId, runJob.RecId, runJob.DataAreaId, "File", new MemoryStream(Encoding.UTF8.GetBytes(Ubl(invoice, number))), number + ".xml", "application/xml", number);
+            ERFormatMappingRunJobTable runJob = ERFormatMappingRun.Run(Format, number + ".xml", Encoding.UTF8.GetBytes(Ubl(invoice, number)));
             EInvoiceGenerationBatchLink_W.findOrCreate(runJob.RecId, invoice.TableId, invoice.RecId, invoice.DataAreaId);
             invoice = Start.FindRecords(table.Name, new[] { new KeyValuePair<string, string>("RecId", invoice.RecId.ToString(CultureInfo.InvariantCulture)) })[0];
             invoice.setFieldValue("SentElectronically", NoYes.Yes);
