@@ -27,6 +27,8 @@ internal static class Program
                     Start.OpenForm(args[0], record, args.Remove("--new"), Pairs(args, "--set"), Pairs(args, "--check"), args.Remove("--ok"), output);
                     break;
                 case "class":
+                    string answer = Take(args, "--answer");
+                    if (answer != null) Dynamics.AX.Application.Box.Answer = answer == "yes";
                     var selected = new List<Common>();
                     for (Common selection = Records(args); selection != null; selection = Records(args)) selected.Add(selection);
                     Start.RunClass(args[0], selected, Pairs(args, "--set"), Pairs(args, "--range"));
@@ -39,7 +41,7 @@ internal static class Program
                     break;
                 default:
                     Console.Error.WriteLine("usage: run [--db FILE] [--company ID] form NAME [--record TABLE FIELD=VALUE...] [--new] [--set FIELD=VALUE]... [--check CONTROL=0|1] [--ok]");
-                    Console.Error.WriteLine("       run [--db FILE] [--company ID] class NAME [--record TABLE FIELD=VALUE...]... [--set parmX=VALUE]... [--range TABLE.FIELD=VALUE]...");
+                    Console.Error.WriteLine("       run [--db FILE] [--company ID] class NAME [--record TABLE FIELD=VALUE...]... [--set parmX=VALUE]... [--range TABLE.FIELD=VALUE]... [--answer yes|no]");
                     Console.Error.WriteLine("       run [--db FILE] [--company ID] import ENTITY FILE | export ENTITY");
                     return 2;
             }

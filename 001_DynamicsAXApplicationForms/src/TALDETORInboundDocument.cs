@@ -335,6 +335,7 @@ namespace Dynamics.AX.Application.Forms
             set { _TALDETORInboundDocument_qr = value; }
         }
 
+        private TALDETORInboundDocumentFormDataSource TALDETORInboundDocument_ds;
         public FormStringControl ShowErrorMessage;
         public Form form;
         public Dynamics.AX.Application.Forms.TALDETORInboundDocument element;

@@ -24,7 +24,7 @@ namespace Dynamics.AX.Application
         [Dynamics.AX.Application.Attributes.DataMemberAttribute]
         [Dynamics.AX.Application.Attributes.SysOperationDisplayOrderAttribute("1")]
         [Dynamics.AX.Application.Attributes.SysOperationLabelAttribute("@TALDETOR:TALDETOR0174")]
-        public virtual int parmHistoryLimit(int _historyLimit, bool _useCurrentValue = true)
+        public virtual int parmHistoryLimit([System.Runtime.InteropServices.Optional] int _historyLimit, bool _useCurrentValue = true)
         {
             // X++ parm pattern: a plain read passes the default true, and the stored value is kept
             // by overwriting the argument before the assignment below.
@@ -40,7 +40,7 @@ namespace Dynamics.AX.Application
         [Dynamics.AX.Application.Attributes.SysOperationDisplayOrderAttribute("2")]
         [Dynamics.AX.Application.Attributes.SysOperationLabelAttribute("@TALDETOR:TALDETOR0175")]
         [Dynamics.AX.Application.Attributes.SysOperationHelpTextAttribute("@TALDETOR:TALDETOR0176")]
-        public virtual bool parmDeleteByProcessedDateTime(bool _deleteByProcessedDateTime, bool _useCurrentValue = true)
+        public virtual bool parmDeleteByProcessedDateTime([System.Runtime.InteropServices.Optional] bool _deleteByProcessedDateTime, bool _useCurrentValue = true)
         {
             if (_useCurrentValue)
             {
@@ -53,7 +53,7 @@ namespace Dynamics.AX.Application
         [Dynamics.AX.Application.Attributes.DataMemberAttribute]
         [Dynamics.AX.Application.Attributes.SysOperationDisplayOrderAttribute("3")]
         [Dynamics.AX.Application.Attributes.SysOperationLabelAttribute("@TALDETOR:TALDETOR0177")]
-        public virtual NoYes parmDeleteProcessed(NoYes _deleteProcessed, bool _useCurrentValue = true)
+        public virtual NoYes parmDeleteProcessed([System.Runtime.InteropServices.Optional] NoYes _deleteProcessed, bool _useCurrentValue = true)
         {
             if (_useCurrentValue)
             {
@@ -66,7 +66,7 @@ namespace Dynamics.AX.Application
         [Dynamics.AX.Application.Attributes.DataMemberAttribute]
         [Dynamics.AX.Application.Attributes.SysOperationDisplayOrderAttribute("4")]
         [Dynamics.AX.Application.Attributes.SysOperationLabelAttribute("@TALDETOR:TALDETOR0178")]
-        public virtual NoYes parmDeleteError(NoYes _deleteError, bool _useCurrentValue = true)
+        public virtual NoYes parmDeleteError([System.Runtime.InteropServices.Optional] NoYes _deleteError, bool _useCurrentValue = true)
         {
             if (_useCurrentValue)
             {
@@ -79,7 +79,7 @@ namespace Dynamics.AX.Application
         [Dynamics.AX.Application.Attributes.DataMemberAttribute]
         [Dynamics.AX.Application.Attributes.SysOperationDisplayOrderAttribute("5")]
         [Dynamics.AX.Application.Attributes.SysOperationLabelAttribute("@TALDETOR:TALDETOR0180")]
-        public virtual bool parmDeleteRecord(bool _deleteRecord, bool _useCurrentValue = true)
+        public virtual bool parmDeleteRecord([System.Runtime.InteropServices.Optional] bool _deleteRecord, bool _useCurrentValue = true)
         {
             if (_useCurrentValue)
             {
@@ -92,7 +92,7 @@ namespace Dynamics.AX.Application
         [Dynamics.AX.Application.Attributes.DataMemberAttribute]
         [Dynamics.AX.Application.Attributes.SysOperationDisplayOrderAttribute("6")]
         [Dynamics.AX.Application.Attributes.SysOperationLabelAttribute("@TALDETOR:TALDETOR0179")]
-        public virtual bool parmDeleteDocuRef(bool _deleteDocuRef, bool _useCurrentValue = true)
+        public virtual bool parmDeleteDocuRef([System.Runtime.InteropServices.Optional] bool _deleteDocuRef, bool _useCurrentValue = true)
         {
             if (_useCurrentValue)
             {

@@ -97,7 +97,7 @@ namespace Dynamics.AX.Application
                 field = this.bindInfo().getDialogField(this.dataContractObject(), "parmDeleteDocuRef");
                 if (contract.parmDeleteRecord())
                 {
-                    contract.parmDeleteDocuRef(true);
+                    contract.parmDeleteDocuRef(true, false);
                     field.value(true);
                     field.enabled(false);
                 }
@@ -131,7 +131,7 @@ namespace Dynamics.AX.Application
                     field.enabled(false);
                     field.value(true);
                     dataContractObject = (TALDETORCleanupInboundDocumentsDataContract) this.dataContractObject();
-                    dataContractObject.parmDeleteDocuRef(true);
+                    dataContractObject.parmDeleteDocuRef(true, false);
                 }
                 flag = true;
             }

@@ -98,7 +98,7 @@ namespace  Dynamics.AX.Application
 
                     string labelText = LabelHelper.GetLabel("TALDETOR", "TALDETOR0199");
 
-                    labelArgs[(0)] = AssetConsumptionProposalDelete.description();
+                    labelArgs[(0)] = nameof(TALDETORRetrieveEndpointProviderPDF);
 
                     throw XppExceptions.Throw((int)Global.error(PredefinedFunctions.strfmt(labelText, labelArgs)));
                 }

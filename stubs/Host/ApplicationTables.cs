@@ -63,6 +63,10 @@ namespace Dynamics.AX.Application
 
         public string Num { get => (string)getFieldValue("Num"); set => setFieldValue("Num", value); }
         public string InvoiceAccount { get => (string)getFieldValue("InvoiceAccount"); set => setFieldValue("InvoiceAccount", value); }
+        public string OrderAccount { get => (string)getFieldValue("OrderAccount"); set => setFieldValue("OrderAccount", value); }
+        public Date DocumentDate { get => (Date)getFieldValue("DocumentDate"); set => setFieldValue("DocumentDate", value); }
+        public decimal ImportedAmount { get => (decimal)getFieldValue("ImportedAmount"); set => setFieldValue("ImportedAmount", value); }
+        public string CurrencyCode { get => (string)getFieldValue("CurrencyCode"); set => setFieldValue("CurrencyCode", value); }
         public NoYes Hold { get => (NoYes)getFieldValue("Hold"); set => setFieldValue("Hold", value); }
         public NoYes DLWPCEInvoiceRefused { get => (NoYes)getFieldValue("DLWPCEInvoiceRefused"); set => setFieldValue("DLWPCEInvoiceRefused", value); }
         public utcdatetime createdDateTime => CreatedDateTime;

@@ -191,10 +191,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         public void Index(int indexId) { }
-        /// <summary>The aggregates of a select: code 119 sums the field; other codes select it plainly.</summary>
+        /// <summary>The aggregates of a select: code 119 sums the field, 123 takes its maximum; other codes select it plainly.</summary>
         public void AggregationList(FieldList fields)
         {
             statement.Aggregates.AddRange(fields.Fields.Where(f => f.Value == 119).Select(f => IdRegistry.Name(f.Key)));
+            statement.Maxima.AddRange(fields.Fields.Where(f => f.Value == 123).Select(f => IdRegistry.Name(f.Key)));
         }
 
         /// <summary>A select of chosen fields (select firstonly RecId from ...): Dirs, AggregationList, then DirFld runs it.</summary>
@@ -384,6 +385,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public readonly List<JoinNode> Nodes = new List<JoinNode>();
         public readonly List<(Common Buffer, int FieldId, int Direction)> Order = new List<(Common, int, int)>();
         public readonly List<string> Aggregates = new List<string>();
+        public readonly List<string> Maxima = new List<string>();
         public readonly bool Search;
         public bool FirstOnly;
         public List<Dictionary<Common, Dictionary<string, object>>> Results;
@@ -415,13 +417,17 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 ordered = sorted;
             }
             Results = ordered.ToList();
-            if (Aggregates.Count > 0)
+            if (Aggregates.Count > 0 || Maxima.Count > 0)
             {
-                // An aggregate select gives one row holding the sums (nothing else, no RecId).
+                // An aggregate select gives one row holding the sums and maxima (nothing else, no RecId).
                 var sums = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
                 foreach (string field in Aggregates)
                 {
                     sums[field] = Results.Sum(r => Convert.ToDecimal(FieldOf(r, Nodes[0].Buffer, field) ?? 0m, System.Globalization.CultureInfo.InvariantCulture));
+                }
+                foreach (string field in Maxima)
+                {
+                    sums[field] = Results.Select(r => FieldOf(r, Nodes[0].Buffer, field)).OrderByDescending(v => v, Comparer<object>.Create(ValueConverter.Compare)).FirstOrDefault();
                 }
                 Results = new List<Dictionary<Common, Dictionary<string, object>>> { new Dictionary<Common, Dictionary<string, object>> { [Nodes[0].Buffer] = sums } };
             }

@@ -31,6 +31,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static object qpeek(object[] container, int position) =>
             container != null && position >= 1 && position <= container.Length ? container[position - 1] : null;
 
+        public static object qpeek(object container, int position) => qpeek(container as object[], position);
+
         public static int qlen(object[] container) => container?.Length ?? 0;
 
         // The bookkeeping of X++ try blocks: an exception thrown inside a transaction is caught

@@ -66,3 +66,25 @@ namespace Dynamics.AX.Application
         public static Stream getAttachmentStream(DocuRef reference) => new MemoryStream(reference.docuValue().File ?? new byte[0]);
     }
 }
+
+namespace Dynamics.AX.Application
+{
+    /// <summary>The host's attachment preview: which attachment of a record is its default one.</summary>
+    public static class DocuRefImageAnnotatorController
+    {
+        public static DocuRef findDefaultAttachmentEnabledDocuRef(string dataAreaId, int tableId, long recId)
+        {
+            var buffer = new DocuRef();
+            buffer.Search(buffer.TableId);
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
+                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(buffer, DocuRef.__k_RefTableId_ID), new valueNode(tableId), XppOperator.EqualOperator),
+                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(buffer, DocuRef.__k_RefRecId_ID), new valueNode(recId), XppOperator.EqualOperator),
+                XppOperator.AndOperator), buffer);
+            while (buffer.NextRec())
+            {
+                if (buffer.RefCompanyId == dataAreaId && buffer.DefaultAttachment == NoYes.Yes) return buffer;
+            }
+            return buffer;
+        }
+    }
+}

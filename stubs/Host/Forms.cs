@@ -189,6 +189,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
         /// <summary>Kernel active: the current record changed. Overrides call it through their super call.</summary>
         public virtual int active() => 1;
         public virtual int __nc17c2e91d92137fa308bd418() => active();
+        /// <summary>The bodies of init and of the display method logText under the names that data sources override.</summary>
+        public virtual void __nedf5550e2b3a412e32b4d4bc() { }
+        public virtual string logText(Common _staging) => "";
+        public virtual string __n1aaeb2996232859e971530e8(Common _staging) => "";
 
         public bool allowEdit(bool value) => editAllowed = value;
         public bool allowEdit() => editAllowed;
@@ -494,6 +498,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
     public class FormBuildTabPageControl : FormBuildControl { }
     public class FormBuildIntControl : FormBuildControl { }
     public class FormBuildInt64Control : FormBuildControl { }
+    public class FormBuildButtonGroupControl : FormBuildControl { }
+    public class FormBuildFunctionButtonControl : FormBuildControl { }
+    public class FormBuildDateTimeControl : FormBuildControl { }
+    public class FormBuildCheckBoxControl : FormBuildControl { }
 
     public static class FormExtensionDataMethodResolver
     {

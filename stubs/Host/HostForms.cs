@@ -91,6 +91,11 @@ namespace Dynamics.AX.Application
     /// <summary>The purchase parameters; the model keeps its extension fields on it.</summary>
     public class PurchParameters : Common
     {
+        public string DLWPCUBLDocumentTypeId { get => (string)getFieldValue("DLWPCUBLDocumentTypeId"); set => setFieldValue("DLWPCUBLDocumentTypeId", value); }
+        public string DLWPCPDFDocumentTypeId { get => (string)getFieldValue("DLWPCPDFDocumentTypeId"); set => setFieldValue("DLWPCPDFDocumentTypeId", value); }
+        /// <summary>The ERModelMappingTable record that imports received invoices.</summary>
+        public long TALDETORVendInvoiceERModelMappingId { get => (long)getFieldValue("TALDETORVendInvoiceERModelMappingId"); set => setFieldValue("TALDETORVendInvoiceERModelMappingId", value); }
+
         public static PurchParameters find() => Tables.FindBy<PurchParameters>("Key", 0, false);
     }
 

@@ -102,6 +102,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public QueryBuildRange findRange(int fieldId) => ranges.FirstOrDefault(r => r.field() == fieldId);
         internal IReadOnlyList<QueryBuildRange> Ranges => ranges;
+
+        private readonly List<(int Field, SortOrder Order)> orderBy = new List<(int, SortOrder)>();
+        public void addOrderByField(int fieldId, SortOrder order = SortOrder.Ascending) => orderBy.Add((fieldId, order));
+        internal IReadOnlyList<(int Field, SortOrder Order)> OrderBy => orderBy;
     }
 
     public class QueryBuildRange : XppObjectBase
@@ -119,6 +123,13 @@ namespace Microsoft.Dynamics.Ax.Xpp
         /// X++ range syntax: alternatives separated by commas, each a value, "!value", "from..to"
         /// (either end open) or a pattern with * and ?; an empty range matches everything.
         /// </summary>
+        internal bool Matches(Common record)
+        {
+            string text = rangeValue.Trim();
+            if (text.StartsWith("(")) return CastHelper.ToBoolean(new RangeExpression(text, record).Parse());
+            return Matches(record.getFieldValue(IdRegistry.Name(fieldId)));
+        }
+
         internal bool Matches(object fieldValue)
         {
             if (rangeValue.Trim().Length == 0) return true;
@@ -128,6 +139,13 @@ namespace Microsoft.Dynamics.Ax.Xpp
         private static bool MatchesOne(object fieldValue, string alternative)
         {
             if (alternative.StartsWith("!")) return !MatchesOne(fieldValue, alternative.Substring(1));
+            if (alternative == "\"\"") return !CastHelper.ToBoolean(fieldValue);
+            foreach (string op in new[] { "<=", ">=", "<", ">" })
+            {
+                if (!alternative.StartsWith(op)) continue;
+                int compared = ValueConverter.Compare(fieldValue, Typed(fieldValue, alternative.Substring(op.Length).Trim()));
+                return op == "<" ? compared < 0 : op == ">" ? compared > 0 : op == "<=" ? compared <= 0 : compared >= 0;
+            }
             int dots = alternative.IndexOf("..", StringComparison.Ordinal);
             if (dots >= 0)
             {
@@ -145,6 +163,62 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         private static object Typed(object fieldValue, string text) =>
             fieldValue == null || fieldValue is string ? text : ValueConverter.Normalize(Start.Parse(text, fieldValue.GetType()));
+
+        /// <summary>An expression range such as ((Processed = 1) || (Error = 1)): fields of the record, literals, comparisons, &amp;&amp;, || and !.</summary>
+        private sealed class RangeExpression
+        {
+            private readonly List<string> tokens;
+            private readonly Common record;
+            private int position;
+
+            public RangeExpression(string text, Common record)
+            {
+                this.record = record;
+                tokens = Regex.Matches(text, "\"[^\"]*\"|\\|\\||&&|==|!=|<=|>=|[()<>=!]|[^\\s()<>=!&|\"]+").Select(m => m.Value).ToList();
+            }
+
+            private string Peek => position < tokens.Count ? tokens[position] : "";
+
+            public object Parse()
+            {
+                object left = And();
+                while (Peek == "||") { position++; bool right = CastHelper.ToBoolean(And()); left = CastHelper.ToBoolean(left) || right; }
+                return left;
+            }
+
+            private object And()
+            {
+                object left = Unary();
+                while (Peek == "&&") { position++; bool right = CastHelper.ToBoolean(Unary()); left = CastHelper.ToBoolean(left) && right; }
+                return left;
+            }
+
+            private object Unary()
+            {
+                if (Peek == "!") { position++; return !CastHelper.ToBoolean(Unary()); }
+                object left = Operand();
+                string op = Peek;
+                if (!new[] { "=", "==", "!=", "<", ">", "<=", ">=" }.Contains(op)) return left;
+                position++;
+                object right = Operand();
+                int compared = ValueConverter.Compare(left, right is string text && !(left is string) ? Typed(left, text) : right);
+                return op == "=" || op == "==" ? compared == 0 : op == "!=" ? compared != 0 : op == "<" ? compared < 0 : op == ">" ? compared > 0 : op == "<=" ? compared <= 0 : compared >= 0;
+            }
+
+            private object Operand()
+            {
+                string token = tokens[position++];
+                if (token == "(") { object value = Parse(); position++; return value; }
+                if (token.StartsWith("\"")) return token.Trim('"');
+                return Common.FieldProperty(record.GetType(), token) != null || record.Values.ContainsKey(token) ? record.getFieldValue(token) : token;
+            }
+        }
+    }
+
+    public enum SortOrder
+    {
+        Ascending = 0,
+        Descending = 1
     }
 
     /// <summary>Containers as JSON text: the encoding of packed values.</summary>
@@ -213,10 +287,16 @@ namespace Dynamics.AX.Application
             var result = new List<Common>();
             while (buffer.NextRec())
             {
-                if (root.Ranges.All(r => r.Matches(buffer.getFieldValue(IdRegistry.Name(r.field())))))
+                if (root.Ranges.All(r => r.Matches(buffer)))
                 {
                     result.Add(buffer.data());
                 }
+            }
+            foreach (var (field, order) in root.OrderBy.Reverse())
+            {
+                string name = IdRegistry.Name(field);
+                var comparer = Comparer<Common>.Create((a, b) => ValueConverter.Compare(a.getFieldValue(name), b.getFieldValue(name)) * (order == SortOrder.Descending ? -1 : 1));
+                result = result.OrderBy(r => r, comparer).ToList();
             }
             return result;
         }

@@ -103,6 +103,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 case string s: return s.Length > 0;
                 case Enum e: return Convert.ToInt64(e) != 0;
                 case Common c: return c.RecId != 0;
+                case DateTime d: return d > AxShared.utcdatetime.NullValue;
+                case AxShared.utcdatetime u: return !u.IsNull;
                 case IConvertible number: return Convert.ToDecimal(number, CultureInfo.InvariantCulture) != 0;
                 default: return true;
             }
@@ -129,7 +131,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
     public static class EqualHelper
     {
         public static bool Equal(Enum left, Enum right) => Convert.ToInt64(left) == Convert.ToInt64(right);
-        public static bool Equal(object left, object right) => Equals(left, right);
+        /// <summary>X++ ==: numbers of different types (a RecId and 0) compare by value.</summary>
+        public static bool Equal(object left, object right) => Equals(left, right)
+            || (IsNumber(left) && IsNumber(right) && Convert.ToDecimal(left, CultureInfo.InvariantCulture) == Convert.ToDecimal(right, CultureInfo.InvariantCulture));
+
+        private static bool IsNumber(object value) => value is int || value is long || value is decimal || value is double || value is short;
     }
 
     public static class TrueFalseHelper

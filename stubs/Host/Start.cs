@@ -54,6 +54,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
             if (type.IsEnum) return long.TryParse(text, out long n) ? Enum.ToObject(type, n) : Enum.Parse(type, text, true);
             if (type == typeof(string)) return text;
+            if (type == typeof(bool)) return new[] { "1", "true", "yes" }.Contains(text.Trim().ToLowerInvariant());
             return ValueConverter.To(text, type);
         }
 

@@ -143,7 +143,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             foreach (DialogField field in builder.bindInfo().Fields)
             {
                 Start.Output.AppendLine("Dialog field " + field.Parm.Name + ": " + PredefinedFunctions.ValueToString(field.value())
-                    + (field.fieldControl().allowEdit() ? "" : ", read-only") + (field.fieldControl().mandatory() ? ", mandatory" : ""));
+                    + (field.fieldControl().allowEdit() ? "" : ", read-only") + (field.fieldControl().enabled() ? "" : ", disabled") + (field.fieldControl().mandatory() ? ", mandatory" : ""));
                 DataContractMembers.Write(contract, field.Parm, ValueConverter.To(field.value(), field.Parm.GetParameters()[0].ParameterType));
             }
             ApplyRanges(contract);
@@ -227,6 +227,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public FormControl fieldControl() => control;
         public bool allowEdit(bool value) => control.allowEdit(value);
+        public bool enabled(bool value) => control.enabled(value);
 
         public object value()
         {
