@@ -119,10 +119,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public string value() => rangeValue;
         public string value(string value) => rangeValue = value ?? "";
 
-        /// <summary>
-        /// X++ range syntax: alternatives separated by commas, each a value, "!value", "from..to"
-        /// (either end open) or a pattern with * and ?; an empty range matches everything.
-        /// </summary>
+        /// <summary>Whether a record is in the range: an expression range (in parentheses) over its fields, else its field's value.</summary>
         internal bool Matches(Common record)
         {
             string text = rangeValue.Trim();
@@ -130,6 +127,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return Matches(record.getFieldValue(IdRegistry.Name(fieldId)));
         }
 
+        /// <summary>
+        /// X++ range syntax: alternatives separated by commas, each a value, "!value", "from..to"
+        /// (either end open), "<value" (also >, <=, >=), "" (empty) or a pattern with * and ?; an
+        /// empty range matches everything.
+        /// </summary>
         internal bool Matches(object fieldValue)
         {
             if (rangeValue.Trim().Length == 0) return true;

@@ -138,7 +138,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             foreach (var value in DialogInput.Values)
             {
                 DialogField field = builder.bindInfo().Fields.FirstOrDefault(f => string.Equals(f.Parm.Name, value.Key, StringComparison.OrdinalIgnoreCase));
-                if (field != null) field.Enter(Start.Parse(value.Value, field.Parm.GetParameters()[0].ParameterType));
+                if (field != null && field.fieldControl().enabled()) field.Enter(Start.Parse(value.Value, field.Parm.GetParameters()[0].ParameterType));
             }
             foreach (DialogField field in builder.bindInfo().Fields)
             {
