@@ -105,6 +105,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 case Common c: return c.RecId != 0;
                 case AxShared.Date d: return !d.IsNull;
                 case AxShared.utcdatetime t: return !t.IsNull;
+                case DateTime d: return d > AxShared.utcdatetime.NullValue;
                 case IConvertible number: return Convert.ToDecimal(number, CultureInfo.InvariantCulture) != 0;
                 default: return true;
             }
@@ -132,7 +133,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
     public static class EqualHelper
     {
         public static bool Equal(Enum left, Enum right) => Convert.ToInt64(left) == Convert.ToInt64(right);
-        public static bool Equal(object left, object right) => Equals(left, right);
+        /// <summary>X++ ==: numbers of different types (a RecId and 0) compare by value.</summary>
+        public static bool Equal(object left, object right) => Equals(left, right)
+            || (IsNumber(left) && IsNumber(right) && Convert.ToDecimal(left, CultureInfo.InvariantCulture) == Convert.ToDecimal(right, CultureInfo.InvariantCulture));
+
+        private static bool IsNumber(object value) => value is int || value is long || value is decimal || value is double || value is short;
     }
 
     public static class TrueFalseHelper

@@ -139,12 +139,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
             foreach (var value in DialogInput.Values)
             {
                 DialogField field = builder.bindInfo().Fields.FirstOrDefault(f => string.Equals(f.Parm.Name, value.Key, StringComparison.OrdinalIgnoreCase));
-                if (field != null) field.Enter(Start.Parse(value.Value, field.Parm.GetParameters()[0].ParameterType));
+                if (field != null && field.fieldControl().enabled()) field.Enter(Start.Parse(value.Value, field.Parm.GetParameters()[0].ParameterType));
             }
             foreach (DialogField field in builder.bindInfo().Fields)
             {
                 Start.Output.AppendLine("Dialog field " + field.Parm.Name + ": " + PredefinedFunctions.ValueToString(field.value())
-                    + (field.fieldControl().allowEdit() ? "" : ", read-only") + (field.fieldControl().mandatory() ? ", mandatory" : ""));
+                    + (field.fieldControl().allowEdit() ? "" : ", read-only") + (field.fieldControl().enabled() ? "" : ", disabled") + (field.fieldControl().mandatory() ? ", mandatory" : ""));
                 DataContractMembers.Write(contract, field.Parm, ValueConverter.To(field.value(), field.Parm.GetParameters()[0].ParameterType));
             }
             ApplyRanges(contract);
@@ -228,6 +228,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public FormControl fieldControl() => control;
         public bool allowEdit(bool value) => control.allowEdit(value);
+        public bool enabled(bool value) => control.enabled(value);
 
         public object value()
         {
