@@ -54,6 +54,12 @@ internal static class Program
             output.AppendLine("Stopped: " + e.Message);
             code = 1;
         }
+        catch (Exception e)
+        {
+            // A CLR exception that no X++ catch took (one thrown inside a transaction): the host shows it and the run stops.
+            output.AppendLine("Stopped: " + e.GetType().FullName + ": " + e.Message);
+            code = 1;
+        }
         Console.Write(Infolog.Text().Length > 0 ? Infolog.Text() + Environment.NewLine : "");
         Console.Write(Start.Output);
         Console.Write(output);

@@ -260,7 +260,7 @@ namespace Dynamics.AX.Application
                 TALDETORSendManualOutboundCustInvoicePaymentStatusController controller = null;
                 controller = TALDETORSendManualOutboundCustInvoicePaymentStatusController.construct();
                 controller.parmArgs(_args);
-                if (!TrueFalseHelper.TrueFalse(_args.record()) && _args.dataset() != CustInvoiceJour.__k_CustInvoiceJourId)
+                if (!TrueFalseHelper.TrueFalse(_args.record()) || _args.dataset() != CustInvoiceJour.__k_CustInvoiceJourId)
                 {
                     throw XppExceptions.Throw((int)Global.error(Error.missingRecord(Global.classId2Name(__k_TALDETORSendManualOutboundCustInvoicePaymentStatusControllerId))));
                 }
@@ -279,7 +279,7 @@ namespace Dynamics.AX.Application
                 if (TALDETORCustInvoiceJourTable_Extension.TALDETORPaymentStatusCanBeSent(invoice))
                 {
                     TALDETORSendManualOutboundCustInvoicePaymentStatusDataContract dataContract = (TALDETORSendManualOutboundCustInvoicePaymentStatusDataContract)controller.getDataContractObject("_contract");
-                    dataContract.parmInvoiceRecId(_args.record().RecId);
+                    dataContract.parmInvoiceRecId(_args.record().RecId, false);
                     controller.startOperation();
                 }
                 if (mainPostHandler != null)

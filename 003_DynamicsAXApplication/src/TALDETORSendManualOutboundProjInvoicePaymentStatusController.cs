@@ -283,7 +283,7 @@ namespace Dynamics.AX.Application
                 if (TALDETORProjInvoiceJourTable_extension.TALDETORPaymentStatusCanBeSent(projInvoiceJourFacet))
                 {
                     TALDETORSendManualOutboundProjInvoicePaymentStatusDataContract contract = (TALDETORSendManualOutboundProjInvoicePaymentStatusDataContract)taldeTorSendManualOutboundProjInvoicePaymentStatusController.getDataContractObject("_contract");
-                    contract.parmInvoiceRecId(_args.record().RecId);
+                    contract.parmInvoiceRecId(_args.record().RecId, false);
                     taldeTorSendManualOutboundProjInvoicePaymentStatusController.startOperation();
                 }
                 if (mainPostHandler != null)

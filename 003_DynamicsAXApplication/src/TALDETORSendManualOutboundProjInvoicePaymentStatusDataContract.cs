@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
     [CompilerTypeAttribute(CompilerElementType.Class)]
     [System.Runtime.Serialization.DataContractAttribute]
     [global::Dynamics.AX.Application.Attributes.DataContractAttribute]
-    [SysOperationContractProcessingAttribute("TALDETORSendManualOutboundCustInvoicePaymentStatusUIBuilder")]
+    [SysOperationContractProcessingAttribute("TALDETORSendManualOutboundProjInvoicePaymentStatusUIBuilder")]
     public partial class TALDETORSendManualOutboundProjInvoicePaymentStatusDataContract : XppObjectBase, SysOperationValidatable
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -87,7 +87,7 @@ namespace Dynamics.AX.Application
         [DebuggerHidden()]
         [global::Dynamics.AX.Application.Attributes.DataMemberAttribute("updateManually")]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public virtual NoYes parmUpdateManually([In] NoYes _updateManually, [In, DefaultParameterValue(true)] bool _isDefault)
+        public virtual NoYes parmUpdateManually([System.Runtime.InteropServices.Optional] [In] NoYes _updateManually, [System.Runtime.InteropServices.Optional] [In, DefaultParameterValue(true)] bool _isDefault)
         {
             if (_isDefault)
                 _updateManually = m_updateManually;
@@ -162,7 +162,7 @@ namespace Dynamics.AX.Application
         [DebuggerHidden()]
         [global::Dynamics.AX.Application.Attributes.DataMemberAttribute("paymentAmount")]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public virtual decimal parmPaymentAmount([In] decimal _paymentAmount, [In, DefaultParameterValue(true)] bool _isDefault)
+        public virtual decimal parmPaymentAmount([System.Runtime.InteropServices.Optional] [In] decimal _paymentAmount, [System.Runtime.InteropServices.Optional] [In, DefaultParameterValue(true)] bool _isDefault)
         {
             if (_isDefault)
                 _paymentAmount = m_paymentAmount;
@@ -236,7 +236,7 @@ namespace Dynamics.AX.Application
         [DebuggerHidden()]
         [global::Dynamics.AX.Application.Attributes.DataMemberAttribute("paymentDate")]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public virtual Date parmPaymentDate([In] Date _paymentDate, [In, DefaultParameterValue(true)] bool _isDefault)
+        public virtual Date parmPaymentDate([System.Runtime.InteropServices.Optional] [In] Date _paymentDate, [System.Runtime.InteropServices.Optional] [In, DefaultParameterValue(true)] bool _isDefault)
         {
             if (_isDefault)
                 _paymentDate = m_paymentDate;
@@ -311,7 +311,7 @@ namespace Dynamics.AX.Application
         [DebuggerHidden()]
         [global::Dynamics.AX.Application.Attributes.DataMemberAttribute("paymentReferenceNumber")]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public virtual string parmPaymentReferenceNumber([In] string _paymentReferenceNumber, [In, DefaultParameterValue(true)] bool _isDefault)
+        public virtual string parmPaymentReferenceNumber([System.Runtime.InteropServices.Optional] [In] string _paymentReferenceNumber, [System.Runtime.InteropServices.Optional] [In, DefaultParameterValue(true)] bool _isDefault)
         {
             if (_isDefault)
                 _paymentReferenceNumber = m_paymentReferenceNumber;
@@ -387,7 +387,7 @@ namespace Dynamics.AX.Application
         [DebuggerHidden()]
         [global::Dynamics.AX.Application.Attributes.DataMemberAttribute("paymentMethod")]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public virtual string parmPaymentMethod([In] string _paymentMethod, [In, DefaultParameterValue(true)] bool _isDefault)
+        public virtual string parmPaymentMethod([System.Runtime.InteropServices.Optional] [In] string _paymentMethod, [System.Runtime.InteropServices.Optional] [In, DefaultParameterValue(true)] bool _isDefault)
         {
             if (_isDefault)
                 _paymentMethod = m_paymentMethod;
@@ -463,7 +463,7 @@ namespace Dynamics.AX.Application
         [DebuggerHidden()]
         [global::Dynamics.AX.Application.Attributes.DataMemberAttribute("comment")]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public virtual string parmComment([In] string _comment, [In, DefaultParameterValue(true)] bool _isDefault)
+        public virtual string parmComment([System.Runtime.InteropServices.Optional] [In] string _comment, [System.Runtime.InteropServices.Optional] [In, DefaultParameterValue(true)] bool _isDefault)
         {
             if (_isDefault)
                 _comment = m_comment;
@@ -538,7 +538,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute()]
         [DebuggerHidden()]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public virtual long parmInvoiceRecId([In] long _invoiceRecId, [In, DefaultParameterValue(true)] bool _isDefault)
+        public virtual long parmInvoiceRecId([System.Runtime.InteropServices.Optional] [In] long _invoiceRecId, [System.Runtime.InteropServices.Optional] [In, DefaultParameterValue(true)] bool _isDefault)
         {
             if (_isDefault)
                 _invoiceRecId = m_invoiceRecId;
@@ -730,7 +730,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.parmUpdateManually(value);
+                this.parmUpdateManually(value, false);
             }
         }
 
@@ -744,7 +744,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.parmPaymentAmount(value);
+                this.parmPaymentAmount(value, false);
             }
         }
 
@@ -758,7 +758,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.parmPaymentDate(new Date() { DateValue = value });
+                this.parmPaymentDate(new Date() { DateValue = value }, false);
             }
         }
 
@@ -772,7 +772,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.parmPaymentReferenceNumber(value);
+                this.parmPaymentReferenceNumber(value, false);
             }
         }
 
@@ -786,7 +786,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.parmPaymentMethod(value);
+                this.parmPaymentMethod(value, false);
             }
         }
 
@@ -800,7 +800,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.parmComment(value);
+                this.parmComment(value, false);
             }
         }
 

@@ -135,7 +135,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute()]
         [Dynamics.AX.Application.Attributes.AifQueryTypeAttribute(@"_packedQuery", @"TALDETORCustInvoiceJourPaymentStatusQuery")]
-        public virtual string parmQuery([In()] string _packedQuery, [In()][DefaultParameterValue(true)] bool set)
+        public virtual string parmQuery([System.Runtime.InteropServices.Optional] [In()] string _packedQuery, [System.Runtime.InteropServices.Optional] [In()][DefaultParameterValue(true)] bool set)
         {
             if ((set == true))
             {
@@ -324,7 +324,7 @@ namespace Dynamics.AX.Application
 
             set
             {
-                this.parmQuery(value);
+                this.parmQuery(value, false);
             }
         }
 

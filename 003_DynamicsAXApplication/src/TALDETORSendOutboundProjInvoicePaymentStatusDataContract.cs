@@ -286,7 +286,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                                this.parmQuery(value);
+                                this.parmQuery(value, false);
             }
         }
         

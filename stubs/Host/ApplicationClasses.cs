@@ -1,5 +1,5 @@
 // Stand-in for host application classes and kernel functions that the model calls: date and
-// time, strings, setPrefix guards, interop permissions and the query-run factory.
+// time, strings, error texts, setPrefix guards, interop permissions and the query-run factory.
 using System;
 using System.Linq;
 using Microsoft.Dynamics.Ax.Xpp;
@@ -22,18 +22,13 @@ namespace Dynamics.AX.Application
         public static utcdatetime utcDateTimeNull() => PredefinedFunctions.GetNullDateTime();
         public static void exceptionTextFallThrough() { }
         public static string strReplace(string text, string from, string to) => string.IsNullOrEmpty(from) ? text : (text ?? "").Replace(from, to ?? "");
+        public static string classId2Name(int classId) => IdRegistry.Name(classId);
     }
 
-    /// <summary>A setPrefix scope: infolog lines written inside it carry its prefixes.</summary>
-    public sealed class SetPrefixGuard : IDisposable
+    /// <summary>The host's Error class: texts of errors that callers raise.</summary>
+    public static class Error
     {
-        private readonly int level;
-
-        private SetPrefixGuard() { level = Infolog.PrefixCount + 1; }
-
-        public static SetPrefixGuard CreateSetPrefixGuard() => new SetPrefixGuard();
-        public void PushPrefix(string prefix) => Infolog.PushPrefix(prefix);
-        public void Dispose() => Infolog.PopPrefix(level);
+        public static string missingRecord(string function) => "Function " + function + " was called without a record.";
     }
 
     public enum InteropKind
@@ -52,6 +47,18 @@ namespace Dynamics.AX.Application
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
+    /// <summary>A setPrefix scope: infolog lines written inside it carry its prefixes.</summary>
+    public sealed class SetPrefixGuard : IDisposable
+    {
+        private readonly int level;
+
+        private SetPrefixGuard() { level = Infolog.PrefixCount + 1; }
+
+        public static SetPrefixGuard CreateSetPrefixGuard() => new SetPrefixGuard();
+        public void PushPrefix(string prefix) => Infolog.PushPrefix(prefix);
+        public void Dispose() => Infolog.PopPrefix(level);
+    }
+
     public static partial class PredefinedFunctions
     {
         public static string GetNullString() => "";

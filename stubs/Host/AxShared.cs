@@ -43,13 +43,14 @@ namespace Microsoft.Dynamics.Ax.Xpp.AxShared
     public struct Date : IComparable<Date>, IEquatable<Date>
     {
         public static readonly DateTime NullValue = new DateTime(1900, 1, 1);
-        private readonly DateTime value;
+        private DateTime value;
 
         public Date(DateTime value) { this.value = value.Date; }
         public Date(int day, int month, int year) { this.value = new DateTime(year, month, day); }
 
         public DateTime Value => value == default ? NullValue : value;
         public bool IsNull => Value == NullValue;
+        public DateTime DateValue { get => Value; set => this.value = value.Date; }
 
         public static implicit operator DateTime(Date v) => v.Value;
         public static implicit operator Date(DateTime v) => new Date(v);

@@ -408,6 +408,9 @@ namespace Dynamics.AX.Application
 
     public class CustPaymModeTable : Common
     {
+        public string PaymMode { get => (string)getFieldValue("PaymMode"); set => setFieldValue("PaymMode", value); }
+        public string DLWPCEInvoicePaymentMethodType { get => (string)getFieldValue("DLWPCEInvoicePaymentMethodType"); set => setFieldValue("DLWPCEInvoicePaymentMethodType", value); }
+
         public static CustPaymModeTable find(string paymMode) => Tables.FindBy<CustPaymModeTable>("PaymMode", paymMode, false);
     }
 

@@ -1,4 +1,6 @@
 // Stand-in for host namespaces that the model's files import without using a type of them here.
+namespace Dynamics.AX.ApplicationPlatform { internal static class NamespaceMarker { } }
+namespace Dynamics.AX.ApplicationCommon { internal static class NamespaceMarker { } }
 namespace Microsoft.Dynamics.AX { internal static class NamespaceMarker { } }
 namespace Microsoft.Dynamics.AX.Xpp { internal static class NamespaceMarker { } }
 namespace Microsoft.Dynamics.AX.Xpp.Support { internal static class NamespaceMarker { } }

@@ -103,6 +103,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 case string s: return s.Length > 0;
                 case Enum e: return Convert.ToInt64(e) != 0;
                 case Common c: return c.RecId != 0;
+                case AxShared.Date d: return !d.IsNull;
+                case AxShared.utcdatetime u: return !u.IsNull;
                 case IConvertible number: return Convert.ToDecimal(number, CultureInfo.InvariantCulture) != 0;
                 default: return true;
             }
