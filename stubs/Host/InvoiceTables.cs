@@ -85,23 +85,27 @@ namespace Dynamics.AX.Application
         }
     }
 
-    public class CustInvoiceJour : Common
+    /// <summary>The fields that customer and project invoice journals share.</summary>
+    public abstract class InvoiceJournal : Common
+    {
+        public string InvoiceAccount { get => (string)getFieldValue("InvoiceAccount"); set => setFieldValue("InvoiceAccount", value); }
+        public string OrderAccount { get => (string)getFieldValue("OrderAccount"); set => setFieldValue("OrderAccount", value); }
+        public Date InvoiceDate { get => (Date)getFieldValue("InvoiceDate"); set => setFieldValue("InvoiceDate", value); }
+        public decimal InvoiceAmount { get => (decimal)getFieldValue("InvoiceAmount"); set => setFieldValue("InvoiceAmount", value); }
+        public string LedgerVoucher { get => (string)getFieldValue("LedgerVoucher"); set => setFieldValue("LedgerVoucher", value); }
+        public NoYes SentElectronically { get => (NoYes)getFieldValue("SentElectronically"); set => setFieldValue("SentElectronically", value); }
+
+        /// <summary>The model's extension field of enum DLWPCEInvoicePaymentStatusTypes, kept as its base type.</summary>
+        public int DLWPCEInvoicePaymentStatusType { get => (int)getFieldValue("DLWPCEInvoicePaymentStatusType"); set => setFieldValue("DLWPCEInvoicePaymentStatusType", value); }
+    }
+
+    public class CustInvoiceJour : InvoiceJournal
     {
         public static readonly int __k_CustInvoiceJourId = PredefinedFunctions.Tablename2id("CustInvoiceJour");
         public static readonly int __k_InvoiceDate_ID = PredefinedFunctions.Fieldname2id(__k_CustInvoiceJourId, "InvoiceDate");
         public static readonly int __k_SentElectronically_ID = PredefinedFunctions.Fieldname2id(__k_CustInvoiceJourId, "SentElectronically");
 
         public string InvoiceId { get => (string)getFieldValue("InvoiceId"); set => setFieldValue("InvoiceId", value); }
-        public string InvoiceAccount { get => (string)getFieldValue("InvoiceAccount"); set => setFieldValue("InvoiceAccount", value); }
-        public string OrderAccount { get => (string)getFieldValue("OrderAccount"); set => setFieldValue("OrderAccount", value); }
-        public Date InvoiceDate { get => (Date)Field(__k_InvoiceDate_ID); set => FieldSet(value, __k_InvoiceDate_ID); }
-        public decimal InvoiceAmount { get => (decimal)getFieldValue("InvoiceAmount"); set => setFieldValue("InvoiceAmount", value); }
-        public string LedgerVoucher { get => (string)getFieldValue("LedgerVoucher"); set => setFieldValue("LedgerVoucher", value); }
-        public NoYes SentElectronically { get => (NoYes)Field(__k_SentElectronically_ID); set => FieldSet(value, __k_SentElectronically_ID); }
-
-        /// <summary>The model's extension field of enum DLWPCEInvoicePaymentStatusTypes, kept as its base type.</summary>
-        public int DLWPCEInvoicePaymentStatusType { get => (int)getFieldValue("DLWPCEInvoicePaymentStatusType"); set => setFieldValue("DLWPCEInvoicePaymentStatusType", value); }
-
         public static CustInvoiceJour findRecId(long recId, bool forUpdate = false) => Tables.FindBy<CustInvoiceJour>("RecId", recId, forUpdate);
 
         public bool creditNote() => InvoiceAmount < 0;
@@ -130,23 +134,13 @@ namespace Dynamics.AX.Application
         }
     }
 
-    public class ProjInvoiceJour : Common
+    public class ProjInvoiceJour : InvoiceJournal
     {
         public static readonly int __k_ProjInvoiceJourId = PredefinedFunctions.Tablename2id("ProjInvoiceJour");
         public static readonly int __k_InvoiceDate_ID = PredefinedFunctions.Fieldname2id(__k_ProjInvoiceJourId, "InvoiceDate");
         public static readonly int __k_SentElectronically_ID = PredefinedFunctions.Fieldname2id(__k_ProjInvoiceJourId, "SentElectronically");
 
         public string ProjInvoiceId { get => (string)getFieldValue("ProjInvoiceId"); set => setFieldValue("ProjInvoiceId", value); }
-        public string InvoiceAccount { get => (string)getFieldValue("InvoiceAccount"); set => setFieldValue("InvoiceAccount", value); }
-        public string OrderAccount { get => (string)getFieldValue("OrderAccount"); set => setFieldValue("OrderAccount", value); }
-        public Date InvoiceDate { get => (Date)Field(__k_InvoiceDate_ID); set => FieldSet(value, __k_InvoiceDate_ID); }
-        public decimal InvoiceAmount { get => (decimal)getFieldValue("InvoiceAmount"); set => setFieldValue("InvoiceAmount", value); }
-        public string LedgerVoucher { get => (string)getFieldValue("LedgerVoucher"); set => setFieldValue("LedgerVoucher", value); }
-        public NoYes SentElectronically { get => (NoYes)Field(__k_SentElectronically_ID); set => FieldSet(value, __k_SentElectronically_ID); }
-
-        /// <summary>The model's extension field of enum DLWPCEInvoicePaymentStatusTypes, kept as its base type.</summary>
-        public int DLWPCEInvoicePaymentStatusType { get => (int)getFieldValue("DLWPCEInvoicePaymentStatusType"); set => setFieldValue("DLWPCEInvoicePaymentStatusType", value); }
-
         public static ProjInvoiceJour findRecId(long recId, bool forUpdate = false) => Tables.FindBy<ProjInvoiceJour>("RecId", recId, forUpdate);
 
         public delegate void __n09697ea8e81aeff80271bcd4(ProjInvoiceJour _this, PrintCopyOriginal _printCopyOriginal, bool _showWarning);
