@@ -79,9 +79,7 @@ namespace Dynamics.AX.Application
         /// <summary>An e-invoice can be sent when the invoice's customer takes e-invoices.</summary>
         public bool canXMLBeSent()
         {
-            string account = (string)Journal.getFieldValue("InvoiceAccount");
-            if (string.IsNullOrEmpty(account)) account = (string)Journal.getFieldValue("OrderAccount");
-            return CustTable.find(account).EInvoice;
+            return CustTable.find(((InvoiceJournal)Journal).CustomerAccount()).EInvoice;
         }
     }
 
@@ -97,6 +95,9 @@ namespace Dynamics.AX.Application
 
         /// <summary>The model's extension field of enum DLWPCEInvoicePaymentStatusTypes, kept as its base type.</summary>
         public int DLWPCEInvoicePaymentStatusType { get => (int)getFieldValue("DLWPCEInvoicePaymentStatusType"); set => setFieldValue("DLWPCEInvoicePaymentStatusType", value); }
+
+        /// <summary>The customer the invoice goes to: the invoice account, else the order account.</summary>
+        internal string CustomerAccount() => InvoiceAccount.Length > 0 ? InvoiceAccount : OrderAccount;
     }
 
     public class CustInvoiceJour : InvoiceJournal
@@ -375,8 +376,7 @@ namespace Dynamics.AX.Application
         {
             decimal amount = (decimal)ValueConverter.To(invoice.getFieldValue("InvoiceAmount"), typeof(decimal));
             string root = amount < 0 ? "CreditNote" : "Invoice";
-            string account = (string)invoice.getFieldValue("InvoiceAccount");
-            if (string.IsNullOrEmpty(account)) account = (string)invoice.getFieldValue("OrderAccount");
+            string account = ((InvoiceJournal)invoice).CustomerAccount();
             var (scheme, id) = Endpoint(CustTable.find(account).Party);
             var company = CompanyInfo.find();
             var (ownScheme, ownId) = Endpoint((long)ValueConverter.To(company.getFieldValue("Party"), typeof(long)));
