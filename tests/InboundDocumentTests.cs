@@ -9,6 +9,7 @@ using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using Dynamics.AX.Application;
 using Microsoft.Dynamics.Ax.Xpp;
+using Microsoft.Dynamics.Ax.Xpp.AxShared;
 using Xunit;
 
 namespace Peppol.Tests
@@ -139,11 +140,13 @@ namespace Peppol.Tests
             Run("TALDETORCleanupInboundDocumentsController", null, "parmDeleteByProcessedDateTime=true", "parmDeleteProcessed=Yes", "parmDeleteError=Yes", "parmDeleteDocuRef=true");
             Assert.Equal(4, Rows("TALDETORInboundDocument").Count);
             Assert.Empty(Rows("DocuRef", "TypeId=UBL"));
+            Assert.Equal(Rows("DocuRef").Count, Rows("DocuValue").Count);
 
             Run("TALDETORCleanupInboundDocumentsController", null, "parmDeleteByProcessedDateTime=false", "parmDeleteError=No", "parmDeleteRecord=true");
             Assert.Contains("Dialog field parmDeleteDocuRef: 1, disabled", Start.Output.ToString());
             Assert.Equal(new[] { "INV-X" }, Rows("TALDETORInboundDocument").Cast<TALDETORInboundDocument>().Select(d => d.DocumentReference));
             Assert.Equal(new[] { "Info: @TALDETOR:TALDETOR0185 (4)", "Info: @TALDETOR:TALDETOR0186 (3)" }, Infolog.Lines.Skip(1).Select(l => l.ToString()).ToArray());
+            Assert.Equal(Rows("DocuRef").Count, Rows("DocuValue").Count);
         }
 
         [Fact]
@@ -162,6 +165,12 @@ namespace Peppol.Tests
             Receive();
             Run("TALDETORImportVendorInvoiceController");
             var invoice = (VendInvoiceInfoTable)Rows("VendInvoiceInfoTable", "Num=INV-B").Single();
+            Common registration = Rows("TaxRegistration").Single();
+            registration.setFieldValue("RegistrationNumber", "BE0123456789");
+            registration.doUpdate();
+            TALDETORInboundDocument received = Document("INV-B");
+            received.ProcessedDateTime = new utcdatetime(DateTime.UtcNow.AddDays(-1));
+            received.doUpdate();
 
             Run("TALDETORRetrieveEndpointProviderPDF", new Common[] { invoice });
             DocuRef pdf = Attachments(invoice).Single();

@@ -112,6 +112,10 @@ namespace Peppol.Tests
             SendThroughTheHelper(CustInvoiceJour.findRecId(invoice.RecId));
             string documentId = (string)CustInvoiceJour.findRecId(invoice.RecId).getFieldValue("TALDETORDocumentID");
             Assert.Single(Rows("TALDETORDocumentStatusHistory", "DocumentID=" + documentId));
+            CustInvoiceJour neverSent = Invoice("INV-0", 10m);
+
+            Start.RunClass("TALDETOROutboundCustInvoiceStatusController", None, NoValues, NoValues);
+            Assert.Single(Rows("TALDETORDocumentStatusHistory", "DocumentID=" + documentId));
 
             TALDETORAbstractConnector.construct("BQ").getInboundUBL("space-beta", services.Store.Documents.Single().Id, TALDETORWebRequestConstants.ublDocumentType);
             Start.RunClass("TALDETOROutboundCustInvoiceStatusController", None, NoValues, NoValues);
@@ -119,6 +123,8 @@ namespace Peppol.Tests
 
             Assert.Equal("DELIVERED", CustInvoiceJour.findRecId(invoice.RecId).getFieldValue("TALDETORDocumentStatus"));
             Assert.Equal(new[] { "DELIVERED", "SENT" }, Rows("TALDETORDocumentStatusHistory", "DocumentID=" + documentId).Cast<TALDETORDocumentStatusHistory>().Select(h => h.DocumentStatusCode).OrderBy(c => c));
+            Assert.Equal("", CustInvoiceJour.findRecId(neverSent.RecId).getFieldValue("TALDETORSupplierId"));
+            Assert.Equal(2, Rows("TALDETORDocumentStatusHistory").Count);
         }
 
         [Fact]

@@ -21,7 +21,8 @@ namespace Peppol.Tests
             Insert("KeyVaultCertificateTable", ("Name", "SmartlinkKey"), ("Secret", key));
             Insert("TALDETORConnection", ("ConnectionId", "SL"), ("ConnectorType", TALDETORConnectorTypes.SmartLink), ("KeyVaultDataAreaId", "dat"),
                 ("SmartLinkApiUrl", services.SmartlinkUrl), ("SmartLinkAuthenticationType", authentication), ("SmartLinkApiKeyKeyVaultCertificateName", "SmartlinkKey"),
-                ("SmartLinkOAuthUrl", services.SmartlinkOAuthUrl), ("SmartLinkTenantId", "smartlink-tenant"), ("SmartLinkClientId", "smartlink-client"));
+                ("SmartLinkOAuthUrl", services.SmartlinkOAuthUrl), ("SmartLinkTenantId", "smartlink-tenant"), ("SmartLinkClientId", "smartlink-client"),
+                ("SmartLinkOAuthScope", "api://smartlink/.default"));
             return TALDETORAbstractConnector.construct("SL");
         }
 

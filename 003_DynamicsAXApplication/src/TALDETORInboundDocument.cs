@@ -1171,7 +1171,7 @@ namespace Dynamics.AX.Application
                         boolean = true;
                         break;
                     }
-                    else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(this.getTaxRegistrationId(taxRegistration.RegistrationNumber, true), edtStringTruncated))
+                    else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(this.getTaxRegistrationId(taxRegistration.RegistrationNumber, false, false), edtStringTruncated))
                     {
                         boolean = true;
                         break;

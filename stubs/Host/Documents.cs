@@ -24,6 +24,16 @@ namespace Dynamics.AX.Application
 
         public DocuValue docuValue() => Tables.FindBy<DocuValue>("RecId", ValueRecId, false);
 
+        /// <summary>Deletes the attachment, and its file when no other attachment points at it.</summary>
+        public override void delete()
+        {
+            base.delete();
+            if (Tables.FindBy<DocuRef>("ValueRecId", ValueRecId, false).RecId == 0)
+            {
+                Tables.FindBy<DocuValue>("RecId", ValueRecId, true).doDelete();
+            }
+        }
+
         /// <summary>The first attachment of a record.</summary>
         public static DocuRef findTableIdRecId(string dataAreaId, int tableId, long recId)
         {

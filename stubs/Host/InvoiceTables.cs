@@ -96,6 +96,13 @@ namespace Dynamics.AX.Application
         /// <summary>The model's extension field of enum DLWPCEInvoicePaymentStatusTypes, kept as its base type.</summary>
         public int DLWPCEInvoicePaymentStatusType { get => (int)getFieldValue("DLWPCEInvoicePaymentStatusType"); set => setFieldValue("DLWPCEInvoicePaymentStatusType", value); }
 
+        /// <summary>The model's string extension fields: unset, they read as "".</summary>
+        public string TALDETORSupplierId { get => (string)getFieldValue("TALDETORSupplierId"); set => setFieldValue("TALDETORSupplierId", value); }
+        public string TALDETORDocumentID { get => (string)getFieldValue("TALDETORDocumentID"); set => setFieldValue("TALDETORDocumentID", value); }
+        public string TALDETORDocumentStatus { get => (string)getFieldValue("TALDETORDocumentStatus"); set => setFieldValue("TALDETORDocumentStatus", value); }
+        public string TALDETORDocumentTransmissionID { get => (string)getFieldValue("TALDETORDocumentTransmissionID"); set => setFieldValue("TALDETORDocumentTransmissionID", value); }
+        public string TALDETORErrorMessage { get => (string)getFieldValue("TALDETORErrorMessage"); set => setFieldValue("TALDETORErrorMessage", value); }
+
         /// <summary>The customer the invoice goes to: the invoice account, else the order account.</summary>
         internal string CustomerAccount() => InvoiceAccount.Length > 0 ? InvoiceAccount : OrderAccount;
     }

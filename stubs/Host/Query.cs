@@ -25,7 +25,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
             using JsonDocument definition = JsonDocument.Parse(Definition(name));
             foreach (JsonElement ds in definition.RootElement.GetProperty("DataSources").EnumerateArray())
             {
-                addDataSource(PredefinedFunctions.Tablename2id(ds.GetProperty("Table").GetString()));
+                QueryBuildDataSource source = addDataSource(PredefinedFunctions.Tablename2id(ds.GetProperty("Table").GetString()));
+                if (!ds.TryGetProperty("Ranges", out JsonElement ranges)) continue;
+                foreach (JsonElement range in ranges.EnumerateArray())
+                {
+                    source.addRange(PredefinedFunctions.Fieldname2id(source.table(), range.GetProperty("Field").GetString())).value(range.GetProperty("Value").GetString());
+                }
             }
         }
 

@@ -4,6 +4,7 @@ using System;
 using Dynamics.AX.Application;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Text.RegularExpressions;
 using System.Linq;
 using System.Reflection;
 
@@ -70,11 +71,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 // A label stays an id; its values are shown beside it.
                 return text + " (" + string.Join(", ", args.Select(ValueToString)) + ")";
             }
-            for (int i = args.Length; i >= 1; i--)
+            // One pass over the format: a value put in is not read again.
+            return Regex.Replace(text, "%([1-9])", m =>
             {
-                text = text.Replace("%" + i, ValueToString(args[i - 1]));
-            }
-            return text;
+                int i = m.Groups[1].Value[0] - '0';
+                return i <= args.Length ? ValueToString(args[i - 1]) : m.Value;
+            });
         }
 
         public static string ValueToString(object value)
