@@ -159,7 +159,7 @@ public partial class TALDETORBanqupGlobalIdentifiers : XppObjectBase
 
         set
         {
-            this.parmParticipantId(value);
+            this.parmParticipantId(value, false);
         }
     }
 
