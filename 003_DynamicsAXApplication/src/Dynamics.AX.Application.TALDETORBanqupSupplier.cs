@@ -243,7 +243,7 @@ public partial class TALDETORBanqupSupplier : XppObjectBase
 
         set
         {
-            this.parmLegalName(value);
+            this.parmLegalName(value, false);
         }
     }
 
@@ -258,7 +258,7 @@ public partial class TALDETORBanqupSupplier : XppObjectBase
 
         set
         {
-            this.parmGlobalIdentifiers(value);
+            this.parmGlobalIdentifiers(value, false);
         }
     }
 
