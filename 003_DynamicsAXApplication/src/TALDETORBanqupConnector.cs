@@ -576,6 +576,10 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
+                else
+                {
+                    throw exception;
+                }
             }
 
             if (!string.IsNullOrEmpty(response))
@@ -635,8 +639,8 @@ namespace Dynamics.AX.Application
                 validationData = payload.GetValue("validationData") as JObject;
                 spaceExtensions = validationData.GetValue("spaceExtensions") as JObject;
                 validators = spaceExtensions.GetValue("com.unifiedpost.btx.documents.validators") as JObject;
-                validator = validators.GetValue("general") as JObject;
-                validationResults = validator.GetValue("results") as JObject;
+                validator = validators?.GetValue("general") as JObject;
+                validationResults = validator?.GetValue("results") as JObject;
 
                 if (validationResults != null)
                 {
@@ -662,8 +666,8 @@ namespace Dynamics.AX.Application
                 }
 
                 validators = spaceExtensions.GetValue("com.unifiedpost.btx.connectors.validators") as JObject;
-                validator = validators.GetValue("peppol") as JObject;
-                validationResults = validator.GetValue("results") as JObject;
+                validator = validators?.GetValue("peppol") as JObject;
+                validationResults = validator?.GetValue("results") as JObject;
 
                 if (validationResults != null)
                 {
