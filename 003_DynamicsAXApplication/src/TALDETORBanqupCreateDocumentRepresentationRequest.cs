@@ -118,7 +118,7 @@ namespace Dynamics.AX.Application
         }
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]internal object __Extensions { get { return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(TALDETORBanqupCreateDocumentRepresentationRequest), this); } } [OnDeserializing] private void onDeserializing(StreamingContext _) { __InitFields(); }[System.Runtime.Serialization.DataMemberAttribute(Name = "documentType")]
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public virtual string __k_parmDocumentType { get => parmDocumentType(); set => parmDocumentType(value);}public class TALDETORBanqupCreateDocumentRepresentationRequestCoCHelper
+        public virtual string __k_parmDocumentType { get => parmDocumentType(); set => parmDocumentType(value, false);}public class TALDETORBanqupCreateDocumentRepresentationRequestCoCHelper
         {
             public static List<ParmDocumentTypeDelegate> parmDocumentTypeList = new List<ParmDocumentTypeDelegate>(4);
             public static List<Type> parmDocumentTypeTypeList = new List<Type>(4);
