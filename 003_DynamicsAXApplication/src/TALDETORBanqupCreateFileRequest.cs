@@ -388,28 +388,28 @@ namespace Dynamics.AX.Application
         public virtual string __k_parmFileName
         {
             get { return parmFileName(); }
-            set { parmFileName(value); }
+            set { parmFileName(value, false); }
         }
         [DataMemberAttribute(Name = "fileType")]
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public virtual string __k_parmFileType
         {
             get { return parmFileType(); }
-            set { parmFileType(value); }
+            set { parmFileType(value, false); }
         }
         [DataMemberAttribute(Name = "contentType")]
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public virtual string __k_parmContentType
         {
             get { return parmContentType(); }
-            set { parmContentType(value); }
+            set { parmContentType(value, false); }
         }
         [DataMemberAttribute(Name = "metadata")]
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public virtual TALDETORBanqupCreateFileRequestMetaData __k_parmMetaData
         {
             get { return parmMetaData(); }
-            set { parmMetaData(value); }
+            set { parmMetaData(value, false); }
         }
 
         public class TALDETORBanqupCreateFileRequestCoCHelper
