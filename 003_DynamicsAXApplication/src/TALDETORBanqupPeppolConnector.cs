@@ -210,7 +210,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                parmPeppol(value);
+                parmPeppol(value, false);
             }
         }
     }
