@@ -73,7 +73,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                parmStatus(value);
+                parmStatus(value, false);
             }
         }
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
