@@ -108,9 +108,9 @@ namespace Dynamics.AX.Application
             // than only the first.
             bool ret = true;
 
-            // Only zero is rejected; a negative history limit still passes validation, so the
-            // cleanup receives whatever sign is entered.
-            if (historyLimit == 0)
+            // Zero and negative history limits are rejected, so the cleanup only receives a
+            // positive value.
+            if (historyLimit <= 0)
             {
                 ret = Global.checkFailed(LabelHelper.GetLabel("TALDETOR", "TALDETOR0181"));
             }
