@@ -127,6 +127,7 @@ namespace Dynamics.AX.Application
             DocuRef docuRef = new DocuRef();
 
             // The record is selected for update because it is deleted straight after the find.
+            PredefinedFunctions.ttsbegin();
             docuRef.Find(docuRef.__tablehandle());
             docuRef.FirstOnly();
             docuRef.ForUpdate();
@@ -146,6 +147,7 @@ namespace Dynamics.AX.Application
             {
                 docuRef.delete();
             }
+            PredefinedFunctions.ttscommit();
         }
     }
 }
