@@ -73,7 +73,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                parmAccessToken(value);
+                parmAccessToken(value, false);
             }
         }
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
