@@ -170,7 +170,7 @@ namespace Dynamics.AX.Application
 
             // Fallback order is transaction payment mode, then the customer's payment mode, then
             // the Peppol parameter default.
-            if (TrueFalseHelper.TrueFalse(custTrans))
+            if (TrueFalseHelper.TrueFalse(custTrans) && !string.IsNullOrEmpty(custTrans.PaymMode))
             {
                 return (string)(paymMode = CustPaymModeTable.find(custTrans.PaymMode)).getFieldValue("DLWPCEInvoicePaymentMethodType");
             }
