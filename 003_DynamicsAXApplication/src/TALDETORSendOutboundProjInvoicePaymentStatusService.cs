@@ -324,6 +324,10 @@ namespace Dynamics.AX.Application {
                 {
                     return Global.checkFailed(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("TALDETOR", "TALDETOR0216"), _projInvoiceJour.ProjInvoiceId));
                 }
+                if ((DLWPCEInvoicePaymentStatusTypes)_projInvoiceJour.getFieldValue("DLWPCEInvoicePaymentStatusType") == ExtensibleEnumValues.DLWPCEInvoicePaymentStatusTypes_Values.Ok)
+                {
+                    return true;
+                }
                 int tmpSwapOutRetryCount = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.SwapOutRetryCount();
                 int __tryStartResult = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.TryStart(ref __frame_ptr);
                 __errorSavedTryBlockLevelCount = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.TryBlockLevelCount();
