@@ -532,7 +532,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                parmComment(value);
+                parmComment(value, false);
             }
         }
         [System.Runtime.Serialization.DataMemberAttribute(Name = "paymentAmount")]
@@ -545,7 +545,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                parmPaymentAmount(value);
+                parmPaymentAmount(value, false);
             }
         }
         [System.Runtime.Serialization.DataMemberAttribute(Name = "paymentDate")]
@@ -558,7 +558,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                parmPaymentDate(value);
+                parmPaymentDate(value, false);
             }
         }
         [System.Runtime.Serialization.DataMemberAttribute(Name = "paymentReferenceNumber")]
@@ -571,7 +571,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                parmPaymentReferenceNumber(value);
+                parmPaymentReferenceNumber(value, false);
             }
         }
         [System.Runtime.Serialization.DataMemberAttribute(Name = "paymentMethod")]
@@ -584,7 +584,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                parmPaymentMethod(value);
+                parmPaymentMethod(value, false);
             }
         }
         [System.Runtime.Serialization.DataMemberAttribute(Name = "sharePaymentStatus")]
@@ -597,7 +597,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                parmSharePaymentStatus(value);
+                parmSharePaymentStatus(value, false);
             }
         }
         public class TALDETORBanqupCreatePaymentStatusRequestCoCHelper

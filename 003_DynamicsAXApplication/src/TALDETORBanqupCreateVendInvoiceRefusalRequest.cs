@@ -387,7 +387,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.parmReason(value);
+                this.parmReason(value, false);
             }
         }
 
@@ -400,7 +400,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.parmOtherReason(value);
+                this.parmOtherReason(value, false);
             }
         }
 
@@ -413,7 +413,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.parmAdditionalComment(value);
+                this.parmAdditionalComment(value, false);
             }
         }
 

@@ -327,7 +327,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.parmSpaceExtension(value);
+                this.parmSpaceExtension(value, false);
             }
         }
 
@@ -341,7 +341,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.parmDocument(value);
+                this.parmDocument(value, false);
             }
         }
 

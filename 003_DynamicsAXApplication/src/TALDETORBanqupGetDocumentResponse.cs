@@ -576,7 +576,7 @@ namespace Dynamics.AX.Application
 			}
 			set
 			{
-				parmTotalElements(value);
+				parmTotalElements(value, false);
 			}
 		}
 
@@ -590,7 +590,7 @@ namespace Dynamics.AX.Application
 			}
 			set
 			{
-				parmPageSize(value);
+				parmPageSize(value, false);
 			}
 		}
 
@@ -604,7 +604,7 @@ namespace Dynamics.AX.Application
 			}
 			set
 			{
-				parmCurrentPage(value);
+				parmCurrentPage(value, false);
 			}
 		}
 

@@ -68,7 +68,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.parmDocumentId(value);
+                this.parmDocumentId(value, false);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -153,7 +153,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.parmDocumentStatus(value);
+                this.parmDocumentStatus(value, false);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -395,7 +395,7 @@ namespace Dynamics.AX.Application
             {
                 // Because of the default true flag, this call stores the current field again and
                 // the deserialized value is not passed through.
-                this.parmBuyerReference(value);
+                this.parmBuyerReference(value, false);
             }
         }
 
@@ -409,7 +409,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.parmDocumentNumber(value);
+                this.parmDocumentNumber(value, false);
             }
         }
 
@@ -423,7 +423,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.parmSupplier(value);
+                this.parmSupplier(value, false);
             }
         }
 

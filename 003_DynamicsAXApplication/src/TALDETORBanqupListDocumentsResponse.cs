@@ -463,7 +463,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                parmTotalElements(value);
+                parmTotalElements(value, false);
             }
         }
         
@@ -477,7 +477,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                parmPageSize(value);
+                parmPageSize(value, false);
             }
         }
         
@@ -491,7 +491,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                parmCurrentPage(value);
+                parmCurrentPage(value, false);
             }
         }
 

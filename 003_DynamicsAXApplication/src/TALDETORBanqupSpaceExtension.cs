@@ -170,7 +170,7 @@ namespace Dynamics.AX.Application
 			}
 			set
 			{
-				parmConnector(value);
+				parmConnector(value, false);
 			}
 		}
 

@@ -445,7 +445,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.parmDocumentId(value);
+                this.parmDocumentId(value, false);
             }
             
         }
@@ -462,7 +462,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.parmDocumentStatus(value);
+                this.parmDocumentStatus(value, false);
             }
             
         }

@@ -437,7 +437,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.parmDocumentStatus(value);
+                this.parmDocumentStatus(value, false);
             }
         }
 
@@ -451,7 +451,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.parmTransMissionId(value);
+                this.parmTransMissionId(value, false);
             }
         }
 

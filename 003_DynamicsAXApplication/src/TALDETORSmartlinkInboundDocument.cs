@@ -923,7 +923,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.parmDocumentId(value);
+                this.parmDocumentId(value, false);
             }
         }
 
@@ -937,7 +937,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.parmTransMissionId(value);
+                this.parmTransMissionId(value, false);
             }
         }
 
@@ -967,7 +967,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.parmDocumentNumber(value);
+                this.parmDocumentNumber(value, false);
             }
         }
 
@@ -981,7 +981,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.parmSupplierId(value);
+                this.parmSupplierId(value, false);
             }
         }
 
@@ -995,7 +995,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.parmSupplierName(value);
+                this.parmSupplierName(value, false);
             }
         }
     }
