@@ -370,9 +370,9 @@ namespace Dynamics.AX.Application
                 // defaults.
                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)_parms1, (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)expression2, CustTrans.__k_PaymMethod_ID), 13), (Microsoft.Dynamics.Ax.Xpp.Common)custTrans);
                 ((Microsoft.Dynamics.Ax.Xpp.Common)custTrans).EndFind();
-                if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)custTrans))
+                if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)custTrans) && !string.IsNullOrEmpty(custTrans.PaymMode))
                 {
-                    // When a transaction is found, its payment mode alone decides the result, with
+                    // When a transaction with a payment mode is found, that mode alone decides the result, with
                     // no fallback, even if that mode has no e-invoice payment method type.
                     retVal = (string)((Microsoft.Dynamics.Ax.Xpp.Common)CustPaymModeTable.find(custTrans.PaymMode)).getFieldValue("DLWPCEInvoicePaymentMethodType");
                 }
