@@ -336,6 +336,10 @@ namespace Dynamics.AX.Application
                         args[0] = _custInvoiceJour.InvoiceId;
                         result = Global.checkFailed(PredefinedFunctions.strfmt(text, args));
                     }
+                    else if ((DLWPCEInvoicePaymentStatusTypes)((Common)_custInvoiceJour).getFieldValue("DLWPCEInvoicePaymentStatusType") == ExtensibleEnumValues.DLWPCEInvoicePaymentStatusTypes_Values.Ok)
+                    {
+                        result = true;
+                    }
                     else
                     {
                         int retryCount = PredefinedFunctions.SwapOutRetryCount();
