@@ -150,12 +150,17 @@ namespace Peppol.Tests
         }
 
         [Fact]
-        public void CleanupRefusesNoHistoryNoStatusAndNoKindOfRemoval()
+        public void CleanupRefusesNoOrANegativeHistoryNoStatusAndNoKindOfRemoval()
         {
             Receive();
             Run("TALDETORCleanupInboundDocumentsController", null, "parmHistoryLimit=0", "parmDeleteProcessed=No", "parmDeleteError=No", "parmDeleteRecord=false", "parmDeleteDocuRef=false");
 
             Assert.Equal(new[] { "@TALDETOR:TALDETOR0181", "@TALDETOR:TALDETOR0184", "@TALDETOR:TALDETOR0182" }, Infolog.Lines.Select(l => l.Text).ToArray());
+            Assert.Equal(4, Rows("DocuRef").Count);
+
+            Infolog.Clear();
+            Run("TALDETORCleanupInboundDocumentsController", null, "parmHistoryLimit=-5", "parmDeleteProcessed=Yes", "parmDeleteError=Yes", "parmDeleteRecord=true");
+            Assert.Equal(new[] { "@TALDETOR:TALDETOR0181" }, Infolog.Lines.Select(l => l.Text).ToArray());
             Assert.Equal(4, Rows("DocuRef").Count);
         }
 

@@ -152,22 +152,29 @@ namespace Peppol.Tests
         }
 
         [Fact]
-        public void BatchProjectStepMarksASentPaymentOkAndOneTheAccessPointDoesNotKnowError()
+        public void BatchProjectStepMarksASentPaymentOkOneTheAccessPointDoesNotKnowErrorAndLeavesOneAlreadyOk()
         {
             Common sent = Invoice("ProjInvoiceJour", "PINV-3");
             Common unknown = Invoice("ProjInvoiceJour", "PINV-4", documentId: "unknown-document");
 
+            Common alreadyOk = Invoice("ProjInvoiceJour", "PINV-5");
+            alreadyOk.setFieldValue("DLWPCEInvoicePaymentStatusType", DLWPCEInvoicePaymentStatusTypes.Ok);
+            alreadyOk.doUpdate();
+
             Assert.True(new ProjService().Run(sent));
             Assert.False(new ProjService().Run(unknown));
+            Assert.True(new ProjService().Run(alreadyOk));
 
             Assert.Single(Payments("PINV-3"));
             Assert.Equal(DLWPCEInvoicePaymentStatusTypes.Ok, Status(sent));
             Assert.Equal(DLWPCEInvoicePaymentStatusTypes.Error, Status(unknown));
+            Assert.Equal(DLWPCEInvoicePaymentStatusTypes.Ok, Status(alreadyOk));
+            Assert.Empty(Payments("PINV-5"));
             Assert.Equal(new[] { "Error: @TALDETOR:TALDETOR0145 (unknown-document)" }, Lines());
         }
 
         [Fact]
-        public void BatchCustomerStepLogsIbanitysRefusalAsErrorAndSkipsAnInvoiceWithoutSupplier()
+        public void BatchCustomerStepLogsIbanitysRefusalAsErrorAndSkipsAnInvoiceWithoutSupplierOrAlreadyOk()
         {
             Common company = CompanyInfo.find();
             company.setFieldValue("TALDETORConnectionId", "FL");
@@ -177,11 +184,17 @@ namespace Peppol.Tests
             withoutSupplier.setFieldValue("TALDETORSupplierId", "");
             withoutSupplier.doUpdate();
 
+            Common alreadyOk = Invoice("CustInvoiceJour", "INV-7", documentId: Guid.NewGuid().ToString());
+            alreadyOk.setFieldValue("DLWPCEInvoicePaymentStatusType", DLWPCEInvoicePaymentStatusTypes.Ok);
+            alreadyOk.doUpdate();
+
             Assert.False(new CustService().Run(viaIbanity));
             Assert.False(new CustService().Run(withoutSupplier));
+            Assert.True(new CustService().Run(alreadyOk));
 
             Assert.Equal(DLWPCEInvoicePaymentStatusTypes.Error, Status(viaIbanity));
             Assert.Equal(0, (int)Status(withoutSupplier));
+            Assert.Equal(DLWPCEInvoicePaymentStatusTypes.Ok, Status(alreadyOk));
             Assert.StartsWith("Error: System.NotSupportedException", Lines()[0]);
             Assert.Equal("Warning: @TALDETOR:TALDETOR0216 (INV-6)", Lines()[1]);
         }
