@@ -48,17 +48,17 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// The Pre prefix class name of implementation class for event handler associated with the find method.
         /// </summary>
-        public static XppPrePostDelegate pc;
+        public static XppPrePostDelegate findPre;
 
         /// <summary>
         /// The Post prefix class name of implementation class for event handler associated with the find method.
         /// </summary>
-        public static XppPrePostDelegate pd;
+        public static XppPrePostDelegate findPost;
 
         #region Debugger support fields
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Dictionary<string, Stack<int>> pe;
+        private Dictionary<string, Stack<int>> eventStacks;
 
         #endregion
 
@@ -242,25 +242,25 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (pi() == null)
+                    if (delegateTracking_find() == null)
                     {
-                        pj(new Stack<int>());
+                        delegateTracking_findSet(new Stack<int>());
                     }
 
-                    pi().Push(0);
-                    return DLWPCEInvoiceRefusalReasonCodesCoCHelper.blq(null, _refusalReasonCodeId, _forUpdate, _skipNotInTTSCheck);
+                    delegateTracking_find().Push(0);
+                    return DLWPCEInvoiceRefusalReasonCodesCoCHelper.find(null, _refusalReasonCodeId, _forUpdate, _skipNotInTTSCheck);
                 }
                 finally
                 {
-                    pi().Pop();
-                    if (pi().Count <= 0)
+                    delegateTracking_find().Pop();
+                    if (delegateTracking_find().Count <= 0)
                     {
-                        pj(null);
+                        delegateTracking_findSet(null);
                     }
                 }
             }
 
-            return pf(_refusalReasonCodeId, _forUpdate, _skipNotInTTSCheck);
+            return findImpl(_refusalReasonCodeId, _forUpdate, _skipNotInTTSCheck);
         }
 
         /// <summary>
@@ -319,7 +319,7 @@ namespace Dynamics.AX.Application
         /// <returns>
         /// A new <c>DLWPCEInvoiceRefusalReasonCodes</c> instance if found, otherwise a table buffer instance with cursor null is returned.
         /// </returns>
-        public static DLWPCEInvoiceRefusalReasonCodes pf([In] string _refusalReasonCodeId, [In] bool _forUpdate, [Optional][DefaultParameterValue(true)][In]bool _skipNotInTTSCheck)
+        public static DLWPCEInvoiceRefusalReasonCodes findImpl([In] string _refusalReasonCodeId, [In] bool _forUpdate, [Optional][DefaultParameterValue(true)][In]bool _skipNotInTTSCheck)
         {
             bool exitScope = default(bool);
             try
@@ -327,14 +327,14 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXPeppolConnector\\AxTable_DLWPCEInvoiceRefusalReasonCodes.xpp", "Dynamics.AX.Application.DLWPCEInvoiceRefusalReasonCodes::find", 17);
                 exitScope = ManagedSessionState.EnterPublisherScope("table:DLWPCEInvoiceRefusalReasonCodes.find", (long)1, "ixsalio");
                 XppPrePostArgs xArgs = default(XppPrePostArgs);
-                if (pc != null || pd != null)
+                if (findPre != null || findPost != null)
                 {
                     xArgs = new XppPrePostArgs(null);
-                    if (pc != null)
+                    if (findPre != null)
                     {
                         xArgs.addArg("_refusalReasonCodeId", EdtHelper.GetEdtStringTruncated(_refusalReasonCodeId, "DLWPCEInvoiceRefusalReasonCodeId"));
                         xArgs.addArg("_forUpdate", _forUpdate);
-                        pc(xArgs);
+                        findPre(xArgs);
                         _refusalReasonCodeId = CastHelper.ObjectToString(xArgs.getArg("_refusalReasonCodeId"));
                         _forUpdate = CastHelper.ToBoolean(xArgs.getArg("_forUpdate"));
                     }
@@ -356,13 +356,13 @@ namespace Dynamics.AX.Application
                 _context.EndFind();
                 _buffer = _context;
 
-                if (pd != null)
+                if (findPost != null)
                 {
                     xArgs.setArg("_refusalReasonCodeId", _refusalReasonCodeId);
                     xArgs.setArg("_forUpdate", _forUpdate);
                     xArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xArgs.setReturnValue(_buffer);
-                    pd(xArgs);
+                    findPost(xArgs);
                     Common returned = CastHelper.ObjectToCommon(xArgs.getReturnValue()) as Common;
                     if (returned != null && returned.GetType() != typeof(Common))
                     {
@@ -391,37 +391,37 @@ namespace Dynamics.AX.Application
 
         #region Debugger and chain of command support
 
-        private Stack<int> pg(string key)
+        private Stack<int> getEventStack(string key)
         {
-            if (pe == null)
+            if (eventStacks == null)
             {
-                pe = new Dictionary<string, Stack<int>>();
+                eventStacks = new Dictionary<string, Stack<int>>();
             }
 
             Stack<int> stack;
-            if (pe.TryGetValue(key, out stack))
+            if (eventStacks.TryGetValue(key, out stack))
             {
                 return stack;
             }
 
             stack = new Stack<int>();
-            pe.Add(key, stack);
+            eventStacks.Add(key, stack);
             return stack;
         }
 
-        private void ph(string key)
+        private void removeEventStack(string key)
         {
-            pe.Remove(key);
+            eventStacks.Remove(key);
         }
 
         [SpecialName]
-        public static Stack<int> pi()
+        public static Stack<int> delegateTracking_find()
         {
             return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DLWPCEInvoiceRefusalReasonCodes).TypeHandle.Value, 1));
         }
 
         [SpecialName]
-        public static void pj(Stack<int> stack)
+        public static void delegateTracking_findSet(Stack<int> stack)
         {
             XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DLWPCEInvoiceRefusalReasonCodes).TypeHandle.Value, 1), stack);
         }
@@ -440,15 +440,15 @@ namespace Dynamics.AX.Application
 
         public class DLWPCEInvoiceRefusalReasonCodesCoCHelper
         {
-            public static List<ah> findList = new List<ah>(4);
+            public static List<FindDelegate> findList = new List<FindDelegate>(4);
             [DebuggerHidden]
-            public static DLWPCEInvoiceRefusalReasonCodes blq(DLWPCEInvoiceRefusalReasonCodes instance, string arg0, bool arg1, bool _skipNotInTTSCheck)
+            public static DLWPCEInvoiceRefusalReasonCodes find(DLWPCEInvoiceRefusalReasonCodes instance, string arg0, bool arg1, bool _skipNotInTTSCheck)
             {
-                Stack<int> stateStack = DLWPCEInvoiceRefusalReasonCodes.pi();
+                Stack<int> stateStack = DLWPCEInvoiceRefusalReasonCodes.delegateTracking_find();
                 if (stateStack != null && findList != null && stateStack.Count > 0 && stateStack.Peek() < findList.Count)
                 {
                     int currentCall = stateStack.Peek();
-                    ah nextCall = findList[currentCall];
+                    FindDelegate nextCall = findList[currentCall];
                     string _refusalReasonCodeId = arg0;
                     bool _forUpdate = arg1;
                     stateStack.Pop();
@@ -457,7 +457,7 @@ namespace Dynamics.AX.Application
                 }
                 else
                 {
-                    return DLWPCEInvoiceRefusalReasonCodes.pf(arg0, arg1, _skipNotInTTSCheck);
+                    return DLWPCEInvoiceRefusalReasonCodes.findImpl(arg0, arg1, _skipNotInTTSCheck);
                 }
             }
         }
@@ -530,6 +530,6 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public delegate DLWPCEInvoiceRefusalReasonCodes ah(string _refusalReasonCodeId, bool _forUpdate);
+        public delegate DLWPCEInvoiceRefusalReasonCodes FindDelegate(string _refusalReasonCodeId, bool _forUpdate);
     }
 }

@@ -263,13 +263,13 @@ namespace Dynamics.AX.Application
             __InitFields();
         }
 
-        public delegate List f(TALDETORCustomerSearchResponse p0, Microsoft.Dynamics.Ax.Xpp.List p1);
+        public delegate List ParmMatchesDelegate(TALDETORCustomerSearchResponse p0, Microsoft.Dynamics.Ax.Xpp.List p1);
 
-        public delegate int g(TALDETORCustomerSearchResponse p0, int p1);
+        public delegate int ParmTotalResultCountDelegate(TALDETORCustomerSearchResponse p0, int p1);
 
         public class TALDETORCustomerSearchResponseCoCHelper
         {
-            public static List<f> parmMatchesList = new List<f>(4);
+            public static List<ParmMatchesDelegate> parmMatchesList = new List<ParmMatchesDelegate>(4);
             [DebuggerHidden]
             public static Microsoft.Dynamics.Ax.Xpp.List parmMatchesCall(TALDETORCustomerSearchResponse instance, Microsoft.Dynamics.Ax.Xpp.List arg0, bool set)
             {
@@ -286,7 +286,7 @@ namespace Dynamics.AX.Application
                         }
                         if (num < TALDETORCustomerSearchResponseCoCHelper.parmMatchesList.Count)
                         {
-                            f result = TALDETORCustomerSearchResponseCoCHelper.parmMatchesList[num];
+                            ParmMatchesDelegate result = TALDETORCustomerSearchResponseCoCHelper.parmMatchesList[num];
                             TALDETORCustomerSearchResponse arg = instance;
                             Microsoft.Dynamics.Ax.Xpp.List arg2 = arg0;
                             Stack<int> stack3 = stack2;
@@ -300,7 +300,7 @@ namespace Dynamics.AX.Application
                 }
                 return instance.TALDETORCustomerSearchResponse_Extension_parmMatches(arg0, set);
             }
-            public static List<TALDETORCustomerSearchResponse.g> parmTotalResultCountList = new List<TALDETORCustomerSearchResponse.g>(4);
+            public static List<TALDETORCustomerSearchResponse.ParmTotalResultCountDelegate> parmTotalResultCountList = new List<TALDETORCustomerSearchResponse.ParmTotalResultCountDelegate>(4);
             [DebuggerHidden]
             public static int parmTotalResultCountCall(TALDETORCustomerSearchResponse instance, int arg0, bool set)
             {
@@ -317,7 +317,7 @@ namespace Dynamics.AX.Application
                         }
                         if (num < TALDETORCustomerSearchResponseCoCHelper.parmTotalResultCountList.Count)
                         {
-                            g result = TALDETORCustomerSearchResponseCoCHelper.parmTotalResultCountList[num];
+                            ParmTotalResultCountDelegate result = TALDETORCustomerSearchResponseCoCHelper.parmTotalResultCountList[num];
                             TALDETORCustomerSearchResponse arg = instance;
                             int arg2 = arg0;
                             Stack<int> stack3 = stack2;

@@ -160,7 +160,7 @@ namespace Dynamics.AX.Application
                         TALDETORDocumentStatus.delegateTracking_createSet(new Stack<int>());
                     }
                     TALDETORDocumentStatus.delegateTracking_create().Push(0);
-                    TALDETORDocumentStatus.TALDETORDocumentStatusCoCHelper.blk(null, _statusCode);
+                    TALDETORDocumentStatus.TALDETORDocumentStatusCoCHelper.createIfNotExists(null, _statusCode);
                 }
                 finally
                 {
@@ -190,7 +190,7 @@ namespace Dynamics.AX.Application
                         TALDETORDocumentStatus.delegateTracking_existSet(new Stack<int>());
                     }
                     TALDETORDocumentStatus.delegateTracking_exist().Push(0);
-                    return TALDETORDocumentStatus.TALDETORDocumentStatusCoCHelper.bll(null, _statusCode);
+                    return TALDETORDocumentStatus.TALDETORDocumentStatusCoCHelper.exist(null, _statusCode);
                 }
                 finally
                 {
@@ -347,7 +347,7 @@ namespace Dynamics.AX.Application
                         TALDETORDocumentStatus.delegateTracking_findSet(new Stack<int>());
                     }
                     TALDETORDocumentStatus.delegateTracking_find().Push(0);
-                    return TALDETORDocumentStatus.TALDETORDocumentStatusCoCHelper.blm(null, _statusCode, _forUpdate, _checkSelectPermission);
+                    return TALDETORDocumentStatus.TALDETORDocumentStatusCoCHelper.find(null, _statusCode, _forUpdate, _checkSelectPermission);
                 }
                 finally
                 {
@@ -575,7 +575,7 @@ namespace Dynamics.AX.Application
             public static List<find_Delegate_STRING_Boolean_Boolean> findList = new List<find_Delegate_STRING_Boolean_Boolean>(4);
 
             [DebuggerHidden]
-            public static void blk(TALDETORDocumentStatus instance, string arg0)
+            public static void createIfNotExists(TALDETORDocumentStatus instance, string arg0)
             {
                 Stack<int> stack = TALDETORDocumentStatus.delegateTracking_create();
                 Stack<int> stack2 = stack;
@@ -597,7 +597,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static bool bll(TALDETORDocumentStatus instance, string arg0)
+            public static bool exist(TALDETORDocumentStatus instance, string arg0)
             {
                 Stack<int> stack = TALDETORDocumentStatus.delegateTracking_exist();
                 Stack<int> stack2 = stack;
@@ -618,7 +618,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static TALDETORDocumentStatus blm(TALDETORDocumentStatus instance, string arg0, bool arg1, bool arg2)
+            public static TALDETORDocumentStatus find(TALDETORDocumentStatus instance, string arg0, bool arg1, bool arg2)
             {
                 Stack<int> stack = TALDETORDocumentStatus.delegateTracking_find();
                 Stack<int> stack2 = stack;

@@ -12,10 +12,10 @@ namespace Dynamics.AX.Application
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_TALDETORSendOutboundCustInvoicePaymentStatusServiceId;
-        public static XppPrePostDelegate axp;
-        public static XppPrePostDelegate axq;
-        public static XppPrePostDelegate axr;
-        public static XppPrePostDelegate axs;
+        public static XppPrePostDelegate processPreHandler;
+        public static XppPrePostDelegate processPostHandler;
+        public static XppPrePostDelegate processManuallyPreHandler;
+        public static XppPrePostDelegate processManuallyPostHandler;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> callStacks;
 
@@ -53,7 +53,7 @@ namespace Dynamics.AX.Application
                 {
                     stack = getCallStack("process");
                     stack.Push(0);
-                    TALDETORSendOutboundCustInvoicePaymentStatusServiceCoCHelper.bul(this, _contract);
+                    TALDETORSendOutboundCustInvoicePaymentStatusServiceCoCHelper.process(this, _contract);
                 }
                 finally
                 {
@@ -66,11 +66,11 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                axu(_contract);
+                processImpl(_contract);
             }
         }
 
-        public void axu([In] TALDETORSendOutboundCustInvoicePaymentStatusDataContract _contract)
+        public void processImpl([In] TALDETORSendOutboundCustInvoicePaymentStatusDataContract _contract)
         {
             bool publisherScopeEntered = false;
             XppPrePostArgs prePostArgs = default(XppPrePostArgs);
@@ -78,13 +78,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXPeppolConnector\\AxClass_TALDETORSendOutboundCustInvoicePaymentStatusService.xpp", "Dynamics.AX.Application.TALDETORSendOutboundCustInvoicePaymentStatusService::process", 39u);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:TALDETORSendOutboundCustInvoicePaymentStatusService.process", 1, "ixsalio");
-                if (axp != null || axq != null)
+                if (processPreHandler != null || processPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (axp != null)
+                    if (processPreHandler != null)
                     {
                         prePostArgs.addArg("_contract", _contract);
-                        axp(prePostArgs);
+                        processPreHandler(prePostArgs);
                         _contract = (TALDETORSendOutboundCustInvoicePaymentStatusDataContract)prePostArgs.getArg("_contract");
                     }
                 }
@@ -151,11 +151,11 @@ namespace Dynamics.AX.Application
                     Global.info(PredefinedFunctions.strfmt(text, failedArgs));
                 }
 
-                if (axq != null)
+                if (processPostHandler != null)
                 {
                     prePostArgs.setArg("_contract", _contract);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    axq(prePostArgs);
+                    processPostHandler(prePostArgs);
                 }
             }
             finally
@@ -178,7 +178,7 @@ namespace Dynamics.AX.Application
                 {
                     stack = getCallStack("processManually");
                     stack.Push(0);
-                    TALDETORSendOutboundCustInvoicePaymentStatusServiceCoCHelper.bum(this, _contract);
+                    TALDETORSendOutboundCustInvoicePaymentStatusServiceCoCHelper.processManually(this, _contract);
                 }
                 finally
                 {
@@ -191,11 +191,11 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                axv(_contract);
+                processManuallyImpl(_contract);
             }
         }
 
-        public void axv([In] TALDETORSendManualOutboundCustInvoicePaymentStatusDataContract _contract)
+        public void processManuallyImpl([In] TALDETORSendManualOutboundCustInvoicePaymentStatusDataContract _contract)
         {
             bool publisherScopeEntered = false;
             XppPrePostArgs prePostArgs = default(XppPrePostArgs);
@@ -203,13 +203,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXPeppolConnector\\AxClass_TALDETORSendOutboundCustInvoicePaymentStatusService.xpp", "Dynamics.AX.Application.TALDETORSendOutboundCustInvoicePaymentStatusService::processManually", 80u);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:TALDETORSendOutboundCustInvoicePaymentStatusService.processManually", 1, "ixsalio");
-                if (axr != null || axs != null)
+                if (processManuallyPreHandler != null || processManuallyPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (axr != null)
+                    if (processManuallyPreHandler != null)
                     {
                         prePostArgs.addArg("_contract", _contract);
-                        axr(prePostArgs);
+                        processManuallyPreHandler(prePostArgs);
                         _contract = (TALDETORSendManualOutboundCustInvoicePaymentStatusDataContract)prePostArgs.getArg("_contract");
                     }
                 }
@@ -259,11 +259,11 @@ namespace Dynamics.AX.Application
                     Global.info(PredefinedFunctions.strfmt(text, failedArgs));
                 }
 
-                if (axs != null)
+                if (processManuallyPostHandler != null)
                 {
                     prePostArgs.setArg("_contract", _contract);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    axs(prePostArgs);
+                    processManuallyPostHandler(prePostArgs);
                 }
             }
             finally
@@ -286,7 +286,7 @@ namespace Dynamics.AX.Application
                 {
                     stack = getCallStack("processCustInvoice");
                     stack.Push(0);
-                    return TALDETORSendOutboundCustInvoicePaymentStatusServiceCoCHelper.bun(this, _custInvoiceJour);
+                    return TALDETORSendOutboundCustInvoicePaymentStatusServiceCoCHelper.processCustInvoice(this, _custInvoiceJour);
                 }
                 finally
                 {
@@ -298,10 +298,10 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            return axw(_custInvoiceJour);
+            return processCustInvoiceImpl(_custInvoiceJour);
         }
 
-        protected bool axw([In] CustInvoiceJour _custInvoiceJour)
+        protected bool processCustInvoiceImpl([In] CustInvoiceJour _custInvoiceJour)
         {
             nint tryPointer = default(nint);
             bool result;
@@ -427,20 +427,20 @@ namespace Dynamics.AX.Application
 
         public class TALDETORSendOutboundCustInvoicePaymentStatusServiceCoCHelper
         {
-            public static List<jj> processList = new List<jj>(4);
+            public static List<ProcessDelegate> processList = new List<ProcessDelegate>(4);
 
             public static List<Type> processTypeList = new List<Type>(4);
 
-            public static List<jk> processManuallyList = new List<jk>(4);
+            public static List<ProcessManuallyDelegate> processManuallyList = new List<ProcessManuallyDelegate>(4);
 
             public static List<Type> processManuallyTypeList = new List<Type>(4);
 
-            public static List<jl> processCustInvoiceList = new List<jl>(4);
+            public static List<ProcessCustInvoiceDelegate> processCustInvoiceList = new List<ProcessCustInvoiceDelegate>(4);
 
             public static List<Type> processCustInvoiceTypeList = new List<Type>(4);
 
             [DebuggerHidden]
-            public static void bul(TALDETORSendOutboundCustInvoicePaymentStatusService instance, TALDETORSendOutboundCustInvoicePaymentStatusDataContract arg0)
+            public static void process(TALDETORSendOutboundCustInvoicePaymentStatusService instance, TALDETORSendOutboundCustInvoicePaymentStatusDataContract arg0)
             {
                 Stack<int> stack = instance.getCallStack("process");
                 if (stack != null && processList != null && stack.Count != 0)
@@ -455,7 +455,7 @@ namespace Dynamics.AX.Application
 
                         if (index < processList.Count)
                         {
-                            jj handler = processList[index];
+                            ProcessDelegate handler = processList[index];
                             stack.Pop();
                             stack.Push(index + 1);
                             handler(instance, arg0);
@@ -467,11 +467,11 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.axu(arg0);
+                instance.processImpl(arg0);
             }
 
             [DebuggerHidden]
-            public static void bum(TALDETORSendOutboundCustInvoicePaymentStatusService instance, TALDETORSendManualOutboundCustInvoicePaymentStatusDataContract arg0)
+            public static void processManually(TALDETORSendOutboundCustInvoicePaymentStatusService instance, TALDETORSendManualOutboundCustInvoicePaymentStatusDataContract arg0)
             {
                 Stack<int> stack = instance.getCallStack("processManually");
                 if (stack != null && processManuallyList != null && stack.Count != 0)
@@ -486,7 +486,7 @@ namespace Dynamics.AX.Application
 
                         if (index < processManuallyList.Count)
                         {
-                            jk handler = processManuallyList[index];
+                            ProcessManuallyDelegate handler = processManuallyList[index];
                             stack.Pop();
                             stack.Push(index + 1);
                             handler(instance, arg0);
@@ -498,11 +498,11 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.axv(arg0);
+                instance.processManuallyImpl(arg0);
             }
 
             [DebuggerHidden]
-            public static bool bun(TALDETORSendOutboundCustInvoicePaymentStatusService instance, CustInvoiceJour arg0)
+            public static bool processCustInvoice(TALDETORSendOutboundCustInvoicePaymentStatusService instance, CustInvoiceJour arg0)
             {
                 Stack<int> stack = instance.getCallStack("processCustInvoice");
                 if (stack != null && processCustInvoiceList != null && stack.Count != 0)
@@ -517,7 +517,7 @@ namespace Dynamics.AX.Application
 
                         if (index < processCustInvoiceList.Count)
                         {
-                            jl handler = processCustInvoiceList[index];
+                            ProcessCustInvoiceDelegate handler = processCustInvoiceList[index];
                             stack.Pop();
                             stack.Push(index + 1);
                             return handler(instance, arg0);
@@ -528,14 +528,14 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.axw(arg0);
+                return instance.processCustInvoiceImpl(arg0);
             }
         }
 
-        public delegate void jj(TALDETORSendOutboundCustInvoicePaymentStatusService p0, TALDETORSendOutboundCustInvoicePaymentStatusDataContract p1);
+        public delegate void ProcessDelegate(TALDETORSendOutboundCustInvoicePaymentStatusService p0, TALDETORSendOutboundCustInvoicePaymentStatusDataContract p1);
 
-        public delegate bool jl(TALDETORSendOutboundCustInvoicePaymentStatusService p0, CustInvoiceJour p1);
+        public delegate bool ProcessCustInvoiceDelegate(TALDETORSendOutboundCustInvoicePaymentStatusService p0, CustInvoiceJour p1);
 
-        public delegate void jk(TALDETORSendOutboundCustInvoicePaymentStatusService p0, TALDETORSendManualOutboundCustInvoicePaymentStatusDataContract p1);
+        public delegate void ProcessManuallyDelegate(TALDETORSendOutboundCustInvoicePaymentStatusService p0, TALDETORSendManualOutboundCustInvoicePaymentStatusDataContract p1);
     }
 }
