@@ -1,4 +1,4 @@
-// Received documents (issue 10): fetched from a Banqup, a Smartlink and an Ibanity connection of the
+// Received documents: fetched from a Banqup, a Smartlink and an Ibanity connection of the
 // company, imported as pending vendor invoices, marked, cleaned up, and the provider's PDF fetched
 // onto a pending invoice; each job started as its menu item is, against the replacement services.
 using System;
