@@ -221,8 +221,8 @@ namespace Dynamics.AX.Application
         /// <param name="_forUpdate">
         /// A bool indicating record retrieval for update operation, true if for update, otherwise false.
         /// </param>
-        /// <param name="_skipNotInTTSCheck">
-        /// A boolean value indicating whether to check for TTSBegin.
+        /// <param name="useDefault">
+        /// True when the caller gave no _forUpdate, so its default (false) is used.
         /// </param>
         /// <returns>
         /// A new <c>DLWPCEInvoiceRefusalReasonCodes</c> instance if found, otherwise a table buffer instance with cursor null is returned.
@@ -230,10 +230,10 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethod]
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden]
-        public static DLWPCEInvoiceRefusalReasonCodes find([In] string _refusalReasonCodeId, [In] bool _forUpdate, [Optional][DefaultParameterValue(true)][In]bool _skipNotInTTSCheck)
+        public static DLWPCEInvoiceRefusalReasonCodes find([In] string _refusalReasonCodeId, [In] bool _forUpdate, [Optional][DefaultParameterValue(true)][In]bool useDefault)
         {
-            // Reset forUpdate parameter to false if _skipNotInTTSCheck is true.
-            if (_skipNotInTTSCheck)
+            // Reset forUpdate parameter to its default, false, if useDefault is true.
+            if (useDefault)
             {
                 _forUpdate = false;
             }
@@ -248,7 +248,7 @@ namespace Dynamics.AX.Application
                     }
 
                     delegateTracking_find().Push(0);
-                    return DLWPCEInvoiceRefusalReasonCodesCoCHelper.find(null, _refusalReasonCodeId, _forUpdate, _skipNotInTTSCheck);
+                    return DLWPCEInvoiceRefusalReasonCodesCoCHelper.find(null, _refusalReasonCodeId, _forUpdate, useDefault);
                 }
                 finally
                 {
@@ -260,7 +260,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            return findImpl(_refusalReasonCodeId, _forUpdate, _skipNotInTTSCheck);
+            return findImpl(_refusalReasonCodeId, _forUpdate, useDefault);
         }
 
         /// <summary>
@@ -277,8 +277,8 @@ namespace Dynamics.AX.Application
         public static DLWPCEInvoiceRefusalReasonCodes find([In] string _refusalReasonCodeId)
         {
             bool _forUpdate = false;
-            bool _skipNotInTTSCheck = true;
-            return find(_refusalReasonCodeId, _forUpdate, _skipNotInTTSCheck);
+            bool useDefault = true;
+            return find(_refusalReasonCodeId, _forUpdate, useDefault);
         }
 
         /// <summary>
@@ -296,8 +296,8 @@ namespace Dynamics.AX.Application
         [DebuggerHidden]
         public static DLWPCEInvoiceRefusalReasonCodes find([In] string _refusalReasonCodeId, [In] bool _forUpdate)
         {
-            bool _skipNotInTTSCheck = false;
-            return find(_refusalReasonCodeId, _forUpdate, _skipNotInTTSCheck);
+            bool useDefault = false;
+            return find(_refusalReasonCodeId, _forUpdate, useDefault);
         }
 
         #endregion
@@ -313,13 +313,13 @@ namespace Dynamics.AX.Application
         /// <param name="_forUpdate">
         /// A bool indicating record retrieval for update operation, true if for update, otherwise false.
         /// </param>
-        /// <param name="_skipNotInTTSCheck">
-        /// A boolean value indicating whether to check for TTSBegin.
+        /// <param name="useDefault">
+        /// True when the caller gave no _forUpdate, so its default (false) is used.
         /// </param>
         /// <returns>
         /// A new <c>DLWPCEInvoiceRefusalReasonCodes</c> instance if found, otherwise a table buffer instance with cursor null is returned.
         /// </returns>
-        public static DLWPCEInvoiceRefusalReasonCodes findImpl([In] string _refusalReasonCodeId, [In] bool _forUpdate, [Optional][DefaultParameterValue(true)][In]bool _skipNotInTTSCheck)
+        public static DLWPCEInvoiceRefusalReasonCodes findImpl([In] string _refusalReasonCodeId, [In] bool _forUpdate, [Optional][DefaultParameterValue(true)][In]bool useDefault)
         {
             bool exitScope = default(bool);
             try
@@ -442,7 +442,7 @@ namespace Dynamics.AX.Application
         {
             public static List<FindDelegate> findList = new List<FindDelegate>(4);
             [DebuggerHidden]
-            public static DLWPCEInvoiceRefusalReasonCodes find(DLWPCEInvoiceRefusalReasonCodes instance, string arg0, bool arg1, bool _skipNotInTTSCheck)
+            public static DLWPCEInvoiceRefusalReasonCodes find(DLWPCEInvoiceRefusalReasonCodes instance, string arg0, bool arg1, bool useDefault)
             {
                 Stack<int> stateStack = DLWPCEInvoiceRefusalReasonCodes.delegateTracking_find();
                 if (stateStack != null && findList != null && stateStack.Count > 0 && stateStack.Peek() < findList.Count)
@@ -457,7 +457,7 @@ namespace Dynamics.AX.Application
                 }
                 else
                 {
-                    return DLWPCEInvoiceRefusalReasonCodes.findImpl(arg0, arg1, _skipNotInTTSCheck);
+                    return DLWPCEInvoiceRefusalReasonCodes.findImpl(arg0, arg1, useDefault);
                 }
             }
         }

@@ -43,9 +43,9 @@ namespace Dynamics.AX.Application
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("documentType")]
 
         [OptionalParameterGeneratedMethodAttribute]
-        public virtual string parmDocumentType([In][Optional][DefaultParameterValue(null)]string _documentType,[In]bool final = true)
+        public virtual string parmDocumentType([In][Optional][DefaultParameterValue(null)]string _documentType,[In]bool useDefault = true)
         {
-            if (final)
+            if (useDefault)
             {
                 _documentType = documentType;
             }
@@ -54,7 +54,7 @@ namespace Dynamics.AX.Application
                 Stack<int> context = default(Stack<int>);
                 try
                 {
-                    context = getMethodContext("parmDocumentType");context.Push(0);return TALDETORBanqupCreateDocumentRepresentationRequestCoCHelper.nextParmDocumentType(this, _documentType, final);
+                    context = getMethodContext("parmDocumentType");context.Push(0);return TALDETORBanqupCreateDocumentRepresentationRequestCoCHelper.nextParmDocumentType(this, _documentType, useDefault);
                 }
                 finally
                 {
@@ -65,10 +65,10 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            return parmDocumentTypeBody(_documentType, final);
+            return parmDocumentTypeBody(_documentType, useDefault);
         }
         [EditorBrowsable(EditorBrowsableState.Never)][OptionalParameterGeneratedMethodAttribute]
-        public string parmDocumentTypeBody([In]string _documentType,[In]bool final = true)
+        public string parmDocumentTypeBody([In]string _documentType,[In]bool useDefault = true)
         {
             XppPrePostArgs args=default(XppPrePostArgs);bool publisherScopeEntered=false;string result;try
             {
@@ -123,7 +123,7 @@ namespace Dynamics.AX.Application
             public static List<ParmDocumentTypeDelegate> parmDocumentTypeList = new List<ParmDocumentTypeDelegate>(4);
             public static List<Type> parmDocumentTypeTypeList = new List<Type>(4);
             [DebuggerHidden]
-            public static string nextParmDocumentType(TALDETORBanqupCreateDocumentRepresentationRequest instance, string arg0, bool final)
+            public static string nextParmDocumentType(TALDETORBanqupCreateDocumentRepresentationRequest instance, string arg0, bool useDefault)
             {
                 Stack<int> localMethodCache = instance.getMethodContext("parmDocumentType");Stack<int> localMethodCache2 = localMethodCache;
                 if (localMethodCache != null && parmDocumentTypeList != null && localMethodCache2.Count != 0)
@@ -150,7 +150,7 @@ namespace Dynamics.AX.Application
                         localMethodCache2.Pop();
                         localMethodCache2.Push(num);
                     }
-                }return instance.parmDocumentTypeBody(arg0, final);
+                }return instance.parmDocumentTypeBody(arg0, useDefault);
             }
         }public delegate string ParmDocumentTypeDelegate(TALDETORBanqupCreateDocumentRepresentationRequest p0, string p1);
     }

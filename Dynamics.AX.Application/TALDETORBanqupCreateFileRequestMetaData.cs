@@ -54,9 +54,9 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("folder")]
         [OptionalParameterGeneratedMethodAttribute]
-        public virtual string parmFolder([In][Optional][DefaultParameterValue(null)] string _folder, [In] bool final = true)
+        public virtual string parmFolder([In][Optional][DefaultParameterValue(null)] string _folder, [In] bool useDefault = true)
         {
-            if (!final)
+            if (!useDefault)
             {
                 folder = _folder;
             }
@@ -66,9 +66,9 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("documentCategory")]
         [OptionalParameterGeneratedMethodAttribute]
-        public virtual string parmDocumentCategory([In][Optional][DefaultParameterValue(null)] string _documentCategory, [In] bool final = true)
+        public virtual string parmDocumentCategory([In][Optional][DefaultParameterValue(null)] string _documentCategory, [In] bool useDefault = true)
         {
-            if (!final)
+            if (!useDefault)
             {
                 documentCategory = _documentCategory;
             }

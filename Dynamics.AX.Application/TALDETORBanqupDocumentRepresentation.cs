@@ -147,9 +147,9 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [System.Diagnostics.DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("id")]
-        public virtual string parmId(string _id = default, bool _isSetMethod = true)
+        public virtual string parmId(string _id = default, bool useDefault = true)
         {
-            if (_isSetMethod)
+            if (useDefault)
             {
                 _id = this.id;
             }
@@ -165,7 +165,7 @@ namespace Dynamics.AX.Application
                 {
                     _localStack = __GetLocalStack("parmId");
                     _localStack.Push(0);
-                    return TALDETORBanqupDocumentRepresentationCoCHelper.CallNextParmId(this, _id, _isSetMethod);
+                    return TALDETORBanqupDocumentRepresentationCoCHelper.CallNextParmId(this, _id, useDefault);
                 }
                 finally
                 {
@@ -181,13 +181,13 @@ namespace Dynamics.AX.Application
 
             // With no extensions registered, the call goes straight to the base body without
             // touching the stack map.
-            return parmIdInternal(_id, _isSetMethod);
+            return parmIdInternal(_id, useDefault);
         }
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public string parmIdInternal(string _id,
-            [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _isSetMethod)
+            [System.Runtime.InteropServices.DefaultParameterValue(true)] bool useDefault)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             bool callEventHandler = false;
@@ -254,9 +254,9 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [System.Diagnostics.DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("status")]
-        public virtual string parmStatus(string _status = default, bool _isSetMethod = true)
+        public virtual string parmStatus(string _status = default, bool useDefault = true)
         {
-            if (_isSetMethod)
+            if (useDefault)
             {
                 _status = this.status;
             }
@@ -269,7 +269,7 @@ namespace Dynamics.AX.Application
                 {
                     _localStack = __GetLocalStack("parmStatus");
                     _localStack.Push(0);
-                    return TALDETORBanqupDocumentRepresentationCoCHelper.CallNextParmStatus(this, _status, _isSetMethod);
+                    return TALDETORBanqupDocumentRepresentationCoCHelper.CallNextParmStatus(this, _status, useDefault);
                 }
                 finally
                 {
@@ -281,13 +281,13 @@ namespace Dynamics.AX.Application
 
             }
 
-            return parmStatusInternal(_status, _isSetMethod);
+            return parmStatusInternal(_status, useDefault);
         }
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public string parmStatusInternal(string _status,
-            [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _isSetMethod)
+            [System.Runtime.InteropServices.DefaultParameterValue(true)] bool useDefault)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             bool callEventHandler = false;
@@ -342,9 +342,9 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [System.Diagnostics.DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("contentType")]
-        public virtual string parmContentType(string _contentType = default, bool _isSetMethod = true)
+        public virtual string parmContentType(string _contentType = default, bool useDefault = true)
         {
-            if (_isSetMethod)
+            if (useDefault)
             {
                 _contentType = this.contentType;
             }
@@ -357,7 +357,7 @@ namespace Dynamics.AX.Application
                 {
                     _localStack = __GetLocalStack("parmContentType");
                     _localStack.Push(0);
-                    return TALDETORBanqupDocumentRepresentationCoCHelper.CallNextParmContentType(this, _contentType, _isSetMethod);
+                    return TALDETORBanqupDocumentRepresentationCoCHelper.CallNextParmContentType(this, _contentType, useDefault);
                 }
                 finally
                 {
@@ -369,13 +369,13 @@ namespace Dynamics.AX.Application
 
             }
 
-            return parmContentTypeInternal(_contentType, _isSetMethod);
+            return parmContentTypeInternal(_contentType, useDefault);
         }
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public string parmContentTypeInternal(string _contentType,
-            [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _isSetMethod)
+            [System.Runtime.InteropServices.DefaultParameterValue(true)] bool useDefault)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             bool callEventHandler = false;
@@ -430,9 +430,9 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [System.Diagnostics.DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("fileName")]
-        public virtual string parmFileName(string _fileName = default, bool _isSetMethod = true)
+        public virtual string parmFileName(string _fileName = default, bool useDefault = true)
         {
-            if (_isSetMethod)
+            if (useDefault)
             {
                 _fileName = this.fileName;
             }
@@ -445,7 +445,7 @@ namespace Dynamics.AX.Application
                 {
                     _localStack = __GetLocalStack("parmFileName");
                     _localStack.Push(0);
-                    return TALDETORBanqupDocumentRepresentationCoCHelper.CallNextParmFileName(this, _fileName, _isSetMethod);
+                    return TALDETORBanqupDocumentRepresentationCoCHelper.CallNextParmFileName(this, _fileName, useDefault);
                 }
                 finally
                 {
@@ -457,13 +457,13 @@ namespace Dynamics.AX.Application
 
             }
 
-            return parmFileNameInternal(_fileName, _isSetMethod);
+            return parmFileNameInternal(_fileName, useDefault);
         }
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public string parmFileNameInternal(string _fileName,
-            [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _isSetMethod)
+            [System.Runtime.InteropServices.DefaultParameterValue(true)] bool useDefault)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             bool callEventHandler = false;
@@ -518,9 +518,9 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [System.Diagnostics.DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("createdAt")]
-        public virtual utcdatetime parmCreatedDateTime(utcdatetime _createdDateTime = default, bool _isSetMethod = true)
+        public virtual utcdatetime parmCreatedDateTime(utcdatetime _createdDateTime = default, bool useDefault = true)
         {
-            if (_isSetMethod)
+            if (useDefault)
             {
                 _createdDateTime = this.createdDateTime;
             }
@@ -534,7 +534,7 @@ namespace Dynamics.AX.Application
                 {
                     _localStack = __GetLocalStack("parmCreatedDateTime");
                     _localStack.Push(0);
-                    return TALDETORBanqupDocumentRepresentationCoCHelper.CallNextParmCreatedDateTime(this, _createdDateTime, _isSetMethod);
+                    return TALDETORBanqupDocumentRepresentationCoCHelper.CallNextParmCreatedDateTime(this, _createdDateTime, useDefault);
                 }
                 finally
                 {
@@ -546,13 +546,13 @@ namespace Dynamics.AX.Application
 
             }
 
-            return parmCreatedDateTimeInternal(_createdDateTime, _isSetMethod);
+            return parmCreatedDateTimeInternal(_createdDateTime, useDefault);
         }
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public utcdatetime parmCreatedDateTimeInternal(utcdatetime _createdDateTime,
-            [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _isSetMethod)
+            [System.Runtime.InteropServices.DefaultParameterValue(true)] bool useDefault)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             bool callEventHandler = false;
@@ -607,9 +607,9 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [System.Diagnostics.DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("updatedAt")]
-        public virtual utcdatetime parmUpdatedDateTime(utcdatetime _updatedDateTime = default, bool _isSetMethod = true)
+        public virtual utcdatetime parmUpdatedDateTime(utcdatetime _updatedDateTime = default, bool useDefault = true)
         {
-            if (_isSetMethod)
+            if (useDefault)
             {
                 _updatedDateTime = this.updatedDateTime;
             }
@@ -623,7 +623,7 @@ namespace Dynamics.AX.Application
                 {
                     _localStack = __GetLocalStack("parmUpdatedDateTime");
                     _localStack.Push(0);
-                    return TALDETORBanqupDocumentRepresentationCoCHelper.CallNextParmUpdatedDateTime(this, _updatedDateTime, _isSetMethod);
+                    return TALDETORBanqupDocumentRepresentationCoCHelper.CallNextParmUpdatedDateTime(this, _updatedDateTime, useDefault);
                 }
                 finally
                 {
@@ -635,13 +635,13 @@ namespace Dynamics.AX.Application
 
             }
 
-            return parmUpdatedDateTimeInternal(_updatedDateTime, _isSetMethod);
+            return parmUpdatedDateTimeInternal(_updatedDateTime, useDefault);
         }
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public utcdatetime parmUpdatedDateTimeInternal(utcdatetime _updatedDateTime,
-            [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _isSetMethod)
+            [System.Runtime.InteropServices.DefaultParameterValue(true)] bool useDefault)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             bool callEventHandler = false;
@@ -856,7 +856,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static string CallNextParmId(TALDETORBanqupDocumentRepresentation instance, string _id, bool _isSetMethod)
+            public static string CallNextParmId(TALDETORBanqupDocumentRepresentation instance, string _id, bool useDefault)
             {
                 System.Collections.Generic.Stack<int> localStack = instance.__GetLocalStack("parmId");
                 // With no active frame, for example when called outside parmId, there is nothing
@@ -872,7 +872,7 @@ namespace Dynamics.AX.Application
                             ParmIdDelegate next = parmIdList[index];
                             localStack.Pop();
                             localStack.Push(index + 1);
-                            // The extension receives only the instance and the value; _isSetMethod
+                            // The extension receives only the instance and the value; useDefault
                             // is not passed along this path.
                             return next(instance, _id);
                         }
@@ -884,11 +884,11 @@ namespace Dynamics.AX.Application
                 }
                 // This is the end of the chain, and also the path taken when the stack has no
                 // frame.
-                return instance.parmIdInternal(_id, _isSetMethod);
+                return instance.parmIdInternal(_id, useDefault);
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static string CallNextParmStatus(TALDETORBanqupDocumentRepresentation instance, string _status, bool _isSetMethod)
+            public static string CallNextParmStatus(TALDETORBanqupDocumentRepresentation instance, string _status, bool useDefault)
             {
                 System.Collections.Generic.Stack<int> localStack = instance.__GetLocalStack("parmStatus");
                 if (localStack != null && parmStatusList != null && localStack.Count != 0)
@@ -908,11 +908,11 @@ namespace Dynamics.AX.Application
                         localStack.Push(index);
                     }
                 }
-                return instance.parmStatusInternal(_status, _isSetMethod);
+                return instance.parmStatusInternal(_status, useDefault);
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static string CallNextParmContentType(TALDETORBanqupDocumentRepresentation instance, string _contentType, bool _isSetMethod)
+            public static string CallNextParmContentType(TALDETORBanqupDocumentRepresentation instance, string _contentType, bool useDefault)
             {
                 System.Collections.Generic.Stack<int> localStack = instance.__GetLocalStack("parmContentType");
                 if (localStack != null && parmContentTypeList != null && localStack.Count != 0)
@@ -932,11 +932,11 @@ namespace Dynamics.AX.Application
                         localStack.Push(index);
                     }
                 }
-                return instance.parmContentTypeInternal(_contentType, _isSetMethod);
+                return instance.parmContentTypeInternal(_contentType, useDefault);
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static string CallNextParmFileName(TALDETORBanqupDocumentRepresentation instance, string _fileName, bool _isSetMethod)
+            public static string CallNextParmFileName(TALDETORBanqupDocumentRepresentation instance, string _fileName, bool useDefault)
             {
                 System.Collections.Generic.Stack<int> localStack = instance.__GetLocalStack("parmFileName");
                 if (localStack != null && parmFileNameList != null && localStack.Count != 0)
@@ -956,11 +956,11 @@ namespace Dynamics.AX.Application
                         localStack.Push(index);
                     }
                 }
-                return instance.parmFileNameInternal(_fileName, _isSetMethod);
+                return instance.parmFileNameInternal(_fileName, useDefault);
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static utcdatetime CallNextParmCreatedDateTime(TALDETORBanqupDocumentRepresentation instance, utcdatetime _createdDateTime, bool _isSetMethod)
+            public static utcdatetime CallNextParmCreatedDateTime(TALDETORBanqupDocumentRepresentation instance, utcdatetime _createdDateTime, bool useDefault)
             {
                 System.Collections.Generic.Stack<int> localStack = instance.__GetLocalStack("parmCreatedDateTime");
                 if (localStack != null && parmCreatedDateTimeList != null && localStack.Count != 0)
@@ -980,11 +980,11 @@ namespace Dynamics.AX.Application
                         localStack.Push(index);
                     }
                 }
-                return instance.parmCreatedDateTimeInternal(_createdDateTime, _isSetMethod);
+                return instance.parmCreatedDateTimeInternal(_createdDateTime, useDefault);
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static utcdatetime CallNextParmUpdatedDateTime(TALDETORBanqupDocumentRepresentation instance, utcdatetime _updatedDateTime, bool _isSetMethod)
+            public static utcdatetime CallNextParmUpdatedDateTime(TALDETORBanqupDocumentRepresentation instance, utcdatetime _updatedDateTime, bool useDefault)
             {
                 System.Collections.Generic.Stack<int> localStack = instance.__GetLocalStack("parmUpdatedDateTime");
                 if (localStack != null && parmUpdatedDateTimeList != null && localStack.Count != 0)
@@ -1004,7 +1004,7 @@ namespace Dynamics.AX.Application
                         localStack.Push(index);
                     }
                 }
-                return instance.parmUpdatedDateTimeInternal(_updatedDateTime, _isSetMethod);
+                return instance.parmUpdatedDateTimeInternal(_updatedDateTime, useDefault);
             }
         }
 

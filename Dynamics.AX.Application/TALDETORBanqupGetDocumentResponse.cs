@@ -61,9 +61,9 @@ namespace Dynamics.AX.Application
 		[EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
 		[Dynamics.AX.Application.Attributes.DataMemberAttribute("document_representations"), Dynamics.AX.Application.Attributes.DataCollectionAttribute(Types.Class, "TALDETORBanqupDocumentRepresentation")]
-		public virtual Microsoft.Dynamics.Ax.Xpp.List parmDocuments([System.Runtime.InteropServices.Optional] Microsoft.Dynamics.Ax.Xpp.List _documentRepresentations, [System.Runtime.InteropServices.Optional] [DefaultParameterValue(true)] bool set)
+		public virtual Microsoft.Dynamics.Ax.Xpp.List parmDocuments([System.Runtime.InteropServices.Optional] Microsoft.Dynamics.Ax.Xpp.List _documentRepresentations, [System.Runtime.InteropServices.Optional] [DefaultParameterValue(true)] bool useDefault)
 		{
-			if (set)
+			if (useDefault)
 			{
 				_documentRepresentations = documentRepresentations;
 			}
@@ -75,7 +75,7 @@ namespace Dynamics.AX.Application
 				{
 					executionPointer = __GetExecutionPointerForExtensionMethods("parmDocuments");
 					executionPointer.Push(0);
-					return TALDETORBanqupGetDocumentResponseCoCHelper.s_parmDocuments(this, _documentRepresentations, set);
+					return TALDETORBanqupGetDocumentResponseCoCHelper.s_parmDocuments(this, _documentRepresentations, useDefault);
 				}
 				finally
 				{
@@ -87,10 +87,10 @@ namespace Dynamics.AX.Application
 				}
 			}
 
-			return parmDocumentsImpl(_documentRepresentations, set);
+			return parmDocumentsImpl(_documentRepresentations, useDefault);
 		}
 		[EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
-		public Microsoft.Dynamics.Ax.Xpp.List parmDocumentsImpl(Microsoft.Dynamics.Ax.Xpp.List _documentRepresentations, [DefaultParameterValue(true)] bool set)
+		public Microsoft.Dynamics.Ax.Xpp.List parmDocumentsImpl(Microsoft.Dynamics.Ax.Xpp.List _documentRepresentations, [DefaultParameterValue(true)] bool useDefault)
 		{
 			XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
 			bool _shouldLeaveExecutionContext = false;
@@ -135,9 +135,9 @@ namespace Dynamics.AX.Application
 		[EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
 		[Dynamics.AX.Application.Attributes.DataMemberAttribute("totalElements")]
-		public virtual int parmTotalElements([System.Runtime.InteropServices.Optional] int _totalElements, [System.Runtime.InteropServices.Optional] [DefaultParameterValue(true)] bool set)
+		public virtual int parmTotalElements([System.Runtime.InteropServices.Optional] int _totalElements, [System.Runtime.InteropServices.Optional] [DefaultParameterValue(true)] bool useDefault)
 		{
-			if (set)
+			if (useDefault)
 			{
 				_totalElements = totalElements;
 			}
@@ -149,7 +149,7 @@ namespace Dynamics.AX.Application
 				{
 					executionPointer = __GetExecutionPointerForExtensionMethods("parmTotalElements");
 					executionPointer.Push(0);
-					return TALDETORBanqupGetDocumentResponseCoCHelper.s_parmTotalElements(this, _totalElements, set);
+					return TALDETORBanqupGetDocumentResponseCoCHelper.s_parmTotalElements(this, _totalElements, useDefault);
 				}
 				finally
 				{
@@ -161,10 +161,10 @@ namespace Dynamics.AX.Application
 				}
 			}
 
-			return parmTotalElementsImpl(_totalElements, set);
+			return parmTotalElementsImpl(_totalElements, useDefault);
 		}
 		[EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
-		public int parmTotalElementsImpl(int _totalElements, [DefaultParameterValue(true)] bool set)
+		public int parmTotalElementsImpl(int _totalElements, [DefaultParameterValue(true)] bool useDefault)
 		{
 			XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
 			bool _shouldLeaveExecutionContext = false;
@@ -209,9 +209,9 @@ namespace Dynamics.AX.Application
 		[EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
 		[Dynamics.AX.Application.Attributes.DataMemberAttribute("pageSize")]
-		public virtual int parmPageSize([System.Runtime.InteropServices.Optional] int _pageSize, [System.Runtime.InteropServices.Optional] [DefaultParameterValue(true)] bool set)
+		public virtual int parmPageSize([System.Runtime.InteropServices.Optional] int _pageSize, [System.Runtime.InteropServices.Optional] [DefaultParameterValue(true)] bool useDefault)
 		{
-			if (set)
+			if (useDefault)
 			{
 				_pageSize = pageSize;
 			}
@@ -223,7 +223,7 @@ namespace Dynamics.AX.Application
 				{
 					executionPointer = __GetExecutionPointerForExtensionMethods("parmPageSize");
 					executionPointer.Push(0);
-					return TALDETORBanqupGetDocumentResponseCoCHelper.s_parmPageSize(this, _pageSize, set);
+					return TALDETORBanqupGetDocumentResponseCoCHelper.s_parmPageSize(this, _pageSize, useDefault);
 				}
 				finally
 				{
@@ -235,10 +235,10 @@ namespace Dynamics.AX.Application
 				}
 			}
 
-			return parmPageSizeImpl(_pageSize, set);
+			return parmPageSizeImpl(_pageSize, useDefault);
 		}
 		[EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
-		public int parmPageSizeImpl(int _pageSize, [DefaultParameterValue(true)] bool set)
+		public int parmPageSizeImpl(int _pageSize, [DefaultParameterValue(true)] bool useDefault)
 		{
 			XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
 			bool _shouldLeaveExecutionContext = false;
@@ -283,9 +283,9 @@ namespace Dynamics.AX.Application
 		[EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
 		[Dynamics.AX.Application.Attributes.DataMemberAttribute("currentPage")]
-		public virtual int parmCurrentPage([System.Runtime.InteropServices.Optional] int _currentPage, [System.Runtime.InteropServices.Optional] [DefaultParameterValue(true)] bool set)
+		public virtual int parmCurrentPage([System.Runtime.InteropServices.Optional] int _currentPage, [System.Runtime.InteropServices.Optional] [DefaultParameterValue(true)] bool useDefault)
 		{
-			if (set)
+			if (useDefault)
 			{
 				_currentPage = currentPage;
 			}
@@ -297,7 +297,7 @@ namespace Dynamics.AX.Application
 				{
 					executionPointer = __GetExecutionPointerForExtensionMethods("parmCurrentPage");
 					executionPointer.Push(0);
-					return TALDETORBanqupGetDocumentResponseCoCHelper.s_parmCurrentPage(this, _currentPage, set);
+					return TALDETORBanqupGetDocumentResponseCoCHelper.s_parmCurrentPage(this, _currentPage, useDefault);
 				}
 				finally
 				{
@@ -309,10 +309,10 @@ namespace Dynamics.AX.Application
 				}
 			}
 
-			return parmCurrentPageImpl(_currentPage, set);
+			return parmCurrentPageImpl(_currentPage, useDefault);
 		}
 		[EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
-		public int parmCurrentPageImpl(int _currentPage, [DefaultParameterValue(true)] bool set)
+		public int parmCurrentPageImpl(int _currentPage, [DefaultParameterValue(true)] bool useDefault)
 		{
 			XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
 			bool _shouldLeaveExecutionContext = false;

@@ -54,9 +54,9 @@ public partial class TALDETORBanqupGlobalIdentifiers : XppObjectBase
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"global:participantId")]
     [DebuggerHidden]
-    public virtual string parmParticipantId([In] string _participantId = null, [In] bool _setValue = true)
+    public virtual string parmParticipantId([In] string _participantId = null, [In] bool useDefault = true)
     {
-        if (_setValue == true)
+        if (useDefault == true)
         {
             _participantId = this.participantId;
         }
@@ -69,7 +69,7 @@ public partial class TALDETORBanqupGlobalIdentifiers : XppObjectBase
             {
                 stack = this.__getExtensionStack(@"parmParticipantId");
                     stack.Push(0);
-                return TALDETORBanqupGlobalIdentifiersCoCHelper.Dynamics_AX_Application_TALDETORBanqupGlobalIdentifiers_parmParticipantId(this, _participantId, _setValue);
+                return TALDETORBanqupGlobalIdentifiersCoCHelper.Dynamics_AX_Application_TALDETORBanqupGlobalIdentifiers_parmParticipantId(this, _participantId, useDefault);
             }
             finally
             {
@@ -81,12 +81,12 @@ public partial class TALDETORBanqupGlobalIdentifiers : XppObjectBase
             }
         }
 
-        return this.Dynamics_AX_Application_TALDETORBanqupGlobalIdentifiers_parmParticipantId(_participantId, _setValue);
+        return this.Dynamics_AX_Application_TALDETORBanqupGlobalIdentifiers_parmParticipantId(_participantId, useDefault);
     }
 
     [OptionalParameterGeneratedMethodAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-    public string Dynamics_AX_Application_TALDETORBanqupGlobalIdentifiers_parmParticipantId([In] string _participantId = null, [In] bool _setValue = true)
+    public string Dynamics_AX_Application_TALDETORBanqupGlobalIdentifiers_parmParticipantId([In] string _participantId = null, [In] bool useDefault = true)
     {
         XppPrePostArgs xppPrePostArgs = null;
         bool xppPrePostExecution = false;

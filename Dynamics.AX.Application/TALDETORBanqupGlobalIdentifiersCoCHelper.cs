@@ -23,7 +23,7 @@ public partial class TALDETORBanqupGlobalIdentifiers
         public static List<System.Type> parmParticipantIdTypeList = new List<System.Type>(4);
 
         [DebuggerHidden]
-        public static string Dynamics_AX_Application_TALDETORBanqupGlobalIdentifiers_parmParticipantId(TALDETORBanqupGlobalIdentifiers instance, string arg0 = null, bool _setValue = true)
+        public static string Dynamics_AX_Application_TALDETORBanqupGlobalIdentifiers_parmParticipantId(TALDETORBanqupGlobalIdentifiers instance, string arg0 = null, bool useDefault = true)
         {
             // The top of this per-instance stack is the index of the next extension to try;
             // parmParticipantId pushes 0 before the first call.
@@ -77,7 +77,7 @@ public partial class TALDETORBanqupGlobalIdentifiers
 
             // With the chain used up or empty, the call falls through to the base body that stores
             // the value.
-            return instance.Dynamics_AX_Application_TALDETORBanqupGlobalIdentifiers_parmParticipantId(arg0, _setValue);
+            return instance.Dynamics_AX_Application_TALDETORBanqupGlobalIdentifiers_parmParticipantId(arg0, useDefault);
         }
 
     }

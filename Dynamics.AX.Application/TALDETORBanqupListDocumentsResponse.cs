@@ -68,9 +68,9 @@ namespace Dynamics.AX.Application
         [Dynamics.AX.Application.Attributes.DataCollectionAttribute(Microsoft.Dynamics.Ax.Xpp.Types.Class, "TALDETORBanqupInboundDocument")]
         public virtual Microsoft.Dynamics.Ax.Xpp.List parmDocuments(
                     Microsoft.Dynamics.Ax.Xpp.List _nestedDocuments = null,
-                    bool _setParmDefault = true)
+                    bool useDefault = true)
         {
-            if (_setParmDefault)
+            if (useDefault)
             {
                 _nestedDocuments = nestedDocuments;
             }
@@ -81,7 +81,7 @@ namespace Dynamics.AX.Application
                 {
                     recursionCalls = this.parmDocuments_RecursionCallStack("parmDocuments");
                     recursionCalls.Push(0);
-                    return TALDETORBanqupListDocumentsResponseCoCHelper.parmDocuments_Multicast(this, _nestedDocuments, _setParmDefault);
+                    return TALDETORBanqupListDocumentsResponseCoCHelper.parmDocuments_Multicast(this, _nestedDocuments, useDefault);
                 }
                 finally
                 {
@@ -94,7 +94,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return this.___parmDocuments(_nestedDocuments, _setParmDefault);
+                return this.___parmDocuments(_nestedDocuments, useDefault);
             }
         }
         
@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute()]
         public Microsoft.Dynamics.Ax.Xpp.List ___parmDocuments(
                     Microsoft.Dynamics.Ax.Xpp.List _nestedDocuments = null,
-                    bool _setParmDefault = true)
+                    bool useDefault = true)
         {
             XppPrePostArgs args = default;
             bool enteredPublisherSession = false;
@@ -153,9 +153,9 @@ namespace Dynamics.AX.Application
         [DebuggerHiddenAttribute()]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("totalElements")]
         public virtual int parmTotalElements(int _totalElements = 0,
-                    bool _setParmDefault = true)
+                    bool useDefault = true)
         {
-            if (_setParmDefault)
+            if (useDefault)
             {
                 _totalElements = totalElements;
             }
@@ -166,7 +166,7 @@ namespace Dynamics.AX.Application
                 {
                     recursionCalls = this.parmDocuments_RecursionCallStack("parmTotalElements");
                     recursionCalls.Push(0);
-                    return TALDETORBanqupListDocumentsResponseCoCHelper.parmTotalElements_Multicast(this, _totalElements, _setParmDefault);
+                    return TALDETORBanqupListDocumentsResponseCoCHelper.parmTotalElements_Multicast(this, _totalElements, useDefault);
                 }
                 finally
                 {
@@ -179,14 +179,14 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return this.___parmTotalElements(_totalElements, _setParmDefault);
+                return this.___parmTotalElements(_totalElements, useDefault);
             }
         }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
         public int ___parmTotalElements(int _totalElements = 0,
-                    bool _setParmDefault = true)
+                    bool useDefault = true)
         {
             XppPrePostArgs args = default;
             bool enteredPublisherSession = false;
@@ -237,9 +237,9 @@ namespace Dynamics.AX.Application
         [DebuggerHiddenAttribute()]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("pageSize")]
         public virtual int parmPageSize(int _pageSize = 0,
-                    bool _setParmDefault = true)
+                    bool useDefault = true)
         {
-            if (_setParmDefault)
+            if (useDefault)
             {
                 _pageSize = pageSize;
             }
@@ -250,7 +250,7 @@ namespace Dynamics.AX.Application
                 {
                     recursionCalls = this.parmDocuments_RecursionCallStack("parmPageSize");
                     recursionCalls.Push(0);
-                    return TALDETORBanqupListDocumentsResponseCoCHelper.parmPageSize_Multicast(this, _pageSize, _setParmDefault);
+                    return TALDETORBanqupListDocumentsResponseCoCHelper.parmPageSize_Multicast(this, _pageSize, useDefault);
                 }
                 finally
                 {
@@ -263,14 +263,14 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return this.___parmPageSize(_pageSize, _setParmDefault);
+                return this.___parmPageSize(_pageSize, useDefault);
             }
         }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
         public int ___parmPageSize(int _pageSize = 0,
-                    bool _setParmDefault = true)
+                    bool useDefault = true)
         {
             XppPrePostArgs args = default;
             bool enteredPublisherSession = false;
@@ -321,9 +321,9 @@ namespace Dynamics.AX.Application
         [DebuggerHiddenAttribute()]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("currentPage")]
         public virtual int parmCurrentPage(int _currentPage = 0,
-                    bool _setParmDefault = true)
+                    bool useDefault = true)
         {
-            if (_setParmDefault)
+            if (useDefault)
             {
                 _currentPage = currentPage;
             }
@@ -334,7 +334,7 @@ namespace Dynamics.AX.Application
                 {
                     recursionCalls = this.parmDocuments_RecursionCallStack("parmCurrentPage");
                     recursionCalls.Push(0);
-                    return TALDETORBanqupListDocumentsResponseCoCHelper.parmCurrentPage_Multicast(this, _currentPage, _setParmDefault);
+                    return TALDETORBanqupListDocumentsResponseCoCHelper.parmCurrentPage_Multicast(this, _currentPage, useDefault);
                 }
                 finally
                 {
@@ -347,14 +347,14 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return this.___parmCurrentPage(_currentPage, _setParmDefault);
+                return this.___parmCurrentPage(_currentPage, useDefault);
             }
         }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
         public int ___parmCurrentPage(int _currentPage = 0,
-                    bool _setParmDefault = true)
+                    bool useDefault = true)
         {
             XppPrePostArgs args = default;
             bool enteredPublisherSession = false;

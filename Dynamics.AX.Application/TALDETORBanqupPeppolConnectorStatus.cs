@@ -111,9 +111,9 @@ namespace Dynamics.AX.Application
         [EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         [DebuggerHidden]
         [___Attributes.DataMemberAttribute("status")]
-        public virtual string parmStatus(string _status = null, bool _setStatus = true)
+        public virtual string parmStatus(string _status = null, bool useDefault = true)
         {
-            if (_setStatus)
+            if (useDefault)
             {
                 _status = this.status;
             }
@@ -124,7 +124,7 @@ namespace Dynamics.AX.Application
                 {
                     ___methodStack = __EventStackFor("parmStatus");
                     ___methodStack.Push(0);
-                    return TALDETORBanqupPeppolConnectorStatusCoCHelper.parmStatus(this, _status, _setStatus);
+                    return TALDETORBanqupPeppolConnectorStatusCoCHelper.parmStatus(this, _status, useDefault);
                 }
                 finally
                 {
@@ -135,10 +135,10 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            return parmStatus_residueFor575ee13a(_status, _setStatus);
+            return parmStatus_residueFor575ee13a(_status, useDefault);
         }
         [EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public string parmStatus_residueFor575ee13a(string _status = null, bool _setStatus = true)
+        public string parmStatus_residueFor575ee13a(string _status = null, bool useDefault = true)
         {
             XppPrePostArgs ___xppPrePostArgs = default(XppPrePostArgs);
             bool ___xppPublisherScope = false;
@@ -184,7 +184,7 @@ namespace Dynamics.AX.Application
             public static List<System.Type> parmStatusTypeList = new List<System.Type>(4);
 
             [DebuggerHidden]
-            public static string parmStatus(TALDETORBanqupPeppolConnectorStatus instance, string arg0, bool _setStatus = true)
+            public static string parmStatus(TALDETORBanqupPeppolConnectorStatus instance, string arg0, bool useDefault = true)
             {
                 var methodStack = instance.__EventStackFor("parmStatus");
                 Stack<int> localMethodStack = methodStack;
@@ -225,7 +225,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmStatus_residueFor575ee13a(arg0, _setStatus);
+                return instance.parmStatus_residueFor575ee13a(arg0, useDefault);
             }
         }
     }

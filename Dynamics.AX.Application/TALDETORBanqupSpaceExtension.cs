@@ -60,9 +60,9 @@ namespace Dynamics.AX.Application
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
 		[Dynamics.AX.Application.Attributes.DataMember("com.unifiedpost.btx.connectors")]
-		public virtual TALDETORBanqupPeppolConnector parmConnector([System.Runtime.InteropServices.Optional] [In] TALDETORBanqupPeppolConnector _connector, [System.Runtime.InteropServices.Optional] [In] [DefaultParameterValue(true)] bool _invocationContext)
+		public virtual TALDETORBanqupPeppolConnector parmConnector([System.Runtime.InteropServices.Optional] [In] TALDETORBanqupPeppolConnector _connector, [System.Runtime.InteropServices.Optional] [In] [DefaultParameterValue(true)] bool useDefault)
 		{
-			if (_invocationContext)
+			if (useDefault)
 			{
 				_connector = connector;
 			}
@@ -73,7 +73,7 @@ namespace Dynamics.AX.Application
 				{
 					stack = __GetParmStackForCoC("parmConnector");
 					stack.Push(0);
-					return TALDETORBanqupSpaceExtension.TALDETORBanqupSpaceExtensionCoCHelper.Invoke_parmConnector(this, _connector, _invocationContext);
+					return TALDETORBanqupSpaceExtension.TALDETORBanqupSpaceExtensionCoCHelper.Invoke_parmConnector(this, _connector, useDefault);
 				}
 				finally
 				{
@@ -84,12 +84,12 @@ namespace Dynamics.AX.Application
 					}
 				}
 			}
-			return parmConnectorCore(_connector, _invocationContext);
+			return parmConnectorCore(_connector, useDefault);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
-		public TALDETORBanqupPeppolConnector parmConnectorCore([In] TALDETORBanqupPeppolConnector _connector, [In] [DefaultParameterValue(true)] bool _invocationContext)
+		public TALDETORBanqupPeppolConnector parmConnectorCore([In] TALDETORBanqupPeppolConnector _connector, [In] [DefaultParameterValue(true)] bool useDefault)
 		{
 			XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
 			bool flag = false;
@@ -181,7 +181,7 @@ namespace Dynamics.AX.Application
 			public static List<Type> parmConnectorTypeList = new List<Type>(4);
 
 			[DebuggerHidden]
-			public static TALDETORBanqupPeppolConnector Invoke_parmConnector(TALDETORBanqupSpaceExtension instance, TALDETORBanqupPeppolConnector arg0, bool _invocationContext)
+			public static TALDETORBanqupPeppolConnector Invoke_parmConnector(TALDETORBanqupSpaceExtension instance, TALDETORBanqupPeppolConnector arg0, bool useDefault)
 			{
 				Stack<int> stack = instance.__GetParmStackForCoC("parmConnector");
 				Stack<int> stack2 = stack;
@@ -212,7 +212,7 @@ namespace Dynamics.AX.Application
 						stack2.Push(num);
 					}
 				}
-				return instance.parmConnectorCore(arg0, _invocationContext);
+				return instance.parmConnectorCore(arg0, useDefault);
 			}
 		}
 

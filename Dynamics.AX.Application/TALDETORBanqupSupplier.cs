@@ -55,9 +55,9 @@ public partial class TALDETORBanqupSupplier : XppObjectBase
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"legalName")]
     [DebuggerHidden]
-    public virtual string parmLegalName([In] string _legalName = null, [In] bool _setValue = true)
+    public virtual string parmLegalName([In] string _legalName = null, [In] bool useDefault = true)
     {
-        if (_setValue == true)
+        if (useDefault == true)
         {
             _legalName = this.legalName;
         }
@@ -70,7 +70,7 @@ public partial class TALDETORBanqupSupplier : XppObjectBase
             {
                 stack = this.__getExtensionStack(@"parmLegalName");
                     stack.Push(0);
-                return TALDETORBanqupSupplierCoCHelper.Dynamics_AX_Application_TALDETORBanqupSupplier_parmLegalName(this, _legalName, _setValue);
+                return TALDETORBanqupSupplierCoCHelper.Dynamics_AX_Application_TALDETORBanqupSupplier_parmLegalName(this, _legalName, useDefault);
             }
             finally
             {
@@ -82,12 +82,12 @@ public partial class TALDETORBanqupSupplier : XppObjectBase
             }
         }
 
-        return this.Dynamics_AX_Application_TALDETORBanqupSupplier_parmLegalName(_legalName, _setValue);
+        return this.Dynamics_AX_Application_TALDETORBanqupSupplier_parmLegalName(_legalName, useDefault);
     }
 
     [OptionalParameterGeneratedMethodAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-    public string Dynamics_AX_Application_TALDETORBanqupSupplier_parmLegalName([In] string _legalName = null, [In] bool _setValue = true)
+    public string Dynamics_AX_Application_TALDETORBanqupSupplier_parmLegalName([In] string _legalName = null, [In] bool useDefault = true)
     {
         XppPrePostArgs xppPrePostArgs = null;
         bool xppPrePostExecution = false;
@@ -138,9 +138,9 @@ public partial class TALDETORBanqupSupplier : XppObjectBase
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"globalIdentifiers")]
     [DebuggerHidden]
-    public virtual TALDETORBanqupGlobalIdentifiers parmGlobalIdentifiers([In] TALDETORBanqupGlobalIdentifiers _globalIdentifiers = null, [In] bool _setValue = true)
+    public virtual TALDETORBanqupGlobalIdentifiers parmGlobalIdentifiers([In] TALDETORBanqupGlobalIdentifiers _globalIdentifiers = null, [In] bool useDefault = true)
     {
-        if (_setValue == true)
+        if (useDefault == true)
         {
             _globalIdentifiers = this.globalIdentifiers;
         }
@@ -153,7 +153,7 @@ public partial class TALDETORBanqupSupplier : XppObjectBase
             {
                 stack = this.__getExtensionStack(@"parmGlobalIdentifiers");
                     stack.Push(0);
-                return TALDETORBanqupSupplierCoCHelper.Dynamics_AX_Application_TALDETORBanqupSupplier_parmGlobalIdentifiers(this, _globalIdentifiers, _setValue);
+                return TALDETORBanqupSupplierCoCHelper.Dynamics_AX_Application_TALDETORBanqupSupplier_parmGlobalIdentifiers(this, _globalIdentifiers, useDefault);
             }
             finally
             {
@@ -165,12 +165,12 @@ public partial class TALDETORBanqupSupplier : XppObjectBase
             }
         }
 
-        return this.Dynamics_AX_Application_TALDETORBanqupSupplier_parmGlobalIdentifiers(_globalIdentifiers, _setValue);
+        return this.Dynamics_AX_Application_TALDETORBanqupSupplier_parmGlobalIdentifiers(_globalIdentifiers, useDefault);
     }
 
     [OptionalParameterGeneratedMethodAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-    public TALDETORBanqupGlobalIdentifiers Dynamics_AX_Application_TALDETORBanqupSupplier_parmGlobalIdentifiers([In] TALDETORBanqupGlobalIdentifiers _globalIdentifiers = null, [In] bool _setValue = true)
+    public TALDETORBanqupGlobalIdentifiers Dynamics_AX_Application_TALDETORBanqupSupplier_parmGlobalIdentifiers([In] TALDETORBanqupGlobalIdentifiers _globalIdentifiers = null, [In] bool useDefault = true)
     {
         XppPrePostArgs xppPrePostArgs = null;
         bool xppPrePostExecution = false;

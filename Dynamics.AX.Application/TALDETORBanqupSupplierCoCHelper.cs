@@ -19,7 +19,7 @@ public partial class TALDETORBanqupSupplier
         public static List<System.Type> parmLegalNameTypeList = new List<System.Type>(4);
 
         [DebuggerHidden]
-        public static string Dynamics_AX_Application_TALDETORBanqupSupplier_parmLegalName(TALDETORBanqupSupplier instance, string arg0 = null, bool _setValue = true)
+        public static string Dynamics_AX_Application_TALDETORBanqupSupplier_parmLegalName(TALDETORBanqupSupplier instance, string arg0 = null, bool useDefault = true)
         {
             // Peek gives the next chain index; the public accessor pushed 0 before this call and
             // pops it in its finally block, even on exceptions.
@@ -71,14 +71,14 @@ public partial class TALDETORBanqupSupplier
 
             // Reached when no extension is left, and runs the pre/post handlers and field
             // assignment.
-            return instance.Dynamics_AX_Application_TALDETORBanqupSupplier_parmLegalName(arg0, _setValue);
+            return instance.Dynamics_AX_Application_TALDETORBanqupSupplier_parmLegalName(arg0, useDefault);
         }
 
         public static List<ParmGlobalIdentifiersDelegate> parmGlobalIdentifiersList = new List<ParmGlobalIdentifiersDelegate>(4);
         public static List<System.Type> parmGlobalIdentifiersTypeList = new List<System.Type>(4);
 
         [DebuggerHidden]
-        public static TALDETORBanqupGlobalIdentifiers Dynamics_AX_Application_TALDETORBanqupSupplier_parmGlobalIdentifiers(TALDETORBanqupSupplier instance, TALDETORBanqupGlobalIdentifiers arg0 = null, bool _setValue = true)
+        public static TALDETORBanqupGlobalIdentifiers Dynamics_AX_Application_TALDETORBanqupSupplier_parmGlobalIdentifiers(TALDETORBanqupSupplier instance, TALDETORBanqupGlobalIdentifiers arg0 = null, bool useDefault = true)
         {
             // Uses a stack separate from parmLegalName, so the two chains never disturb each
             // other's position.
@@ -127,7 +127,7 @@ public partial class TALDETORBanqupSupplier
             }
 
             // Falls back to the base body once no matching extension remains.
-            return instance.Dynamics_AX_Application_TALDETORBanqupSupplier_parmGlobalIdentifiers(arg0, _setValue);
+            return instance.Dynamics_AX_Application_TALDETORBanqupSupplier_parmGlobalIdentifiers(arg0, useDefault);
         }
 
     }

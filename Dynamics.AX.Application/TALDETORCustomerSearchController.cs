@@ -77,15 +77,15 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
-        public static TALDETORCustomerSearchController construct([In] bool _loadFromSyslastValue, [In, DefaultParameterValue(true)] bool _forceNew)
+        public static TALDETORCustomerSearchController construct([In] bool _loadFromSyslastValue, [In, DefaultParameterValue(true)] bool useDefault)
         {
-            if (_forceNew)
+            if (useDefault)
             {
                 _loadFromSyslastValue = false;
             }
             if (TALDETORCustomerSearchController.TALDETORCustomerSearchControllerCoCHelper.constructList.Count <= 0)
             {
-                return constructBase(_loadFromSyslastValue, _forceNew);
+                return constructBase(_loadFromSyslastValue, useDefault);
             }
             try
             {
@@ -94,7 +94,7 @@ namespace Dynamics.AX.Application
                     setConstructChainStack(new Stack<int>());
                 }
                 getConstructChainStack().Push(0);
-                return TALDETORCustomerSearchController.TALDETORCustomerSearchControllerCoCHelper.nextConstruct(null, _loadFromSyslastValue, _forceNew);
+                return TALDETORCustomerSearchController.TALDETORCustomerSearchControllerCoCHelper.nextConstruct(null, _loadFromSyslastValue, useDefault);
             }
             finally
             {
@@ -119,7 +119,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public static TALDETORCustomerSearchController constructBase([In] bool _loadFromSyslastValue, [In, DefaultParameterValue(true)] bool _forceNew)
+        public static TALDETORCustomerSearchController constructBase([In] bool _loadFromSyslastValue, [In, DefaultParameterValue(true)] bool useDefault)
         {
             XppPrePostArgs arg = null;
             bool runPublisherSecurityScope = false;
@@ -375,7 +375,7 @@ namespace Dynamics.AX.Application
             public static List<MainDelegate> mainList = new List<MainDelegate>(4);
 
             [DebuggerHidden]
-            public static TALDETORCustomerSearchController nextConstruct(TALDETORCustomerSearchController instance, bool loadFromSyslastValue, bool _forceNew)
+            public static TALDETORCustomerSearchController nextConstruct(TALDETORCustomerSearchController instance, bool loadFromSyslastValue, bool useDefault)
             {
                 Stack<int> stack = TALDETORCustomerSearchController.getConstructChainStack();
                 Stack<int> stack2 = stack;
@@ -392,7 +392,7 @@ namespace Dynamics.AX.Application
                         return next(_loadFromSyslastValue);
                     }
                 }
-                return constructBase(loadFromSyslastValue, _forceNew);
+                return constructBase(loadFromSyslastValue, useDefault);
             }
 
             [DebuggerHidden]

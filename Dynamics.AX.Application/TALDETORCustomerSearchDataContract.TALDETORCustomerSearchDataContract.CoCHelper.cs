@@ -50,7 +50,7 @@ namespace Dynamics.AX.Application
 				return instance.__k_getQueryOriginal();
 			}
 			[DebuggerHidden]
-			public static string __xppCoCInvoke_parmQueryImplementation(TALDETORCustomerSearchDataContract instance, string arg0, bool set)
+			public static string __xppCoCInvoke_parmQueryImplementation(TALDETORCustomerSearchDataContract instance, string arg0, bool useDefault)
 			{
 				Stack<int> stack = instance.xppCoCGetImplementationCounters("parmQuery");
 				int context;
@@ -65,12 +65,12 @@ namespace Dynamics.AX.Application
 					if (context < parmQueryList.Count)
 					{
 						stack.Push(context + 1);
-						// The delegate receives only the value, not the set flag.
+						// The delegate receives only the value, not the useDefault flag.
 						return parmQueryList[context](instance, arg0);
 					}
 					stack.Push(context);
 				}
-				return instance.__k_parmQueryOriginal(arg0, set);
+				return instance.__k_parmQueryOriginal(arg0, useDefault);
 			}
 			[DebuggerHidden]
 			public static void __xppCoCInvoke_setQueryImplementation(TALDETORCustomerSearchDataContract instance, Query arg0)

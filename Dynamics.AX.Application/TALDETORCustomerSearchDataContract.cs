@@ -135,16 +135,16 @@ namespace Dynamics.AX.Application
 		[DebuggerHidden]
 		[Dynamics.AX.Application.Attributes.DataMember]
 		[AifQueryType("_packedQuery", "TALDETORCustomerSearchQuery")]
-		public virtual string parmQuery([Optional] [In] string _packedQuery, [Optional] [DefaultParameterValue(true)] [In] bool set)
+		public virtual string parmQuery([Optional] [In] string _packedQuery, [Optional] [DefaultParameterValue(true)] [In] bool useDefault)
 		{
-			if (set)
+			if (useDefault)
 			{
 				_packedQuery = packedQuery;
 			}
 			string result;
 			if (TALDETORCustomerSearchDataContractCoCHelper.parmQueryList.Count <= 0)
 			{
-				result = __k_parmQueryOriginal(_packedQuery, set);
+				result = __k_parmQueryOriginal(_packedQuery, useDefault);
 			}
 			else
 			{
@@ -153,7 +153,7 @@ namespace Dynamics.AX.Application
 				{
 					stack = xppCoCGetImplementationCounters("parmQuery");
 					stack.Push(0);
-					result = TALDETORCustomerSearchDataContractCoCHelper.__xppCoCInvoke_parmQueryImplementation(this, _packedQuery, set);
+					result = TALDETORCustomerSearchDataContractCoCHelper.__xppCoCInvoke_parmQueryImplementation(this, _packedQuery, useDefault);
 				}
 				finally
 				{
@@ -169,7 +169,7 @@ namespace Dynamics.AX.Application
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
-		public string __k_parmQueryOriginal([In] string _packedQuery, [DefaultParameterValue(true)] [In] bool set)
+		public string __k_parmQueryOriginal([In] string _packedQuery, [DefaultParameterValue(true)] [In] bool useDefault)
 		{
 			XppPrePostArgs xppPrePostArgs = null;
 			bool flag = false;

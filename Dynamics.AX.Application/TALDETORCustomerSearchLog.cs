@@ -256,9 +256,9 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden()]
-        public static TALDETORCustomerSearchLog findLastForCust([In]string _custAccount, [In]bool _forUpdate, [In, DefaultParameterValue(true)]bool _none)
+        public static TALDETORCustomerSearchLog findLastForCust([In]string _custAccount, [In]bool _forUpdate, [In, DefaultParameterValue(true)]bool useDefault)
         {
-            if (_none)
+            if (useDefault)
             {
                 _forUpdate = false;
             }
@@ -271,7 +271,7 @@ namespace Dynamics.AX.Application
                         __coc_callstack = new Stack<int>();
                     }
                     __coc_callstack.Push(0);
-                    return TALDETORCustomerSearchLogCoCHelper.__static_coc_invoker_findLastForCust(null, _custAccount, _forUpdate, _none);
+                    return TALDETORCustomerSearchLogCoCHelper.__static_coc_invoker_findLastForCust(null, _custAccount, _forUpdate, useDefault);
                 }
                 finally
                 {
@@ -284,7 +284,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return __static_coc_original(_custAccount, _forUpdate, _none);
+                return __static_coc_original(_custAccount, _forUpdate, useDefault);
             }
         }
 
@@ -301,7 +301,7 @@ namespace Dynamics.AX.Application
             return TALDETORCustomerSearchLog.findLastForCust(_custAccount, _forUpdate, false);
         }
 
-        public static TALDETORCustomerSearchLog __static_coc_original([In]string _custAccount, [In]bool _forUpdate, [In, DefaultParameterValue(true)]bool _none)
+        public static TALDETORCustomerSearchLog __static_coc_original([In]string _custAccount, [In]bool _forUpdate, [In, DefaultParameterValue(true)]bool useDefault)
         {
             XppPrePostArgs prePostArgs = default(XppPrePostArgs);
             bool publisherScopeEntered = false;
@@ -378,7 +378,7 @@ namespace Dynamics.AX.Application
         {
             public static System.Collections.Generic.List<findLastForCust_Delegate> findLastForCustList = new System.Collections.Generic.List<findLastForCust_Delegate>(4);
             [DebuggerHidden()]
-            public static TALDETORCustomerSearchLog __static_coc_invoker_findLastForCust(TALDETORCustomerSearchLog instance, String arg0, Boolean arg1, Boolean _none)
+            public static TALDETORCustomerSearchLog __static_coc_invoker_findLastForCust(TALDETORCustomerSearchLog instance, String arg0, Boolean arg1, Boolean useDefault)
             {
                 Stack<int> callstack = __coc_callstack;
                 Stack<int> currentStack = callstack;
@@ -397,7 +397,7 @@ namespace Dynamics.AX.Application
                         return method(p1, p2);
                     }
                 }
-                return TALDETORCustomerSearchLog.__static_coc_original(arg0, arg1, _none);
+                return TALDETORCustomerSearchLog.__static_coc_original(arg0, arg1, useDefault);
             }
         }
         #endregion

@@ -53,9 +53,9 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), 
         OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
-        public virtual TALDETORCustomerSearchParticipantId parmParticipantId([In] TALDETORCustomerSearchParticipantId _participantId = default(TALDETORCustomerSearchParticipantId), [In] bool f__set = true)
+        public virtual TALDETORCustomerSearchParticipantId parmParticipantId([In] TALDETORCustomerSearchParticipantId _participantId = default(TALDETORCustomerSearchParticipantId), [In] bool useDefault = true)
         {
-            if (f__set)
+            if (useDefault)
             {
                 _participantId = this.participantId;
             }
@@ -65,7 +65,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     LoopGuard.Push(0);
-                    return TALDETORCustomerSearchMatchCoCHelper.parmParticipantIdNext(this, _participantId, f__set);
+                    return TALDETORCustomerSearchMatchCoCHelper.parmParticipantIdNext(this, _participantId, useDefault);
                 }
                 finally
                 {
@@ -76,12 +76,12 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            return this.parmParticipantIdImpl(_participantId, f__set);
+            return this.parmParticipantIdImpl(_participantId, useDefault);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), 
         OptionalParameterGeneratedMethodAttribute]
-        public TALDETORCustomerSearchParticipantId parmParticipantIdImpl([In] TALDETORCustomerSearchParticipantId _participantId, [In] bool f__set = true)
+        public TALDETORCustomerSearchParticipantId parmParticipantIdImpl([In] TALDETORCustomerSearchParticipantId _participantId, [In] bool useDefault = true)
         {
             XppPrePostArgs f__xpp_pre_post_args = default(XppPrePostArgs);
             bool f__scopeSet = false;
@@ -188,7 +188,7 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<System.Type> parmParticipantIdTypeList = new System.Collections.Generic.List<System.Type>(4);
 
             [System.Diagnostics.DebuggerHidden]
-            public static TALDETORCustomerSearchParticipantId parmParticipantIdNext(TALDETORCustomerSearchMatch instance, TALDETORCustomerSearchParticipantId arg0, bool f__set = true)
+            public static TALDETORCustomerSearchParticipantId parmParticipantIdNext(TALDETORCustomerSearchMatch instance, TALDETORCustomerSearchParticipantId arg0, bool useDefault = true)
             {
                 System.Collections.Generic.Stack<int> LoopGuard = instance.getLoopGuard("parmParticipantId");
                 var f__loopGuardCountStack = LoopGuard;
@@ -216,7 +216,7 @@ namespace Dynamics.AX.Application
                         f__loopGuardCountStack.Push(index);
                     }
                 }
-                return instance.parmParticipantIdImpl(arg0, f__set);
+                return instance.parmParticipantIdImpl(arg0, useDefault);
             }
         }
 

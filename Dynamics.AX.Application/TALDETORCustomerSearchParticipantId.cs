@@ -62,9 +62,9 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("scheme")]
-        public virtual string parmScheme([In, Optional] string _scheme, [In] [Optional] [DefaultParameterValue(true)] bool I___useSkipCurrentCOCParameterHandlingBehavior)
+        public virtual string parmScheme([In, Optional] string _scheme, [In] [Optional] [DefaultParameterValue(true)] bool useDefault)
         {
-            if (I___useSkipCurrentCOCParameterHandlingBehavior)
+            if (useDefault)
             {
                 _scheme = this.scheme;
             }
@@ -75,7 +75,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     stack.Push(0);
-                    return TALDETORCustomerSearchParticipantId.TALDETORCustomerSearchParticipantIdCoCHelper.nextParmScheme(this, _scheme, I___useSkipCurrentCOCParameterHandlingBehavior);
+                    return TALDETORCustomerSearchParticipantId.TALDETORCustomerSearchParticipantIdCoCHelper.nextParmScheme(this, _scheme, useDefault);
                 }
                 finally
                 {
@@ -88,13 +88,13 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return this.parmSchemeBody(_scheme, I___useSkipCurrentCOCParameterHandlingBehavior);
+                return this.parmSchemeBody(_scheme, useDefault);
             }
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public System.String parmSchemeBody([In] string _scheme, [In] [DefaultParameterValue(true)] bool I___useSkipCurrentCOCParameterHandlingBehavior)
+        public System.String parmSchemeBody([In] string _scheme, [In] [DefaultParameterValue(true)] bool useDefault)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             System.Boolean runEventStandardHandlers = default(System.Boolean);
@@ -142,9 +142,9 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("value")]
-        public virtual string parmValue([In, Optional] string _value, [In] [Optional] [DefaultParameterValue(true)] bool I___useSkipCurrentCOCParameterHandlingBehavior)
+        public virtual string parmValue([In, Optional] string _value, [In] [Optional] [DefaultParameterValue(true)] bool useDefault)
         {
-            if (I___useSkipCurrentCOCParameterHandlingBehavior)
+            if (useDefault)
             {
                 _value = this.value;
             }
@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     stack.Push(0);
-                    return TALDETORCustomerSearchParticipantId.TALDETORCustomerSearchParticipantIdCoCHelper.nextParmValue(this, _value, I___useSkipCurrentCOCParameterHandlingBehavior);
+                    return TALDETORCustomerSearchParticipantId.TALDETORCustomerSearchParticipantIdCoCHelper.nextParmValue(this, _value, useDefault);
                 }
                 finally
                 {
@@ -168,13 +168,13 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return this.parmValueBody(_value, I___useSkipCurrentCOCParameterHandlingBehavior);
+                return this.parmValueBody(_value, useDefault);
             }
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public System.String parmValueBody([In] string _value, [In] [DefaultParameterValue(true)] bool I___useSkipCurrentCOCParameterHandlingBehavior)
+        public System.String parmValueBody([In] string _value, [In] [DefaultParameterValue(true)] bool useDefault)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             System.Boolean runEventStandardHandlers = default(System.Boolean);
@@ -292,7 +292,7 @@ namespace Dynamics.AX.Application
             public static List<Type> parmValueTypeList = new List<Type>(4);
 
             [System.Diagnostics.DebuggerHidden]
-            public static string nextParmScheme(TALDETORCustomerSearchParticipantId instance, string arg0, bool I___useSkipCurrentCOCParameterHandlingBehavior)
+            public static string nextParmScheme(TALDETORCustomerSearchParticipantId instance, string arg0, bool useDefault)
             {
                 Stack<int> __pre_post_state__ = instance.__pre_post_nextStack("parmScheme");
                 Stack<int> __pre_post_steps__ = __pre_post_state__;
@@ -328,10 +328,10 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                return instance.parmSchemeBody(arg0, I___useSkipCurrentCOCParameterHandlingBehavior);
+                return instance.parmSchemeBody(arg0, useDefault);
             }
             [System.Diagnostics.DebuggerHidden]
-            public static string nextParmValue(TALDETORCustomerSearchParticipantId instance, string arg0, bool I___useSkipCurrentCOCParameterHandlingBehavior)
+            public static string nextParmValue(TALDETORCustomerSearchParticipantId instance, string arg0, bool useDefault)
             {
                 Stack<int> __pre_post_state__ = instance.__pre_post_nextStack("parmValue");
                 Stack<int> __pre_post_steps__ = __pre_post_state__;
@@ -367,7 +367,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                return instance.parmValueBody(arg0, I___useSkipCurrentCOCParameterHandlingBehavior);
+                return instance.parmValueBody(arg0, useDefault);
             }
         }
         

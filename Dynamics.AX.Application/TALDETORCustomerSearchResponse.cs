@@ -63,9 +63,9 @@ namespace Dynamics.AX.Application
 
         [OptionalParameterGeneratedMethodAttribute, DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never)]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("matches"), DataCollection(Microsoft.Dynamics.Ax.Xpp.Types.Class, "TALDETORCustomerSearchMatch")]
-        public virtual Microsoft.Dynamics.Ax.Xpp.List parmMatches([In, Optional] Microsoft.Dynamics.Ax.Xpp.List _matches, [In, Optional, DefaultParameterValue(true)] bool set)
+        public virtual Microsoft.Dynamics.Ax.Xpp.List parmMatches([In, Optional] Microsoft.Dynamics.Ax.Xpp.List _matches, [In, Optional, DefaultParameterValue(true)] bool useDefault)
         {
-            if (set)
+            if (useDefault)
             {
                 _matches = this.matches;
             }
@@ -76,7 +76,7 @@ namespace Dynamics.AX.Application
                 {
                     stack = this.__GetChainOfCommandStack("parmMatches");
                     stack.Push(0);
-                    return TALDETORCustomerSearchResponse.TALDETORCustomerSearchResponseCoCHelper.parmMatchesCall(this, _matches, set);
+                    return TALDETORCustomerSearchResponse.TALDETORCustomerSearchResponseCoCHelper.parmMatchesCall(this, _matches, useDefault);
                 }
                 finally
                 {
@@ -87,11 +87,11 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            return this.TALDETORCustomerSearchResponse_Extension_parmMatches(_matches, set);
+            return this.TALDETORCustomerSearchResponse_Extension_parmMatches(_matches, useDefault);
         }
 
         [OptionalParameterGeneratedMethodAttribute, EditorBrowsable(EditorBrowsableState.Never)]
-        public Microsoft.Dynamics.Ax.Xpp.List TALDETORCustomerSearchResponse_Extension_parmMatches([In] Microsoft.Dynamics.Ax.Xpp.List _matches, [In, DefaultParameterValue(true)] bool set)
+        public Microsoft.Dynamics.Ax.Xpp.List TALDETORCustomerSearchResponse_Extension_parmMatches([In] Microsoft.Dynamics.Ax.Xpp.List _matches, [In, DefaultParameterValue(true)] bool useDefault)
         {
             XppPrePostArgs m = null;
             bool flag = false;
@@ -134,9 +134,9 @@ namespace Dynamics.AX.Application
 
         [OptionalParameterGeneratedMethodAttribute, DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never)]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("total-result-count")]
-        public virtual int parmTotalResultCount([In, Optional] int _totalResultCount, [In, Optional, DefaultParameterValue(true)] bool set)
+        public virtual int parmTotalResultCount([In, Optional] int _totalResultCount, [In, Optional, DefaultParameterValue(true)] bool useDefault)
         {
-            if (set)
+            if (useDefault)
             {
                 _totalResultCount = this.totalResultCount;
             }
@@ -147,7 +147,7 @@ namespace Dynamics.AX.Application
                 {
                     stack = this.__GetChainOfCommandStack("parmTotalResultCount");
                     stack.Push(0);
-                    return TALDETORCustomerSearchResponse.TALDETORCustomerSearchResponseCoCHelper.parmTotalResultCountCall(this, _totalResultCount, set);
+                    return TALDETORCustomerSearchResponse.TALDETORCustomerSearchResponseCoCHelper.parmTotalResultCountCall(this, _totalResultCount, useDefault);
                 }
                 finally
                 {
@@ -158,11 +158,11 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            return this.TALDETORCustomerSearchResponse_Extension_parmTotalResultCount(_totalResultCount, set);
+            return this.TALDETORCustomerSearchResponse_Extension_parmTotalResultCount(_totalResultCount, useDefault);
         }
 
         [OptionalParameterGeneratedMethodAttribute, EditorBrowsable(EditorBrowsableState.Never)]
-        public int TALDETORCustomerSearchResponse_Extension_parmTotalResultCount([In] int _totalResultCount, [In, DefaultParameterValue(true)] bool set)
+        public int TALDETORCustomerSearchResponse_Extension_parmTotalResultCount([In] int _totalResultCount, [In, DefaultParameterValue(true)] bool useDefault)
         {
             XppPrePostArgs m = null;
             bool flag = false;
@@ -271,7 +271,7 @@ namespace Dynamics.AX.Application
         {
             public static List<ParmMatchesDelegate> parmMatchesList = new List<ParmMatchesDelegate>(4);
             [DebuggerHidden]
-            public static Microsoft.Dynamics.Ax.Xpp.List parmMatchesCall(TALDETORCustomerSearchResponse instance, Microsoft.Dynamics.Ax.Xpp.List arg0, bool set)
+            public static Microsoft.Dynamics.Ax.Xpp.List parmMatchesCall(TALDETORCustomerSearchResponse instance, Microsoft.Dynamics.Ax.Xpp.List arg0, bool useDefault)
             {
                 Stack<int> stack = instance.__GetChainOfCommandStack("parmMatches");
                 Stack<int> stack2 = stack;
@@ -298,11 +298,11 @@ namespace Dynamics.AX.Application
                         stack2.Push(num);
                     }
                 }
-                return instance.TALDETORCustomerSearchResponse_Extension_parmMatches(arg0, set);
+                return instance.TALDETORCustomerSearchResponse_Extension_parmMatches(arg0, useDefault);
             }
             public static List<TALDETORCustomerSearchResponse.ParmTotalResultCountDelegate> parmTotalResultCountList = new List<TALDETORCustomerSearchResponse.ParmTotalResultCountDelegate>(4);
             [DebuggerHidden]
-            public static int parmTotalResultCountCall(TALDETORCustomerSearchResponse instance, int arg0, bool set)
+            public static int parmTotalResultCountCall(TALDETORCustomerSearchResponse instance, int arg0, bool useDefault)
             {
                 Stack<int> stack = instance.__GetChainOfCommandStack("parmTotalResultCount");
                 Stack<int> stack2 = stack;
@@ -329,7 +329,7 @@ namespace Dynamics.AX.Application
                         stack2.Push(num);
                     }
                 }
-                return instance.TALDETORCustomerSearchResponse_Extension_parmTotalResultCount(arg0, set);
+                return instance.TALDETORCustomerSearchResponse_Extension_parmTotalResultCount(arg0, useDefault);
             }
             public static List<Type> parmMatchesTypeList = new List<Type>(4);
             public static List<Type> parmTotalResultCountTypeList = new List<Type>(4);

@@ -332,9 +332,9 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
-        public static TALDETORDocumentStatus find([In] string _statusCode, [In] bool _forUpdate, [DefaultParameterValue(true)] [In] bool _checkSelectPermission)
+        public static TALDETORDocumentStatus find([In] string _statusCode, [In] bool _forUpdate, [DefaultParameterValue(true)] [In] bool useDefault)
         {
-            if ((_checkSelectPermission))
+            if ((useDefault))
             {
                 _forUpdate = false;
             }
@@ -347,7 +347,7 @@ namespace Dynamics.AX.Application
                         TALDETORDocumentStatus.delegateTracking_findSet(new Stack<int>());
                     }
                     TALDETORDocumentStatus.delegateTracking_find().Push(0);
-                    return TALDETORDocumentStatus.TALDETORDocumentStatusCoCHelper.find(null, _statusCode, _forUpdate, _checkSelectPermission);
+                    return TALDETORDocumentStatus.TALDETORDocumentStatusCoCHelper.find(null, _statusCode, _forUpdate, useDefault);
                 }
                 finally
                 {
@@ -360,7 +360,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return TALDETORDocumentStatus.findImpl(_statusCode, _forUpdate, _checkSelectPermission);
+                return TALDETORDocumentStatus.findImpl(_statusCode, _forUpdate, useDefault);
             }
         }
 
@@ -377,7 +377,7 @@ namespace Dynamics.AX.Application
             return TALDETORDocumentStatus.find(_statusCode, _forUpdate, false);
         }
         
-        public static TALDETORDocumentStatus findImpl([In] string _statusCode, [In] bool _forUpdate, [DefaultParameterValue(true)][In] bool _checkSelectPermission)
+        public static TALDETORDocumentStatus findImpl([In] string _statusCode, [In] bool _forUpdate, [DefaultParameterValue(true)][In] bool useDefault)
         {
             XppPrePostArgs _event = null;
             bool flag = false;

@@ -111,9 +111,9 @@ namespace Dynamics.AX.Application
         [EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         [DebuggerHidden]
         [___Attributes.DataMemberAttribute("access_token")]
-        public virtual string parmAccessToken(string _accessToken = null, bool _setAccessToken = true)
+        public virtual string parmAccessToken(string _accessToken = null, bool useDefault = true)
         {
-            if (_setAccessToken)
+            if (useDefault)
             {
                 _accessToken = this.accessToken;
             }
@@ -124,7 +124,7 @@ namespace Dynamics.AX.Application
                 {
                     ___methodStack = __EventStackFor("parmAccessToken");
                     ___methodStack.Push(0);
-                    return TALDETORGetBearerTokenResponseCoCHelper.parmAccessToken(this, _accessToken, _setAccessToken);
+                    return TALDETORGetBearerTokenResponseCoCHelper.parmAccessToken(this, _accessToken, useDefault);
                 }
                 finally
                 {
@@ -135,10 +135,10 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            return parmAccessToken_residueFor968d3465(_accessToken, _setAccessToken);
+            return parmAccessToken_residueFor968d3465(_accessToken, useDefault);
         }
         [EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public string parmAccessToken_residueFor968d3465(string _accessToken = null, bool _setAccessToken = true)
+        public string parmAccessToken_residueFor968d3465(string _accessToken = null, bool useDefault = true)
         {
             XppPrePostArgs ___xppPrePostArgs = default(XppPrePostArgs);
             bool ___xppPublisherScope = false;
@@ -184,7 +184,7 @@ namespace Dynamics.AX.Application
             public static List<System.Type> parmAccessTokenTypeList = new List<System.Type>(4);
 
             [DebuggerHidden]
-            public static string parmAccessToken(TALDETORGetBearerTokenResponse instance, string arg0, bool _setAccessToken = true)
+            public static string parmAccessToken(TALDETORGetBearerTokenResponse instance, string arg0, bool useDefault = true)
             {
                 var methodStack = instance.__EventStackFor("parmAccessToken");
                 Stack<int> localMethodStack = methodStack;
@@ -225,7 +225,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmAccessToken_residueFor968d3465(arg0, _setAccessToken);
+                return instance.parmAccessToken_residueFor968d3465(arg0, useDefault);
             }
         }
     }

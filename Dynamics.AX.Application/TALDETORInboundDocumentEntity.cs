@@ -633,7 +633,7 @@ namespace Dynamics.AX.Application
 
 
             [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] TALDETORInboundDocumentEntity _taldeTorInboundDocumentEntity, [In, Optional] string disabledConfigKey, [In, Optional, DefaultParameterValue(true)] bool _considerZeroLengthStringSet)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] TALDETORInboundDocumentEntity _taldeTorInboundDocumentEntity, [In, Optional] string disabledConfigKey, [In, Optional, DefaultParameterValue(true)] bool useDefault)
             {
                 bool leaveScope = false;
                 bool ret_val;
@@ -642,7 +642,7 @@ namespace Dynamics.AX.Application
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS1", ((System.UInt32)197));
                     leaveScope = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 1, "ixsalio");
-                    if (_considerZeroLengthStringSet)
+                    if (useDefault)
                         disabledConfigKey = null;
                     if (_taldeTorInboundDocumentEntity.isFieldSet(TALDETORInboundDocumentEntity.__k_DocumentID_ID))
                     {

@@ -669,7 +669,7 @@ Microsoft.Dynamics.Ax.Xpp.Common record = null;
             /// </summary>
             [OptionalParameterGeneratedMethodAttribute()]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS1(TALDETORMultiVATSuppliersEntity _TALDETORMultiVATSuppliersEntity, [System.Runtime.InteropServices.Optional] string disabledConfigKey, bool useDefaultConfigKey = true)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS1(TALDETORMultiVATSuppliersEntity _TALDETORMultiVATSuppliersEntity, [System.Runtime.InteropServices.Optional] string disabledConfigKey, bool useDefault = true)
             {
                 bool publisherScopeEntered = false;
                 try
@@ -680,7 +680,7 @@ publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPubli
 
                     // With the default flag, any configuration key passed in is ignored and null
                     // is handed to the extension check.
-                    if (useDefaultConfigKey)
+                    if (useDefault)
                     {
                         disabledConfigKey = null;
                     }

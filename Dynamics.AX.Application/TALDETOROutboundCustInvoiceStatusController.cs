@@ -80,11 +80,11 @@ namespace Dynamics.AX.Application
         [DebuggerHidden]
         public static TALDETOROutboundCustInvoiceStatusController construct(
                bool _loadFromSyslastValue,
-        [DefaultParameterValue(true)] bool __optional)
+        [DefaultParameterValue(true)] bool useDefault)
         {
             // When the flag is set, the caller gave no value, so the default of true is used
             // whatever was passed.
-            if (__optional)
+            if (useDefault)
                 _loadFromSyslastValue = true;
             // When no extension has wrapped construct, the call goes straight to constructInternal
             // and no call stack is created.
@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application
                     // Every entry starts at handler 0. The pop in the finally below always matches
                     // this push, even when a handler throws.
                     getConstructCallStack().Push(0);
-                    return TALDETOROutboundCustInvoiceStatusControllerCoCHelper.nextConstruct(null, _loadFromSyslastValue, __optional);
+                    return TALDETOROutboundCustInvoiceStatusControllerCoCHelper.nextConstruct(null, _loadFromSyslastValue, useDefault);
                 }
                 finally
                 {
@@ -117,7 +117,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return TALDETOROutboundCustInvoiceStatusController.constructInternal(_loadFromSyslastValue, __optional);
+                return TALDETOROutboundCustInvoiceStatusController.constructInternal(_loadFromSyslastValue, useDefault);
             }
         }
         [DebuggerHidden]
@@ -137,7 +137,7 @@ namespace Dynamics.AX.Application
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         public static TALDETOROutboundCustInvoiceStatusController constructInternal(
                bool _loadFromSyslastValue,
-        [DefaultParameterValue(true)] bool __optional)
+        [DefaultParameterValue(true)] bool useDefault)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs _input = default;
             bool hasPublisherScope = false;
@@ -370,7 +370,7 @@ namespace Dynamics.AX.Application
             public static List<Type> defaultCaptionTypeList = new List<Type>(4);
             public static List<TALDETOROutboundCustInvoiceStatusController.MainDelegate> mainList = new List<TALDETOROutboundCustInvoiceStatusController.MainDelegate>(4);
             [DebuggerHidden]
-            public static TALDETOROutboundCustInvoiceStatusController nextConstruct(TALDETOROutboundCustInvoiceStatusController instance, bool arg0, bool __optional)
+            public static TALDETOROutboundCustInvoiceStatusController nextConstruct(TALDETOROutboundCustInvoiceStatusController instance, bool arg0, bool useDefault)
             {
                 var callerCallStack = TALDETOROutboundCustInvoiceStatusController.getConstructCallStack();
                 Stack<int> coCList;
@@ -394,7 +394,7 @@ namespace Dynamics.AX.Application
                         return coc(arg_0);
                     }
                 }
-                return TALDETOROutboundCustInvoiceStatusController.constructInternal(arg0, __optional);
+                return TALDETOROutboundCustInvoiceStatusController.constructInternal(arg0, useDefault);
             }
             [DebuggerHidden]
             public static string nextDefaultCaption(TALDETOROutboundCustInvoiceStatusController instance)

@@ -81,9 +81,9 @@ namespace Dynamics.AX.Application
         [DebuggerHidden()]
         [OptionalParameterGeneratedMethod()]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        static public TALDETORSendManualOutboundCustInvoicePaymentStatusController construct(bool _loadFromSyslastValue, [DefaultParameterValue(true)] bool __withOptionals)
+        static public TALDETORSendManualOutboundCustInvoicePaymentStatusController construct(bool _loadFromSyslastValue, [DefaultParameterValue(true)] bool useDefault)
         {
-            if (__withOptionals)
+            if (useDefault)
             {
                 _loadFromSyslastValue = true;
             }
@@ -96,7 +96,7 @@ namespace Dynamics.AX.Application
                         setConstructCocStack(new Stack<int>());
                     }
                     getConstructCocStack().Push(0);
-                    return TALDETORSendManualOutboundCustInvoicePaymentStatusControllerCoCHelper.nextConstruct((TALDETORSendManualOutboundCustInvoicePaymentStatusController)null, _loadFromSyslastValue, __withOptionals);
+                    return TALDETORSendManualOutboundCustInvoicePaymentStatusControllerCoCHelper.nextConstruct((TALDETORSendManualOutboundCustInvoicePaymentStatusController)null, _loadFromSyslastValue, useDefault);
                 }
                 finally
                 {
@@ -107,7 +107,7 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            return TALDETORSendManualOutboundCustInvoicePaymentStatusController.constructInternal(_loadFromSyslastValue, __withOptionals);
+            return TALDETORSendManualOutboundCustInvoicePaymentStatusController.constructInternal(_loadFromSyslastValue, useDefault);
         }
         [DebuggerHidden()]
         static public TALDETORSendManualOutboundCustInvoicePaymentStatusController construct()
@@ -122,7 +122,7 @@ namespace Dynamics.AX.Application
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
-        static public TALDETORSendManualOutboundCustInvoicePaymentStatusController constructInternal(bool _loadFromSyslastValue, [DefaultParameterValue(true)] bool __withOptionals)
+        static public TALDETORSendManualOutboundCustInvoicePaymentStatusController constructInternal(bool _loadFromSyslastValue, [DefaultParameterValue(true)] bool useDefault)
         {
             XppPrePostArgs args = default;
             bool XppPublisherScope = false;
@@ -367,7 +367,7 @@ namespace Dynamics.AX.Application
             static public List<MainDelegate> mainList = new List<MainDelegate>(4);
 
             [DebuggerHidden()]
-            static public TALDETORSendManualOutboundCustInvoicePaymentStatusController nextConstruct(TALDETORSendManualOutboundCustInvoicePaymentStatusController instance, bool arg0, bool __withOptionals)
+            static public TALDETORSendManualOutboundCustInvoicePaymentStatusController nextConstruct(TALDETORSendManualOutboundCustInvoicePaymentStatusController instance, bool arg0, bool useDefault)
             {
                 Stack<int> currentInvocationAndCoCStacks = TALDETORSendManualOutboundCustInvoicePaymentStatusController.getConstructCocStack();
                 Stack<int> invocationStack = currentInvocationAndCoCStacks;
@@ -388,7 +388,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return TALDETORSendManualOutboundCustInvoicePaymentStatusController.constructInternal(arg0, __withOptionals);
+                return TALDETORSendManualOutboundCustInvoicePaymentStatusController.constructInternal(arg0, useDefault);
             }
 
             [DebuggerHidden()]

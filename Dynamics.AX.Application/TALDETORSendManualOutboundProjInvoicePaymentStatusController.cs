@@ -75,9 +75,9 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
-        static public TALDETORSendManualOutboundProjInvoicePaymentStatusController construct([In] bool _loadFromSyslastValue, [In, DefaultParameterValue(true)] bool useExtension)
+        static public TALDETORSendManualOutboundProjInvoicePaymentStatusController construct([In] bool _loadFromSyslastValue, [In, DefaultParameterValue(true)] bool useDefault)
         {
-            if (useExtension)
+            if (useDefault)
             {
                 _loadFromSyslastValue = true;
             }
@@ -90,7 +90,7 @@ namespace Dynamics.AX.Application
                         ConstructChainStack = new Stack<int>();
                     }
                     ConstructChainStack.Push(0);
-                    return TALDETORSendManualOutboundProjInvoicePaymentStatusControllerCoCHelper.constructNext(null, _loadFromSyslastValue, useExtension);
+                    return TALDETORSendManualOutboundProjInvoicePaymentStatusControllerCoCHelper.constructNext(null, _loadFromSyslastValue, useDefault);
                 }
                 finally
                 {
@@ -101,7 +101,7 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            return constructImpl(_loadFromSyslastValue, useExtension);
+            return constructImpl(_loadFromSyslastValue, useDefault);
         }
 
         [DebuggerHidden]
@@ -119,7 +119,7 @@ namespace Dynamics.AX.Application
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        static public TALDETORSendManualOutboundProjInvoicePaymentStatusController constructImpl([In] bool _loadFromSyslastValue, [In, DefaultParameterValue(true)] bool useExtension)
+        static public TALDETORSendManualOutboundProjInvoicePaymentStatusController constructImpl([In] bool _loadFromSyslastValue, [In, DefaultParameterValue(true)] bool useDefault)
         {
             XppPrePostArgs xpreEventArgs = null;
             bool isEntered = false;

@@ -85,9 +85,9 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
-        public static TALDETORSendOutboundCustInvoicePaymentStatusController construct([In] bool _loadFromSyslastValue, [In] [DefaultParameterValue(true)] bool __isHandleRequired)
+        public static TALDETORSendOutboundCustInvoicePaymentStatusController construct([In] bool _loadFromSyslastValue, [In] [DefaultParameterValue(true)] bool useDefault)
         {
-            if (__isHandleRequired)
+            if (useDefault)
             {
                 _loadFromSyslastValue = true;
             }
@@ -100,7 +100,7 @@ namespace Dynamics.AX.Application
                         setConstructCallStack(new Stack<int>());
                     }
                     getConstructCallStack().Push(0);
-                    return TALDETORSendOutboundCustInvoicePaymentStatusControllerCoCHelper.nextConstruct(null, _loadFromSyslastValue, __isHandleRequired);
+                    return TALDETORSendOutboundCustInvoicePaymentStatusControllerCoCHelper.nextConstruct(null, _loadFromSyslastValue, useDefault);
                 }
                 finally
                 {
@@ -111,7 +111,7 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            return TALDETORSendOutboundCustInvoicePaymentStatusController.constructCore(_loadFromSyslastValue, __isHandleRequired);
+            return TALDETORSendOutboundCustInvoicePaymentStatusController.constructCore(_loadFromSyslastValue, useDefault);
         }
 
         [DebuggerHidden]
@@ -129,7 +129,7 @@ namespace Dynamics.AX.Application
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public static TALDETORSendOutboundCustInvoicePaymentStatusController constructCore([In] bool _loadFromSyslastValue, [In] [DefaultParameterValue(true)] bool __isHandleRequired)
+        public static TALDETORSendOutboundCustInvoicePaymentStatusController constructCore([In] bool _loadFromSyslastValue, [In] [DefaultParameterValue(true)] bool useDefault)
         {
             XppPrePostArgs args = default;
             bool __fromDerived = false;
@@ -346,7 +346,7 @@ namespace Dynamics.AX.Application
             public static List<TALDETORSendOutboundCustInvoicePaymentStatusController.MainDelegate> mainList = new List<TALDETORSendOutboundCustInvoicePaymentStatusController.MainDelegate>(4);
 
             [DebuggerHidden]
-            public static TALDETORSendOutboundCustInvoicePaymentStatusController nextConstruct(TALDETORSendOutboundCustInvoicePaymentStatusController instance, bool _loadFromSyslastValue, bool __isHandleRequired)
+            public static TALDETORSendOutboundCustInvoicePaymentStatusController nextConstruct(TALDETORSendOutboundCustInvoicePaymentStatusController instance, bool _loadFromSyslastValue, bool useDefault)
             {
                 Stack<int> currentIndex = TALDETORSendOutboundCustInvoicePaymentStatusController.getConstructCallStack();
                 if (currentIndex != null && constructList != null && currentIndex.Count > 0)
@@ -362,7 +362,7 @@ namespace Dynamics.AX.Application
                         return p0(p1);
                     }
                 }
-                return TALDETORSendOutboundCustInvoicePaymentStatusController.constructCore(_loadFromSyslastValue, __isHandleRequired);
+                return TALDETORSendOutboundCustInvoicePaymentStatusController.constructCore(_loadFromSyslastValue, useDefault);
             }
 
             [DebuggerHidden]

@@ -135,9 +135,9 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute()]
         [Dynamics.AX.Application.Attributes.AifQueryTypeAttribute(@"_packedQuery", @"TALDETORCustInvoiceJourPaymentStatusQuery")]
-        public virtual string parmQuery([System.Runtime.InteropServices.Optional] [In()] string _packedQuery, [System.Runtime.InteropServices.Optional] [In()][DefaultParameterValue(true)] bool set)
+        public virtual string parmQuery([System.Runtime.InteropServices.Optional] [In()] string _packedQuery, [System.Runtime.InteropServices.Optional] [In()][DefaultParameterValue(true)] bool useDefault)
         {
-            if ((set == true))
+            if ((useDefault == true))
             {
                 _packedQuery = this.packedQuery;
             }
@@ -148,7 +148,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     array0.Push(0);
-                    return TALDETORSendOutboundCustInvoicePaymentStatusDataContract.TALDETORSendOutboundCustInvoicePaymentStatusDataContractCoCHelper.parmQueryNext(this, _packedQuery, set);
+                    return TALDETORSendOutboundCustInvoicePaymentStatusDataContract.TALDETORSendOutboundCustInvoicePaymentStatusDataContractCoCHelper.parmQueryNext(this, _packedQuery, useDefault);
                 }
                 finally
                 {
@@ -161,13 +161,13 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return this.parmQueryCore(_packedQuery, set);
+                return this.parmQueryCore(_packedQuery, useDefault);
             }
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public string parmQueryCore([In()] string _packedQuery, [In()][DefaultParameterValue(true)] bool set)
+        public string parmQueryCore([In()] string _packedQuery, [In()][DefaultParameterValue(true)] bool useDefault)
         {
             XppPrePostArgs args = null;
             bool publisherCallScopeInitialized = false;
@@ -371,7 +371,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden()]
-            public static string parmQueryNext(TALDETORSendOutboundCustInvoicePaymentStatusDataContract instance, string arg0, bool set)
+            public static string parmQueryNext(TALDETORSendOutboundCustInvoicePaymentStatusDataContract instance, string arg0, bool useDefault)
             {
                 Stack<int> array0 = instance.getCallStack(@"parmQuery");
                 Stack<int> array1 = array0;
@@ -400,7 +400,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.parmQueryCore(arg0, set);
+                return instance.parmQueryCore(arg0, useDefault);
             }
 
             [DebuggerHidden()]

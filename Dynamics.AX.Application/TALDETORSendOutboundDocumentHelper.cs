@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application
             /// receives them.
             /// </summary>
             [DebuggerHidden]
-            public static bool callNextCreateOutboundPaymentStatus(TALDETORSendOutboundDocumentHelper instance, CustInvoiceJour _custInvoiceJour, string _paymentReference, string _comment, bool _setPaymReference, bool _setComment)
+            public static bool callNextCreateOutboundPaymentStatus(TALDETORSendOutboundDocumentHelper instance, CustInvoiceJour _custInvoiceJour, string _paymentReference, string _comment, bool _paymReferenceOmitted, bool _commentOmitted)
             {
                 System.Collections.Generic.Stack<int> chain = TALDETORSendOutboundDocumentHelper.getCreateOutboundPaymentStatusChain();
                 if (chain != null && createOutboundPaymentStatusList != null && chain.Count != 0)
@@ -150,7 +150,7 @@ namespace Dynamics.AX.Application
                         return next(_custInvoiceJour, _paymentReference, _comment);
                     }
                 }
-                return TALDETORSendOutboundDocumentHelper.createOutboundPaymentStatusCore(_custInvoiceJour, _paymentReference, _comment, _setPaymReference, _setComment);
+                return TALDETORSendOutboundDocumentHelper.createOutboundPaymentStatusCore(_custInvoiceJour, _paymentReference, _comment, _paymReferenceOmitted, _commentOmitted);
             }
 
             /// <summary>
@@ -158,7 +158,7 @@ namespace Dynamics.AX.Application
             /// createOutboundPaymentStatusProjCore, never the delegates.
             /// </summary>
             [DebuggerHidden]
-            public static bool callNextCreateOutboundPaymentStatusProj(TALDETORSendOutboundDocumentHelper instance, ProjInvoiceJour _projInvoiceJour, string _paymentReference, string _comment, bool _setPaymReference, bool _setComment)
+            public static bool callNextCreateOutboundPaymentStatusProj(TALDETORSendOutboundDocumentHelper instance, ProjInvoiceJour _projInvoiceJour, string _paymentReference, string _comment, bool _paymReferenceOmitted, bool _commentOmitted)
             {
                 System.Collections.Generic.Stack<int> chain = TALDETORSendOutboundDocumentHelper.getCreateOutboundPaymentStatusProjChain();
                 if (chain != null && createOutboundPaymentStatusProjList != null && chain.Count != 0)
@@ -172,7 +172,7 @@ namespace Dynamics.AX.Application
                         return next(_projInvoiceJour, _paymentReference, _comment);
                     }
                 }
-                return TALDETORSendOutboundDocumentHelper.createOutboundPaymentStatusProjCore(_projInvoiceJour, _paymentReference, _comment, _setPaymReference, _setComment);
+                return TALDETORSendOutboundDocumentHelper.createOutboundPaymentStatusProjCore(_projInvoiceJour, _paymentReference, _comment, _paymReferenceOmitted, _commentOmitted);
             }
 
             [DebuggerHidden]
@@ -368,7 +368,7 @@ namespace Dynamics.AX.Application
         /// handler's replacement.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public static bool createOutboundPaymentStatusCore([In] CustInvoiceJour _custInvoiceJour, [In] string _paymentReference, [In] string _comment, [In, DefaultParameterValue(true)] bool _setPaymReference, [In, DefaultParameterValue(true)] bool _setComment)
+        public static bool createOutboundPaymentStatusCore([In] CustInvoiceJour _custInvoiceJour, [In] string _paymentReference, [In] string _comment, [In, DefaultParameterValue(true)] bool _paymReferenceOmitted, [In, DefaultParameterValue(true)] bool _commentOmitted)
         {
             XppPrePostArgs xArgs = default;
             bool xppPubInProgress = default;
@@ -430,7 +430,7 @@ namespace Dynamics.AX.Application
 
                 // An empty or null reference counts as false here. This is the path taken when the
                 // caller omitted the reference, because the wrapper blanks it when
-                // _setPaymReference is true.
+                // _paymReferenceOmitted is true.
                 if (TrueFalseHelper.TrueFalse(paymentReference) == false)
                 {
                     paymentReference = EdtHelper.GetEdtStringTruncated(TALDETORCustInvoiceJourTable_Extension.TALDETORGetPaymentReferenceNumber(_custInvoiceJour), "TALDETORPaymentReference");
@@ -471,26 +471,26 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// The _set flags mean "use the default", not "set the value". When a flag is true, the
+        /// The Omitted flags mean "use the default". When a flag is true, the
         /// matching argument is replaced with an empty string before the chain runs. For the
         /// reference, that empty value makes Core fall back to the journal's reference.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
-        public static bool createOutboundPaymentStatus([In] CustInvoiceJour _custInvoiceJour, [In] string _paymentReference, [In] string _comment, [In, DefaultParameterValue(true)] bool _setPaymReference, [In, DefaultParameterValue(true)] bool _setComment)
+        public static bool createOutboundPaymentStatus([In] CustInvoiceJour _custInvoiceJour, [In] string _paymentReference, [In] string _comment, [In, DefaultParameterValue(true)] bool _paymReferenceOmitted, [In, DefaultParameterValue(true)] bool _commentOmitted)
         {
             // Example: createOutboundPaymentStatus(jour) passes true, true. The reference and
             // comment both become empty, and Core then looks up the reference on the journal.
-            if (_setPaymReference == true)
+            if (_paymReferenceOmitted == true)
             {
                 _paymentReference = "";
             }
-            if (_setComment == true)
+            if (_commentOmitted == true)
             {
                 _comment = "";
             }
             if (TALDETORSendOutboundDocumentHelper.TALDETORSendOutboundDocumentHelperCoCHelper.createOutboundPaymentStatusList.Count <= 0)
             {
-                return TALDETORSendOutboundDocumentHelper.createOutboundPaymentStatusCore(_custInvoiceJour, _paymentReference, _comment, _setPaymReference, _setComment);
+                return TALDETORSendOutboundDocumentHelper.createOutboundPaymentStatusCore(_custInvoiceJour, _paymentReference, _comment, _paymReferenceOmitted, _commentOmitted);
             }
             try
             {
@@ -501,7 +501,7 @@ namespace Dynamics.AX.Application
 
                 getCreateOutboundPaymentStatusChain().Push(0);
 
-                return TALDETORSendOutboundDocumentHelper.TALDETORSendOutboundDocumentHelperCoCHelper.callNextCreateOutboundPaymentStatus(null, _custInvoiceJour, _paymentReference, _comment, _setPaymReference, _setComment);
+                return TALDETORSendOutboundDocumentHelper.TALDETORSendOutboundDocumentHelperCoCHelper.callNextCreateOutboundPaymentStatus(null, _custInvoiceJour, _paymentReference, _comment, _paymReferenceOmitted, _commentOmitted);
             }
             finally
             {
@@ -551,7 +551,7 @@ namespace Dynamics.AX.Application
         /// reference, amount, date and method come from the ProjInvoiceJour extension helpers.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public static bool createOutboundPaymentStatusProjCore([In] ProjInvoiceJour _projInvoiceJour, [In] string _paymentReference, [In] string _comment, [In, DefaultParameterValue(true)] bool _setPaymReference, [In, DefaultParameterValue(true)] bool _setComment)
+        public static bool createOutboundPaymentStatusProjCore([In] ProjInvoiceJour _projInvoiceJour, [In] string _paymentReference, [In] string _comment, [In, DefaultParameterValue(true)] bool _paymReferenceOmitted, [In, DefaultParameterValue(true)] bool _commentOmitted)
         {
             XppPrePostArgs xArgs = default;
             bool xppPubInProgress = default;
@@ -653,19 +653,19 @@ namespace Dynamics.AX.Application
         /// then filled from the project journal inside Core.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
-        public static bool createOutboundPaymentStatusProj([In] ProjInvoiceJour _projInvoiceJour, [In] string _paymentReference, [In] string _comment, [In, DefaultParameterValue(true)] bool _setPaymReference, [In, DefaultParameterValue(true)] bool _setComment)
+        public static bool createOutboundPaymentStatusProj([In] ProjInvoiceJour _projInvoiceJour, [In] string _paymentReference, [In] string _comment, [In, DefaultParameterValue(true)] bool _paymReferenceOmitted, [In, DefaultParameterValue(true)] bool _commentOmitted)
         {
-            if (_setPaymReference == true)
+            if (_paymReferenceOmitted == true)
             {
                 _paymentReference = "";
             }
-            if (_setComment == true)
+            if (_commentOmitted == true)
             {
                 _comment = "";
             }
             if (TALDETORSendOutboundDocumentHelper.TALDETORSendOutboundDocumentHelperCoCHelper.createOutboundPaymentStatusProjList.Count <= 0)
             {
-                return TALDETORSendOutboundDocumentHelper.createOutboundPaymentStatusProjCore(_projInvoiceJour, _paymentReference, _comment, _setPaymReference, _setComment);
+                return TALDETORSendOutboundDocumentHelper.createOutboundPaymentStatusProjCore(_projInvoiceJour, _paymentReference, _comment, _paymReferenceOmitted, _commentOmitted);
             }
             try
             {
@@ -676,7 +676,7 @@ namespace Dynamics.AX.Application
 
                 getCreateOutboundPaymentStatusProjChain().Push(0);
 
-                return TALDETORSendOutboundDocumentHelper.TALDETORSendOutboundDocumentHelperCoCHelper.callNextCreateOutboundPaymentStatusProj(null, _projInvoiceJour, _paymentReference, _comment, _setPaymReference, _setComment);
+                return TALDETORSendOutboundDocumentHelper.TALDETORSendOutboundDocumentHelperCoCHelper.callNextCreateOutboundPaymentStatusProj(null, _projInvoiceJour, _paymentReference, _comment, _paymReferenceOmitted, _commentOmitted);
             }
             finally
             {

@@ -127,9 +127,9 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), 
         OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
-        public virtual string parmQuery([In] string _packedQuery = default(string), [In] bool f__set = true)
+        public virtual string parmQuery([In] string _packedQuery = default(string), [In] bool useDefault = true)
         {
-            if (f__set)
+            if (useDefault)
             {
                 _packedQuery = this.packedQuery;
             }
@@ -139,7 +139,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     LoopGuard.Push(0);
-                    return TALDETORSendOutboundProjInvoiceDataContractCoCHelper.parmQueryNext(this, _packedQuery, f__set);
+                    return TALDETORSendOutboundProjInvoiceDataContractCoCHelper.parmQueryNext(this, _packedQuery, useDefault);
                 }
                 finally
                 {
@@ -150,12 +150,12 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            return this.parmQueryImpl(_packedQuery, f__set);
+            return this.parmQueryImpl(_packedQuery, useDefault);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), 
         OptionalParameterGeneratedMethodAttribute]
-        public string parmQueryImpl([In] string _packedQuery, [In] bool f__set = true)
+        public string parmQueryImpl([In] string _packedQuery, [In] bool useDefault = true)
         {
             XppPrePostArgs f__xpp_pre_post_args = default(XppPrePostArgs);
             bool f__scopeSet = false;
@@ -368,7 +368,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static string parmQueryNext(TALDETORSendOutboundProjInvoiceDataContract instance, string arg0, bool f__set = true)
+            public static string parmQueryNext(TALDETORSendOutboundProjInvoiceDataContract instance, string arg0, bool useDefault = true)
             {
                 System.Collections.Generic.Stack<int> LoopGuard = instance.getLoopGuard("parmQuery");
                 var f__loopGuardCountStack = LoopGuard;
@@ -396,7 +396,7 @@ namespace Dynamics.AX.Application
                         f__loopGuardCountStack.Push(index);
                     }
                 }
-                return instance.parmQueryImpl(arg0, f__set);
+                return instance.parmQueryImpl(arg0, useDefault);
             }
 
             [System.Diagnostics.DebuggerHidden]

@@ -202,9 +202,9 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod, DebuggerHidden]
-        public static TALDETORSendOutboundVendInvoiceRefusalController construct([In]bool _loadFromSyslastValue, [In][DefaultParameterValue(true)] bool _showDialog)
+        public static TALDETORSendOutboundVendInvoiceRefusalController construct([In]bool _loadFromSyslastValue, [In][DefaultParameterValue(true)] bool useDefault)
         {
-            if (_showDialog)
+            if (useDefault)
             {
                 _loadFromSyslastValue = true;
             }
@@ -222,7 +222,7 @@ namespace Dynamics.AX.Application
                     }
 
                     counterStack.Push(0);
-                    return TALDETORSendOutboundVendInvoiceRefusalControllerCoCHelper.executeConstruct(null, _loadFromSyslastValue, _showDialog);
+                    return TALDETORSendOutboundVendInvoiceRefusalControllerCoCHelper.executeConstruct(null, _loadFromSyslastValue, useDefault);
                 }
                 finally
                 {
@@ -237,7 +237,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return TALDETORSendOutboundVendInvoiceRefusalController.__base_construct(_loadFromSyslastValue, _showDialog);
+                return TALDETORSendOutboundVendInvoiceRefusalController.__base_construct(_loadFromSyslastValue, useDefault);
             }
         }
 
@@ -255,7 +255,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
-        public static TALDETORSendOutboundVendInvoiceRefusalController __base_construct([In]bool _loadFromSyslastValue, [In][DefaultParameterValue(true)] bool _showDialog)
+        public static TALDETORSendOutboundVendInvoiceRefusalController __base_construct([In]bool _loadFromSyslastValue, [In][DefaultParameterValue(true)] bool useDefault)
         {
             XppPrePostArgs __pre_eventArgs = null;
             bool __IsStaticEventHandlingScopeEntered = false;

@@ -62,22 +62,22 @@ namespace Dynamics.AX.Application
         }
 
         [OptionalParameterGeneratedMethod, DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), Dynamics.AX.Application.Attributes.DataMember]
-        public virtual string parmRefusalReason([System.Runtime.InteropServices.Optional] [In] string _refusalReason, [System.Runtime.InteropServices.Optional] [In, DefaultParameterValue(true)] bool set)
+        public virtual string parmRefusalReason([System.Runtime.InteropServices.Optional] [In] string _refusalReason, [System.Runtime.InteropServices.Optional] [In, DefaultParameterValue(true)] bool useDefault)
         {
-            if (set)
+            if (useDefault)
             {
                 _refusalReason = this.refusalReason;
             }
             if (TALDETORSendOutboundVendInvoiceRefusalDataContractCoCHelper.parmRefusalReasonList.Count <= 0)
             {
-                return this.parmRefusalReasonInternal(_refusalReason, set);
+                return this.parmRefusalReasonInternal(_refusalReason, useDefault);
             }
             Stack<int> stack = null;
             try
             {
                 stack = this.getCallStack("parmRefusalReason");
                 stack.Push(0);
-                return TALDETORSendOutboundVendInvoiceRefusalDataContractCoCHelper.parmRefusalReasonNext(this, _refusalReason, set);
+                return TALDETORSendOutboundVendInvoiceRefusalDataContractCoCHelper.parmRefusalReasonNext(this, _refusalReason, useDefault);
             }
             finally
             {
@@ -90,7 +90,7 @@ namespace Dynamics.AX.Application
         }
 
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
-        public string parmRefusalReasonInternal([In] string _refusalReason, [In, DefaultParameterValue(true)] bool set)
+        public string parmRefusalReasonInternal([In] string _refusalReason, [In, DefaultParameterValue(true)] bool useDefault)
         {
             XppPrePostArgs args = null;
             bool flag = false;
@@ -133,22 +133,22 @@ namespace Dynamics.AX.Application
         }
 
         [OptionalParameterGeneratedMethod, DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), Dynamics.AX.Application.Attributes.DataMember]
-        public virtual string parmComment([System.Runtime.InteropServices.Optional] [In] string _comment, [System.Runtime.InteropServices.Optional] [In, DefaultParameterValue(true)] bool set)
+        public virtual string parmComment([System.Runtime.InteropServices.Optional] [In] string _comment, [System.Runtime.InteropServices.Optional] [In, DefaultParameterValue(true)] bool useDefault)
         {
-            if (set)
+            if (useDefault)
             {
                 _comment = this.comment;
             }
             if (TALDETORSendOutboundVendInvoiceRefusalDataContractCoCHelper.parmCommentList.Count <= 0)
             {
-                return this.parmCommentInternal(_comment, set);
+                return this.parmCommentInternal(_comment, useDefault);
             }
             Stack<int> stack = null;
             try
             {
                 stack = this.getCallStack("parmComment");
                 stack.Push(0);
-                return TALDETORSendOutboundVendInvoiceRefusalDataContractCoCHelper.parmCommentNext(this, _comment, set);
+                return TALDETORSendOutboundVendInvoiceRefusalDataContractCoCHelper.parmCommentNext(this, _comment, useDefault);
             }
             finally
             {
@@ -161,7 +161,7 @@ namespace Dynamics.AX.Application
         }
 
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
-        public string parmCommentInternal([In] string _comment, [In, DefaultParameterValue(true)] bool set)
+        public string parmCommentInternal([In] string _comment, [In, DefaultParameterValue(true)] bool useDefault)
         {
             XppPrePostArgs args = null;
             bool flag = false;
@@ -204,22 +204,22 @@ namespace Dynamics.AX.Application
         }
 
         [OptionalParameterGeneratedMethod, DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never)]
-        public virtual List parmVendInvoiceInfoTableList([System.Runtime.InteropServices.Optional] [In] List _vendInvoiceInfoTableList, [System.Runtime.InteropServices.Optional] [In, DefaultParameterValue(true)] bool set)
+        public virtual List parmVendInvoiceInfoTableList([System.Runtime.InteropServices.Optional] [In] List _vendInvoiceInfoTableList, [System.Runtime.InteropServices.Optional] [In, DefaultParameterValue(true)] bool useDefault)
         {
-            if (set)
+            if (useDefault)
             {
                 _vendInvoiceInfoTableList = this.vendInvoiceInfoTableList;
             }
             if (TALDETORSendOutboundVendInvoiceRefusalDataContractCoCHelper.parmVendInvoiceInfoTableListList.Count <= 0)
             {
-                return this.parmVendInvoiceInfoTableListInternal(_vendInvoiceInfoTableList, set);
+                return this.parmVendInvoiceInfoTableListInternal(_vendInvoiceInfoTableList, useDefault);
             }
             Stack<int> stack = null;
             try
             {
                 stack = this.getCallStack("parmVendInvoiceInfoTableList");
                 stack.Push(0);
-                return TALDETORSendOutboundVendInvoiceRefusalDataContractCoCHelper.parmVendInvoiceInfoTableListNext(this, _vendInvoiceInfoTableList, set);
+                return TALDETORSendOutboundVendInvoiceRefusalDataContractCoCHelper.parmVendInvoiceInfoTableListNext(this, _vendInvoiceInfoTableList, useDefault);
             }
             finally
             {
@@ -232,7 +232,7 @@ namespace Dynamics.AX.Application
         }
 
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
-        public List parmVendInvoiceInfoTableListInternal([In] List _vendInvoiceInfoTableList, [In, DefaultParameterValue(true)] bool set)
+        public List parmVendInvoiceInfoTableListInternal([In] List _vendInvoiceInfoTableList, [In, DefaultParameterValue(true)] bool useDefault)
         {
             XppPrePostArgs args = null;
             bool flag = false;

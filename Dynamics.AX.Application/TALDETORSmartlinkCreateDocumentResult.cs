@@ -81,9 +81,9 @@ namespace Dynamics.AX.Application
             [In]
             string _documentId = null, 
             [In]
-            bool get = true)
+            bool useDefault = true)
         {
-            if (get)
+            if (useDefault)
             {
                 _documentId = this.documentId;
             }
@@ -94,7 +94,7 @@ namespace Dynamics.AX.Application
                 count.Push(0);
                 try
                 {
-                    return TALDETORSmartlinkCreateDocumentResultCoCHelper.nextParmDocumentId(this, _documentId, get);
+                    return TALDETORSmartlinkCreateDocumentResultCoCHelper.nextParmDocumentId(this, _documentId, useDefault);
                 }
                 finally
                 {
@@ -107,7 +107,7 @@ namespace Dynamics.AX.Application
                 }
             }
             
-            return this.parmDocumentIdInner(_documentId, get);
+            return this.parmDocumentIdInner(_documentId, useDefault);
         }
         
         [
@@ -118,7 +118,7 @@ namespace Dynamics.AX.Application
             [In]
             string _documentId = null, 
             [In]
-            bool get = true)
+            bool useDefault = true)
         {
             string tmpReturn;
             bool leavePublisherScope = false;
@@ -189,9 +189,9 @@ namespace Dynamics.AX.Application
             [In]
             string _documentstatus = null, 
             [In]
-            bool get = true)
+            bool useDefault = true)
         {
-            if (get)
+            if (useDefault)
             {
                 _documentstatus = this.documentStatus;
             }
@@ -202,7 +202,7 @@ namespace Dynamics.AX.Application
                 count.Push(0);
                 try
                 {
-                    return TALDETORSmartlinkCreateDocumentResultCoCHelper.nextParmDocumentStatus(this, _documentstatus, get);
+                    return TALDETORSmartlinkCreateDocumentResultCoCHelper.nextParmDocumentStatus(this, _documentstatus, useDefault);
                 }
                 finally
                 {
@@ -215,7 +215,7 @@ namespace Dynamics.AX.Application
                 }
             }
             
-            return this.parmDocumentStatusInner(_documentstatus, get);
+            return this.parmDocumentStatusInner(_documentstatus, useDefault);
         }
         
         [
@@ -226,7 +226,7 @@ namespace Dynamics.AX.Application
             [In]
             string _documentstatus = null, 
             [In]
-            bool get = true)
+            bool useDefault = true)
         {
             string tmpReturn;
             bool leavePublisherScope = false;
@@ -297,9 +297,9 @@ namespace Dynamics.AX.Application
             [In]
             utcdatetime _createdDateTime = default(utcdatetime), 
             [In]
-            bool get = true)
+            bool useDefault = true)
         {
-            if (get)
+            if (useDefault)
             {
                 _createdDateTime = this.createdDateTime;
             }
@@ -310,7 +310,7 @@ namespace Dynamics.AX.Application
                 count.Push(0);
                 try
                 {
-                    return TALDETORSmartlinkCreateDocumentResultCoCHelper.nextParmCreatedDateTime(this, _createdDateTime, get);
+                    return TALDETORSmartlinkCreateDocumentResultCoCHelper.nextParmCreatedDateTime(this, _createdDateTime, useDefault);
                 }
                 finally
                 {
@@ -323,7 +323,7 @@ namespace Dynamics.AX.Application
                 }
             }
             
-            return this.parmCreatedDateTimeInner(_createdDateTime, get);
+            return this.parmCreatedDateTimeInner(_createdDateTime, useDefault);
         }
         
         [
@@ -334,7 +334,7 @@ namespace Dynamics.AX.Application
             [In]
             utcdatetime _createdDateTime = default(utcdatetime), 
             [In]
-            bool get = true)
+            bool useDefault = true)
         {
             utcdatetime tmpReturn;
             bool leavePublisherScope = false;
@@ -498,7 +498,7 @@ namespace Dynamics.AX.Application
 						public static List<Type> parmCreatedDateTimeTypeList = new List<Type>(4);
 
             [System.Diagnostics.DebuggerHidden]
-            public static string nextParmDocumentId(TALDETORSmartlinkCreateDocumentResult instance, string arg0, bool get)
+            public static string nextParmDocumentId(TALDETORSmartlinkCreateDocumentResult instance, string arg0, bool useDefault)
             {
                 Stack<int> tmpCallstack = instance.getCallStack("parmDocumentId");
                 Stack<int> methodcalled = tmpCallstack;
@@ -530,11 +530,11 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                return instance.parmDocumentIdInner(arg0, get);
+                return instance.parmDocumentIdInner(arg0, useDefault);
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static string nextParmDocumentStatus(TALDETORSmartlinkCreateDocumentResult instance, string arg0, bool get)
+            public static string nextParmDocumentStatus(TALDETORSmartlinkCreateDocumentResult instance, string arg0, bool useDefault)
             {
                 Stack<int> tmpCallstack = instance.getCallStack("parmDocumentStatus");
                 Stack<int> methodcalled = tmpCallstack;
@@ -566,11 +566,11 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                return instance.parmDocumentStatusInner(arg0, get);
+                return instance.parmDocumentStatusInner(arg0, useDefault);
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static utcdatetime nextParmCreatedDateTime(TALDETORSmartlinkCreateDocumentResult instance, utcdatetime arg0, bool get)
+            public static utcdatetime nextParmCreatedDateTime(TALDETORSmartlinkCreateDocumentResult instance, utcdatetime arg0, bool useDefault)
             {
                 Stack<int> tmpCallstack = instance.getCallStack("parmCreatedDateTime");
                 Stack<int> methodcalled = tmpCallstack;
@@ -602,7 +602,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                return instance.parmCreatedDateTimeInner(arg0, get);
+                return instance.parmCreatedDateTimeInner(arg0, useDefault);
             }
 
         }

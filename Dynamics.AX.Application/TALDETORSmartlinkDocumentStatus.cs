@@ -23,7 +23,7 @@ namespace Dynamics.AX.Application
             public static List<Type> parmDocumentStatusTypeList = new List<Type>(4);
 
             [DebuggerHidden]
-            public static string callNextParmDocumentStatus(TALDETORSmartlinkDocumentStatus instance, string arg0, bool asLhsValue)
+            public static string callNextParmDocumentStatus(TALDETORSmartlinkDocumentStatus instance, string arg0, bool useDefault)
             {
                 Stack<int> stack = instance.getChainStack("parmDocumentStatus");
                 List<TALDETORSmartlinkDocumentStatus.ParmDocumentStatusHandler> parm = TALDETORSmartlinkDocumentStatus.TALDETORSmartlinkDocumentStatusCoCHelper.parmDocumentStatusList;
@@ -45,14 +45,14 @@ namespace Dynamics.AX.Application
                     }
                     stack.Push(i);
                 }
-                return instance.parmDocumentStatusCore(arg0, asLhsValue);
+                return instance.parmDocumentStatusCore(arg0, useDefault);
             }
 
             public static List<TALDETORSmartlinkDocumentStatus.ParmTransMissionIdHandler> parmTransMissionIdList = new List<ParmTransMissionIdHandler>(4);
             public static List<Type> parmTransMissionIdTypeList = new List<Type>(4);
 
             [DebuggerHidden]
-            public static string callNextParmTransMissionId(TALDETORSmartlinkDocumentStatus instance, string arg0, bool asLhsValue)
+            public static string callNextParmTransMissionId(TALDETORSmartlinkDocumentStatus instance, string arg0, bool useDefault)
             {
                 Stack<int> stack = instance.getChainStack("parmTransMissionId");
                 List<TALDETORSmartlinkDocumentStatus.ParmTransMissionIdHandler> parm = TALDETORSmartlinkDocumentStatus.TALDETORSmartlinkDocumentStatusCoCHelper.parmTransMissionIdList;
@@ -74,14 +74,14 @@ namespace Dynamics.AX.Application
                     }
                     stack.Push(i);
                 }
-                return instance.parmTransMissionIdCore(arg0, asLhsValue);
+                return instance.parmTransMissionIdCore(arg0, useDefault);
             }
 
             public static List<TALDETORSmartlinkDocumentStatus.ParmListValueHandler> parmListValueList = new List<ParmListValueHandler>(4);
             public static List<Type> parmListValueTypeList = new List<Type>(4);
 
             [DebuggerHidden]
-            public static List callNextParmListValue(TALDETORSmartlinkDocumentStatus instance, List arg0, bool asLhsValue)
+            public static List callNextParmListValue(TALDETORSmartlinkDocumentStatus instance, List arg0, bool useDefault)
             {
                 Stack<int> stack = instance.getChainStack("parmListValue");
                 List<TALDETORSmartlinkDocumentStatus.ParmListValueHandler> parm = TALDETORSmartlinkDocumentStatus.TALDETORSmartlinkDocumentStatusCoCHelper.parmListValueList;
@@ -103,7 +103,7 @@ namespace Dynamics.AX.Application
                     }
                     stack.Push(i);
                 }
-                return instance.parmListValueCore(arg0, asLhsValue);
+                return instance.parmListValueCore(arg0, useDefault);
             }
         }
 
@@ -164,9 +164,9 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("DocumentStatus")]
-        public virtual String parmDocumentStatus([System.Runtime.InteropServices.Optional] string _documentstatus, bool asLhsValue = true)
+        public virtual String parmDocumentStatus([System.Runtime.InteropServices.Optional] string _documentstatus, bool useDefault = true)
         {
-            if (asLhsValue)
+            if (useDefault)
             {
                 _documentstatus = documentstatus;
             }
@@ -178,7 +178,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     stack.Push(0);
-                    return TALDETORSmartlinkDocumentStatus.TALDETORSmartlinkDocumentStatusCoCHelper.callNextParmDocumentStatus(this, _documentstatus, asLhsValue);
+                    return TALDETORSmartlinkDocumentStatus.TALDETORSmartlinkDocumentStatusCoCHelper.callNextParmDocumentStatus(this, _documentstatus, useDefault);
                 }
                 finally
                 {
@@ -189,12 +189,12 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            return parmDocumentStatusCore(_documentstatus, asLhsValue);
+            return parmDocumentStatusCore(_documentstatus, useDefault);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public string parmDocumentStatusCore(string _documentstatus, bool asLhsValue = true)
+        public string parmDocumentStatusCore(string _documentstatus, bool useDefault = true)
         {
             bool flag = false;
             XppPrePostArgs xppPrePostArgs = null;
@@ -242,9 +242,9 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("TransmissionId")]
-        public virtual String parmTransMissionId([System.Runtime.InteropServices.Optional] string _transMissionId, bool asLhsValue = true)
+        public virtual String parmTransMissionId([System.Runtime.InteropServices.Optional] string _transMissionId, bool useDefault = true)
         {
-            if (asLhsValue)
+            if (useDefault)
             {
                 _transMissionId = transmissionid;
             }
@@ -255,7 +255,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     stack.Push(0);
-                    return TALDETORSmartlinkDocumentStatus.TALDETORSmartlinkDocumentStatusCoCHelper.callNextParmTransMissionId(this, _transMissionId, asLhsValue);
+                    return TALDETORSmartlinkDocumentStatus.TALDETORSmartlinkDocumentStatusCoCHelper.callNextParmTransMissionId(this, _transMissionId, useDefault);
                 }
                 finally
                 {
@@ -266,12 +266,12 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            return parmTransMissionIdCore(_transMissionId, asLhsValue);
+            return parmTransMissionIdCore(_transMissionId, useDefault);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public string parmTransMissionIdCore(string _transMissionId, bool asLhsValue = true)
+        public string parmTransMissionIdCore(string _transMissionId, bool useDefault = true)
         {
             bool flag = false;
             XppPrePostArgs xppPrePostArgs = null;
@@ -319,9 +319,9 @@ namespace Dynamics.AX.Application
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Errors")]
         [Dynamics.AX.Application.Attributes.AifCollectionTypeAttribute("_errors", Types.String)]
         [Dynamics.AX.Application.Attributes.AifCollectionTypeAttribute("return", Types.String)]
-        public virtual List parmListValue([System.Runtime.InteropServices.Optional] List _errors, bool asLhsValue = true)
+        public virtual List parmListValue([System.Runtime.InteropServices.Optional] List _errors, bool useDefault = true)
         {
-            if (asLhsValue)
+            if (useDefault)
             {
                 _errors = errors;
             }
@@ -333,7 +333,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     stack.Push(0);
-                    return TALDETORSmartlinkDocumentStatus.TALDETORSmartlinkDocumentStatusCoCHelper.callNextParmListValue(this, _errors, asLhsValue);
+                    return TALDETORSmartlinkDocumentStatus.TALDETORSmartlinkDocumentStatusCoCHelper.callNextParmListValue(this, _errors, useDefault);
                 }
                 finally
                 {
@@ -344,12 +344,12 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            return parmListValueCore(_errors, asLhsValue);
+            return parmListValueCore(_errors, useDefault);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public List parmListValueCore(List _errors, bool asLhsValue = true)
+        public List parmListValueCore(List _errors, bool useDefault = true)
         {
             bool flag = false;
             XppPrePostArgs xppPrePostArgs = null;

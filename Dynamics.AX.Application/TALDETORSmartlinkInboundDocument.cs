@@ -88,10 +88,10 @@ namespace Dynamics.AX.Application
             [System.Runtime.InteropServices.InAttribute()]
             string _documentId = "", 
             [System.Runtime.InteropServices.InAttribute()]
-            bool _parmDocumentId = true)
+            bool useDefault = true)
         {
             #region SetParameters
-            if (_parmDocumentId)
+            if (useDefault)
             {
                 _documentId = this.documentId;
             }
@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application
                 {
                     xppTraceStack = this.__CoCStackForMethod("parmDocumentId");
                     xppTraceStack.Push(0);
-                    return TALDETORSmartlinkInboundDocumentCoCHelper.parmDocumentId(this, _documentId, _parmDocumentId);
+                    return TALDETORSmartlinkInboundDocumentCoCHelper.parmDocumentId(this, _documentId, useDefault);
                 }
                 finally
                 {
@@ -116,7 +116,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            return this.__parmDocumentId(_documentId, _parmDocumentId);
+            return this.__parmDocumentId(_documentId, useDefault);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -126,7 +126,7 @@ namespace Dynamics.AX.Application
             string _documentId, 
             [System.Runtime.InteropServices.InAttribute()]
             [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)]
-            bool _parmDocumentId)
+            bool useDefault)
         {
             #region PreHandler
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPreEventArgs = null;
@@ -181,10 +181,10 @@ namespace Dynamics.AX.Application
             [System.Runtime.InteropServices.InAttribute()]
             string _transMissionId = "", 
             [System.Runtime.InteropServices.InAttribute()]
-            bool _parmTransMissionId = true)
+            bool useDefault = true)
         {
             #region SetParameters
-            if (_parmTransMissionId)
+            if (useDefault)
             {
                 _transMissionId = this.transmissionid;
             }
@@ -197,7 +197,7 @@ namespace Dynamics.AX.Application
                 {
                     xppTraceStack = this.__CoCStackForMethod("parmTransMissionId");
                     xppTraceStack.Push(0);
-                    return TALDETORSmartlinkInboundDocumentCoCHelper.parmTransMissionId(this, _transMissionId, _parmTransMissionId);
+                    return TALDETORSmartlinkInboundDocumentCoCHelper.parmTransMissionId(this, _transMissionId, useDefault);
                 }
                 finally
                 {
@@ -209,7 +209,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            return this.__parmTransMissionId(_transMissionId, _parmTransMissionId);
+            return this.__parmTransMissionId(_transMissionId, useDefault);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -219,7 +219,7 @@ namespace Dynamics.AX.Application
             string _transMissionId, 
             [System.Runtime.InteropServices.InAttribute()]
             [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)]
-            bool _parmTransMissionId)
+            bool useDefault)
         {
             #region PreHandler
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPreEventArgs = null;
@@ -274,10 +274,10 @@ namespace Dynamics.AX.Application
             [System.Runtime.InteropServices.InAttribute()]
             Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime _createdDateTime = default(Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime), 
             [System.Runtime.InteropServices.InAttribute()]
-            bool _parmCreatedDateTime = true)
+            bool useDefault = true)
         {
             #region SetParameters
-            if (_parmCreatedDateTime)
+            if (useDefault)
             {
                 _createdDateTime = this.createdDateTime;
             }
@@ -290,7 +290,7 @@ namespace Dynamics.AX.Application
                 {
                     xppTraceStack = this.__CoCStackForMethod("parmCreatedDateTime");
                     xppTraceStack.Push(0);
-                    return TALDETORSmartlinkInboundDocumentCoCHelper.parmCreatedDateTime(this, _createdDateTime, _parmCreatedDateTime);
+                    return TALDETORSmartlinkInboundDocumentCoCHelper.parmCreatedDateTime(this, _createdDateTime, useDefault);
                 }
                 finally
                 {
@@ -302,7 +302,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            return this.__parmCreatedDateTime(_createdDateTime, _parmCreatedDateTime);
+            return this.__parmCreatedDateTime(_createdDateTime, useDefault);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -312,7 +312,7 @@ namespace Dynamics.AX.Application
             Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime _createdDateTime, 
             [System.Runtime.InteropServices.InAttribute()]
             [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)]
-            bool _parmCreatedDateTime)
+            bool useDefault)
         {
             #region PreHandler
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPreEventArgs = null;
@@ -367,10 +367,10 @@ namespace Dynamics.AX.Application
             [System.Runtime.InteropServices.InAttribute()]
             string _documentNumber = "", 
             [System.Runtime.InteropServices.InAttribute()]
-            bool _parmDocumentNumber = true)
+            bool useDefault = true)
         {
             #region SetParameters
-            if (_parmDocumentNumber)
+            if (useDefault)
             {
                 _documentNumber = this.documentNumber;
             }
@@ -383,7 +383,7 @@ namespace Dynamics.AX.Application
                 {
                     xppTraceStack = this.__CoCStackForMethod("parmDocumentNumber");
                     xppTraceStack.Push(0);
-                    return TALDETORSmartlinkInboundDocumentCoCHelper.parmDocumentNumber(this, _documentNumber, _parmDocumentNumber);
+                    return TALDETORSmartlinkInboundDocumentCoCHelper.parmDocumentNumber(this, _documentNumber, useDefault);
                 }
                 finally
                 {
@@ -395,7 +395,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            return this.__parmDocumentNumber(_documentNumber, _parmDocumentNumber);
+            return this.__parmDocumentNumber(_documentNumber, useDefault);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -405,7 +405,7 @@ namespace Dynamics.AX.Application
             string _documentNumber, 
             [System.Runtime.InteropServices.InAttribute()]
             [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)]
-            bool _parmDocumentNumber)
+            bool useDefault)
         {
             #region PreHandler
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPreEventArgs = null;
@@ -460,10 +460,10 @@ namespace Dynamics.AX.Application
             [System.Runtime.InteropServices.InAttribute()]
             string _supplierId = "", 
             [System.Runtime.InteropServices.InAttribute()]
-            bool _parmSupplierId = true)
+            bool useDefault = true)
         {
             #region SetParameters
-            if (_parmSupplierId)
+            if (useDefault)
             {
                 _supplierId = this.supplierId;
             }
@@ -476,7 +476,7 @@ namespace Dynamics.AX.Application
                 {
                     xppTraceStack = this.__CoCStackForMethod("parmSupplierId");
                     xppTraceStack.Push(0);
-                    return TALDETORSmartlinkInboundDocumentCoCHelper.parmSupplierId(this, _supplierId, _parmSupplierId);
+                    return TALDETORSmartlinkInboundDocumentCoCHelper.parmSupplierId(this, _supplierId, useDefault);
                 }
                 finally
                 {
@@ -488,7 +488,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            return this.__parmSupplierId(_supplierId, _parmSupplierId);
+            return this.__parmSupplierId(_supplierId, useDefault);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -498,7 +498,7 @@ namespace Dynamics.AX.Application
             string _supplierId, 
             [System.Runtime.InteropServices.InAttribute()]
             [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)]
-            bool _parmSupplierId)
+            bool useDefault)
         {
             #region PreHandler
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPreEventArgs = null;
@@ -553,10 +553,10 @@ namespace Dynamics.AX.Application
             [System.Runtime.InteropServices.InAttribute()]
             string _supplierName = "", 
             [System.Runtime.InteropServices.InAttribute()]
-            bool _parmSupplierName = true)
+            bool useDefault = true)
         {
             #region SetParameters
-            if (_parmSupplierName)
+            if (useDefault)
             {
                 _supplierName = this.supplierName;
             }
@@ -569,7 +569,7 @@ namespace Dynamics.AX.Application
                 {
                     xppTraceStack = this.__CoCStackForMethod("parmSupplierName");
                     xppTraceStack.Push(0);
-                    return TALDETORSmartlinkInboundDocumentCoCHelper.parmSupplierName(this, _supplierName, _parmSupplierName);
+                    return TALDETORSmartlinkInboundDocumentCoCHelper.parmSupplierName(this, _supplierName, useDefault);
                 }
                 finally
                 {
@@ -581,7 +581,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            return this.__parmSupplierName(_supplierName, _parmSupplierName);
+            return this.__parmSupplierName(_supplierName, useDefault);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -591,7 +591,7 @@ namespace Dynamics.AX.Application
             string _supplierName, 
             [System.Runtime.InteropServices.InAttribute()]
             [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)]
-            bool _parmSupplierName)
+            bool useDefault)
         {
             #region PreHandler
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPreEventArgs = null;
@@ -647,7 +647,7 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<TALDETORSmartlinkInboundDocument.parmDocumentIdDelegate> parmDocumentIdList = new List<TALDETORSmartlinkInboundDocument.parmDocumentIdDelegate>(4);
             public static System.Collections.Generic.List<System.Type> parmDocumentIdTypeList = new List<System.Type>(4);
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string parmDocumentId(TALDETORSmartlinkInboundDocument instance, string arg0, bool _parmDocumentId)
+            public static string parmDocumentId(TALDETORSmartlinkInboundDocument instance, string arg0, bool useDefault)
             {
                 System.Collections.Generic.Stack<int> xppTraceStack = instance.__CoCStackForMethod("parmDocumentId");
                 System.Collections.Generic.Stack<int> xppStack = xppTraceStack;
@@ -673,13 +673,13 @@ namespace Dynamics.AX.Application
                         xppStack.Push(i);
                     }
                 }
-                return instance.__parmDocumentId(arg0, _parmDocumentId);
+                return instance.__parmDocumentId(arg0, useDefault);
             }
 
             public static System.Collections.Generic.List<TALDETORSmartlinkInboundDocument.parmTransMissionIdDelegate> parmTransMissionIdList = new List<TALDETORSmartlinkInboundDocument.parmTransMissionIdDelegate>(4);
             public static System.Collections.Generic.List<System.Type> parmTransMissionIdTypeList = new List<System.Type>(4);
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string parmTransMissionId(TALDETORSmartlinkInboundDocument instance, string arg0, bool _parmTransMissionId)
+            public static string parmTransMissionId(TALDETORSmartlinkInboundDocument instance, string arg0, bool useDefault)
             {
                 System.Collections.Generic.Stack<int> xppTraceStack = instance.__CoCStackForMethod("parmTransMissionId");
                 System.Collections.Generic.Stack<int> xppStack = xppTraceStack;
@@ -705,13 +705,13 @@ namespace Dynamics.AX.Application
                         xppStack.Push(i);
                     }
                 }
-                return instance.__parmTransMissionId(arg0, _parmTransMissionId);
+                return instance.__parmTransMissionId(arg0, useDefault);
             }
 
             public static System.Collections.Generic.List<TALDETORSmartlinkInboundDocument.parmCreatedDateTimeDelegate> parmCreatedDateTimeList = new List<TALDETORSmartlinkInboundDocument.parmCreatedDateTimeDelegate>(4);
             public static System.Collections.Generic.List<System.Type> parmCreatedDateTimeTypeList = new List<System.Type>(4);
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime parmCreatedDateTime(TALDETORSmartlinkInboundDocument instance, Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime arg0, bool _parmCreatedDateTime)
+            public static Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime parmCreatedDateTime(TALDETORSmartlinkInboundDocument instance, Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime arg0, bool useDefault)
             {
                 System.Collections.Generic.Stack<int> xppTraceStack = instance.__CoCStackForMethod("parmCreatedDateTime");
                 System.Collections.Generic.Stack<int> xppStack = xppTraceStack;
@@ -737,13 +737,13 @@ namespace Dynamics.AX.Application
                         xppStack.Push(i);
                     }
                 }
-                return instance.__parmCreatedDateTime(arg0, _parmCreatedDateTime);
+                return instance.__parmCreatedDateTime(arg0, useDefault);
             }
 
             public static System.Collections.Generic.List<TALDETORSmartlinkInboundDocument.parmDocumentNumberDelegate> parmDocumentNumberList = new List<TALDETORSmartlinkInboundDocument.parmDocumentNumberDelegate>(4);
             public static System.Collections.Generic.List<System.Type> parmDocumentNumberTypeList = new List<System.Type>(4);
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string parmDocumentNumber(TALDETORSmartlinkInboundDocument instance, string arg0, bool _parmDocumentNumber)
+            public static string parmDocumentNumber(TALDETORSmartlinkInboundDocument instance, string arg0, bool useDefault)
             {
                 System.Collections.Generic.Stack<int> xppTraceStack = instance.__CoCStackForMethod("parmDocumentNumber");
                 System.Collections.Generic.Stack<int> xppStack = xppTraceStack;
@@ -769,13 +769,13 @@ namespace Dynamics.AX.Application
                         xppStack.Push(i);
                     }
                 }
-                return instance.__parmDocumentNumber(arg0, _parmDocumentNumber);
+                return instance.__parmDocumentNumber(arg0, useDefault);
             }
 
             public static System.Collections.Generic.List<TALDETORSmartlinkInboundDocument.parmSupplierIdDelegate> parmSupplierIdList = new List<TALDETORSmartlinkInboundDocument.parmSupplierIdDelegate>(4);
             public static System.Collections.Generic.List<System.Type> parmSupplierIdTypeList = new List<System.Type>(4);
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string parmSupplierId(TALDETORSmartlinkInboundDocument instance, string arg0, bool _parmSupplierId)
+            public static string parmSupplierId(TALDETORSmartlinkInboundDocument instance, string arg0, bool useDefault)
             {
                 System.Collections.Generic.Stack<int> xppTraceStack = instance.__CoCStackForMethod("parmSupplierId");
                 System.Collections.Generic.Stack<int> xppStack = xppTraceStack;
@@ -801,13 +801,13 @@ namespace Dynamics.AX.Application
                         xppStack.Push(i);
                     }
                 }
-                return instance.__parmSupplierId(arg0, _parmSupplierId);
+                return instance.__parmSupplierId(arg0, useDefault);
             }
 
             public static System.Collections.Generic.List<TALDETORSmartlinkInboundDocument.parmSupplierNameDelegate> parmSupplierNameList = new List<TALDETORSmartlinkInboundDocument.parmSupplierNameDelegate>(4);
             public static System.Collections.Generic.List<System.Type> parmSupplierNameTypeList = new List<System.Type>(4);
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string parmSupplierName(TALDETORSmartlinkInboundDocument instance, string arg0, bool _parmSupplierName)
+            public static string parmSupplierName(TALDETORSmartlinkInboundDocument instance, string arg0, bool useDefault)
             {
                 System.Collections.Generic.Stack<int> xppTraceStack = instance.__CoCStackForMethod("parmSupplierName");
                 System.Collections.Generic.Stack<int> xppStack = xppTraceStack;
@@ -833,7 +833,7 @@ namespace Dynamics.AX.Application
                         xppStack.Push(i);
                     }
                 }
-                return instance.__parmSupplierName(arg0, _parmSupplierName);
+                return instance.__parmSupplierName(arg0, useDefault);
             }
         }
 

@@ -161,13 +161,13 @@ namespace Dynamics.AX.Application
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        FormDataSource formDataSource([System.Runtime.InteropServices.In]FormDataSource _inboundDocument_ds, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.DefaultParameterValue(true)]bool provided_inboundDocument_ds)
+        FormDataSource formDataSource([System.Runtime.InteropServices.In]FormDataSource _inboundDocument_ds, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.DefaultParameterValue(true)]bool useDefault)
         {
             FormDataSource xwm_returnValue;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/DLWPeppolConnector\\AxClass_TALDETORVendorInvoiceSetNotProcessed.xpp", "Dynamics.AX.Application.TALDETORVendorInvoiceSetNotProcessed::formDataSource", 28u);
-                if (provided_inboundDocument_ds)
+                if (useDefault)
                 {
                     _inboundDocument_ds = inboundDocument_ds;
                 }
