@@ -352,7 +352,7 @@ namespace Dynamics.AX.Application
                 _context.FirstOnly();
                 DLWPCEInvoiceRefusalReasonCodes whereContext = _context;
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(whereContext, __k_ReasonCode_ID), new valueNode(_refusalReasonCodeId),
-                    18), _context);
+                    XppOperator.EqualOperator), _context);
                 _context.EndFind();
                 _buffer = _context;
 

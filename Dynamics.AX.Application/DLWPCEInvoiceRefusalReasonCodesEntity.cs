@@ -700,7 +700,7 @@ namespace Dynamics.AX.Application
 
                 _return.ForUpdate();
                 _return.FirstOnly();
-                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_return, DLWPCEInvoiceRefusalReasonCodes.__k_ReasonCode_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_dLWPCEInvoiceRefusalReasonCodes.ReasonCode), 18), _return);
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_return, DLWPCEInvoiceRefusalReasonCodes.__k_ReasonCode_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_dLWPCEInvoiceRefusalReasonCodes.ReasonCode), XppOperator.EqualOperator), _return);
 
                 _return.EndFind();
 

@@ -498,7 +498,7 @@ namespace Dynamics.AX.Application
                 _certificateName = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_certificateName, "Name");
                 keyVaultCertificateTable.Find(keyVaultCertificateTable.__tablehandle());
                 keyVaultCertificateTable.FirstOnly();
-                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(keyVaultCertificateTable, Dynamics.AX.Application.KeyVaultCertificateTable.__k_Name_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_certificateName), 18), keyVaultCertificateTable);
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(keyVaultCertificateTable, Dynamics.AX.Application.KeyVaultCertificateTable.__k_Name_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_certificateName), Microsoft.Dynamics.Ax.Xpp.XppOperator.EqualOperator), keyVaultCertificateTable);
                 keyVaultCertificateTable.EndFind();
                 ret = keyVaultCertificateTable;
                 return ret;

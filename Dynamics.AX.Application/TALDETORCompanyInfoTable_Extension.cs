@@ -199,7 +199,7 @@ namespace Dynamics.AX.Application
                 if ((NoYes)companyInfo.getFieldValue("TALDETORMultiplePeppolSupplierIDs") != NoYes.No)
                 {
                     _multiVATSuppliers.Search(_multiVATSuppliers.__tablehandle());
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_multiVATSuppliers, TALDETORMultiVATSuppliers.__k_DataArea_ID), new valueNode(companyInfo.DataArea), 18), PredefinedFunctions.newFieldExpr(_multiVATSuppliers, TALDETORMultiVATSuppliers.__k_SupplierId_ID), 13), _multiVATSuppliers);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_multiVATSuppliers, TALDETORMultiVATSuppliers.__k_DataArea_ID), new valueNode(companyInfo.DataArea), XppOperator.EqualOperator), PredefinedFunctions.newFieldExpr(_multiVATSuppliers, TALDETORMultiVATSuppliers.__k_SupplierId_ID), XppOperator.AndOperator), _multiVATSuppliers);
                     while (_multiVATSuppliers.NextRec())
                     {
                         List _expr0 = _ret;

@@ -605,7 +605,7 @@ namespace Dynamics.AX.Application
                 taldeTorConnection.FirstOnly();
                 TALDETORConnection taldeTorConnection1=taldeTorConnection;
             
-                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(taldeTorConnection1, TALDETORConnection.__k_ConnectionId_ID) , new Microsoft.Dynamics.Ax.Xpp.valueNode(_connectionId) , 18), taldeTorConnection);
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(taldeTorConnection1, TALDETORConnection.__k_ConnectionId_ID) , new Microsoft.Dynamics.Ax.Xpp.valueNode(_connectionId) , XppOperator.EqualOperator), taldeTorConnection);
                 taldeTorConnection.EndFind();
                 __taldetorConnection = taldeTorConnection;
             

@@ -331,7 +331,7 @@ namespace Dynamics.AX.Application
                 }
                 _lastLog.Find(_lastLog.__tablehandle());
                 _lastLog.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_lastLog, TALDETORCustomerSearchLog.__k_CustAccount_ID), new valueNode(_custAccount), 18), _lastLog);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_lastLog, TALDETORCustomerSearchLog.__k_CustAccount_ID), new valueNode(_custAccount), XppOperator.EqualOperator), _lastLog);
                 FieldList orderFields = new FieldList();
                 orderFields.Add(TALDETORCustomerSearchLog.__k_StatusDateTime_ID, 0);
                 _lastLog.Order(orderFields);

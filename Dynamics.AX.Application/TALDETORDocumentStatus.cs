@@ -301,7 +301,7 @@ namespace Dynamics.AX.Application
                     taldeTorDocumentStatus.AggregationList(fieldList);
                     taldeTorDocumentStatus.FirstOnly();
                     TALDETORDocumentStatus d = (taldeTorDocumentStatus);
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(d, TALDETORDocumentStatus.__k_StatusCode_ID), new valueNode(_statusCode), 18), d);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(d, TALDETORDocumentStatus.__k_StatusCode_ID), new valueNode(_statusCode), XppOperator.EqualOperator), d);
                     taldeTorDocumentStatus.DirFld(PredefinedFunctions.Fieldname2id(taldeTorDocumentStatus.__tablehandle(), "RecId"));
                     result = !EqualHelper.Equal(taldeTorDocumentStatus.RecId, 0);
                 }
@@ -409,7 +409,7 @@ namespace Dynamics.AX.Application
                     taldeTorDocumentStatus.Find(taldeTorDocumentStatus.__tablehandle());
                     taldeTorDocumentStatus.FirstOnly();
                     TALDETORDocumentStatus d = (taldeTorDocumentStatus);
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(d, TALDETORDocumentStatus.__k_StatusCode_ID), new valueNode(_statusCode), 18), d);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(d, TALDETORDocumentStatus.__k_StatusCode_ID), new valueNode(_statusCode), XppOperator.EqualOperator), d);
                     taldeTorDocumentStatus.EndFind();
                 }
                 result = taldeTorDocumentStatus;

@@ -827,7 +827,7 @@ namespace Dynamics.AX.Application
                       qbds, 
                       Dynamics.AX.Application.TALDETORDocumentStatus.__k_StatusCode_ID), 
                   new Microsoft.Dynamics.Ax.Xpp.valueNode(_taldeTorDocumentStatus.StatusCode), 
-                  18), 
+                  Microsoft.Dynamics.Ax.Xpp.XppOperator.EqualOperator), 
                 _ret);
           
 

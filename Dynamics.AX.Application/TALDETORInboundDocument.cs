@@ -837,7 +837,7 @@ namespace Dynamics.AX.Application
                     taldeTorInboundDocument.AggregationList(fieldList);
                     taldeTorInboundDocument.FirstOnly();
                     TALDETORInboundDocument taldeTorInboundDocument1 = taldeTorInboundDocument;
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(taldeTorInboundDocument1, TALDETORInboundDocument.__k_DocumentID_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_documentID), 18), taldeTorInboundDocument);
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(taldeTorInboundDocument1, TALDETORInboundDocument.__k_DocumentID_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_documentID), XppOperator.EqualOperator), taldeTorInboundDocument);
                     taldeTorInboundDocument.DirFld(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(taldeTorInboundDocument.__tablehandle(), "RecId"));
                     boolean = !Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(taldeTorInboundDocument.RecId, 0);
                 }
@@ -970,11 +970,11 @@ namespace Dynamics.AX.Application
                 docuRefs = new DocuRef();
                 docuRefs.Find(docuRefs.__tablehandle());
                 DocuRef docuRef = docuRefs;
-                Microsoft.Dynamics.Ax.Xpp.binNode binNode = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(docuRef, DocuRef.__k_RefTableId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(TALDETORInboundDocument.__k_TALDETORInboundDocumentId), 18);
+                Microsoft.Dynamics.Ax.Xpp.binNode binNode = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(docuRef, DocuRef.__k_RefTableId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(TALDETORInboundDocument.__k_TALDETORInboundDocumentId), XppOperator.EqualOperator);
                 DocuRef docuRef1 = docuRefs;
-                Microsoft.Dynamics.Ax.Xpp.binNode binNode1 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(binNode, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(docuRef1, DocuRef.__k_RefRecId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(base.RecId), 18), 13);
+                Microsoft.Dynamics.Ax.Xpp.binNode binNode1 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(binNode, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(docuRef1, DocuRef.__k_RefRecId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(base.RecId), XppOperator.EqualOperator), XppOperator.AndOperator);
                 DocuRef docuRef2 = docuRefs;
-                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(binNode1, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(docuRef2, DocuRef.__k_RefCompanyId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(base.dataAreaId), 18), 13), docuRefs);
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(binNode1, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(docuRef2, DocuRef.__k_RefCompanyId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(base.dataAreaId), XppOperator.EqualOperator), XppOperator.AndOperator), docuRefs);
                 docuRefs.DeleteAll();
                 base.Delete();
                 if (TALDETORInboundDocument.deletePostHandler != null)
@@ -1146,18 +1146,18 @@ namespace Dynamics.AX.Application
                 TaxRegistrationTypeApplicabilityRule taxRegistrationTypeApplicabilityRule = applicabilityRule;
                 Microsoft.Dynamics.Ax.Xpp.fieldExpr fieldExpr = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(taxRegistrationTypeApplicabilityRule, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(taxRegistrationTypeApplicabilityRule.__tablehandle(), "RecId"));
                 TaxRegistration taxRegistration1 = taxRegistration;
-                Microsoft.Dynamics.Ax.Xpp.binNode binNode = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(fieldExpr, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(taxRegistration1, TaxRegistration.__k_TaxRegistrationTypeApplicabilityRule_ID), 18);
+                Microsoft.Dynamics.Ax.Xpp.binNode binNode = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(fieldExpr, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(taxRegistration1, TaxRegistration.__k_TaxRegistrationTypeApplicabilityRule_ID), XppOperator.EqualOperator);
                 TaxRegistrationTypeApplicabilityRule taxRegistrationTypeApplicabilityRule1 = applicabilityRule;
-                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(binNode, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(taxRegistrationTypeApplicabilityRule1, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(taxRegistrationTypeApplicabilityRule1.__tablehandle(), "TALDETORElectronicAddressScheme")), 13), applicabilityRule);
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(binNode, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(taxRegistrationTypeApplicabilityRule1, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(taxRegistrationTypeApplicabilityRule1.__tablehandle(), "TALDETORElectronicAddressScheme")), XppOperator.AndOperator), applicabilityRule);
                 partyLocation.Join(2, applicabilityRule, partyLocation.__tablehandle());
                 DirPartyLocation dirPartyLocation = partyLocation;
                 Microsoft.Dynamics.Ax.Xpp.fieldExpr fieldExpr1 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(dirPartyLocation, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(dirPartyLocation.__tablehandle(), "RecId"));
                 TaxRegistration taxRegistration2 = taxRegistration;
-                Microsoft.Dynamics.Ax.Xpp.binNode binNode1 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(fieldExpr1, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(taxRegistration2, TaxRegistration.__k_DirPartyLocation_ID), 18);
+                Microsoft.Dynamics.Ax.Xpp.binNode binNode1 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(fieldExpr1, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(taxRegistration2, TaxRegistration.__k_DirPartyLocation_ID), XppOperator.EqualOperator);
                 DirPartyLocation dirPartyLocation1 = partyLocation;
-                Microsoft.Dynamics.Ax.Xpp.binNode binNode2 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(binNode1, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(dirPartyLocation1, DirPartyLocation.__k_IsPrimary_ID), 13);
+                Microsoft.Dynamics.Ax.Xpp.binNode binNode2 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(binNode1, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(dirPartyLocation1, DirPartyLocation.__k_IsPrimary_ID), XppOperator.AndOperator);
                 DirPartyLocation dirPartyLocation2 = partyLocation;
-                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(binNode2, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(dirPartyLocation2, DirPartyLocation.__k_Party_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_vendTable.Party), 18), 13), partyLocation);
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(binNode2, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(dirPartyLocation2, DirPartyLocation.__k_Party_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_vendTable.Party), XppOperator.EqualOperator), XppOperator.AndOperator), partyLocation);
                 boolean = flag;
                 while (taxRegistration.NextRec())
                 {
@@ -1296,7 +1296,7 @@ namespace Dynamics.AX.Application
                 taldeTorInboundDocument1.Find(taldeTorInboundDocument1.__tablehandle());
                 taldeTorInboundDocument1.FirstOnly();
                 TALDETORInboundDocument taldeTorInboundDocument2 = taldeTorInboundDocument1;
-                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(taldeTorInboundDocument2, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(taldeTorInboundDocument2.__tablehandle(), "RecId")), new Microsoft.Dynamics.Ax.Xpp.valueNode(recId), 18), taldeTorInboundDocument1);
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(taldeTorInboundDocument2, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(taldeTorInboundDocument2.__tablehandle(), "RecId")), new Microsoft.Dynamics.Ax.Xpp.valueNode(recId), XppOperator.EqualOperator), taldeTorInboundDocument1);
                 taldeTorInboundDocument1.EndFind();
                 taldeTorInboundDocument = taldeTorInboundDocument1;
                 if (TALDETORInboundDocument.findRecIdPostHandler != null)

@@ -905,7 +905,7 @@ namespace Dynamics.AX.Application
                     taldeTorInboundDocument.ForUpdate();
                     taldeTorInboundDocument.FirstOnly();
                     TALDETORInboundDocument __buf1 = taldeTorInboundDocument;
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(__buf1, TALDETORInboundDocument.__k_DocumentID_ID), new valueNode(_taldeTorInboundDocument.DocumentID), 18), taldeTorInboundDocument);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(__buf1, TALDETORInboundDocument.__k_DocumentID_ID), new valueNode(_taldeTorInboundDocument.DocumentID), XppOperator.EqualOperator), taldeTorInboundDocument);
                     taldeTorInboundDocument.EndFind();
                     if (TrueFalseHelper.TrueFalse(taldeTorInboundDocument))
                     {

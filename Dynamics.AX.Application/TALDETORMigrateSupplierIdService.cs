@@ -151,8 +151,8 @@ namespace Dynamics.AX.Application
                 __SetPrefixGuard.PushPrefix(LabelHelper.GetLabel("SYS", "@SYS1557"));
                 ((Microsoft.Dynamics.Ax.Xpp.Common)custInvoiceJour).Search(custInvoiceJour.__tablehandle());
                 fieldExpr @fieldExpr = PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)custInvoiceJour, CustInvoiceJour.__k_SentElectronically_ID);
-                binNode sentSinceNode = PredefinedFunctions.newBinNode((exprNode) @fieldExpr, (exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)custInvoiceJour, CustInvoiceJour.__k_InvoiceDate_ID), (exprNode) new valueNode(_fromDate), 21), 13);
-                PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode((exprNode) sentSinceNode, (exprNode) PredefinedFunctions.newNotNode((exprNode) PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)custInvoiceJour, PredefinedFunctions.Fieldname2id(custInvoiceJour.__tablehandle(), "TALDETORSupplierId"))), 13), (Microsoft.Dynamics.Ax.Xpp.Common)custInvoiceJour);
+                binNode sentSinceNode = PredefinedFunctions.newBinNode((exprNode) @fieldExpr, (exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)custInvoiceJour, CustInvoiceJour.__k_InvoiceDate_ID), (exprNode) new valueNode(_fromDate), XppOperator.GreaterOrEqualOperator), XppOperator.AndOperator);
+                PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode((exprNode) sentSinceNode, (exprNode) PredefinedFunctions.newNotNode((exprNode) PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)custInvoiceJour, PredefinedFunctions.Fieldname2id(custInvoiceJour.__tablehandle(), "TALDETORSupplierId"))), XppOperator.AndOperator), (Microsoft.Dynamics.Ax.Xpp.Common)custInvoiceJour);
                 while (((Microsoft.Dynamics.Ax.Xpp.Common)custInvoiceJour).NextRec())
                 {
                     PredefinedFunctions.ttsbegin();
@@ -189,8 +189,8 @@ namespace Dynamics.AX.Application
                 __SetPrefixGuard.PushPrefix(LabelHelper.GetLabel("SYS", "@SYS10619"));
                 ((Microsoft.Dynamics.Ax.Xpp.Common)projInvoiceJour).Search(projInvoiceJour.__tablehandle());
                 fieldExpr @fieldExpr = PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)projInvoiceJour, ProjInvoiceJour.__k_SentElectronically_ID);
-                binNode sentSinceNode = PredefinedFunctions.newBinNode((exprNode) @fieldExpr, (exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)projInvoiceJour, ProjInvoiceJour.__k_InvoiceDate_ID), (exprNode) new valueNode(_fromDate), 21), 13);
-                PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode((exprNode) sentSinceNode, (exprNode) PredefinedFunctions.newNotNode((exprNode) PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)projInvoiceJour, PredefinedFunctions.Fieldname2id(projInvoiceJour.__tablehandle(), "TALDETORSupplierId"))), 13), (Microsoft.Dynamics.Ax.Xpp.Common)projInvoiceJour);
+                binNode sentSinceNode = PredefinedFunctions.newBinNode((exprNode) @fieldExpr, (exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)projInvoiceJour, ProjInvoiceJour.__k_InvoiceDate_ID), (exprNode) new valueNode(_fromDate), XppOperator.GreaterOrEqualOperator), XppOperator.AndOperator);
+                PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode((exprNode) sentSinceNode, (exprNode) PredefinedFunctions.newNotNode((exprNode) PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)projInvoiceJour, PredefinedFunctions.Fieldname2id(projInvoiceJour.__tablehandle(), "TALDETORSupplierId"))), XppOperator.AndOperator), (Microsoft.Dynamics.Ax.Xpp.Common)projInvoiceJour);
                 while (((Microsoft.Dynamics.Ax.Xpp.Common)projInvoiceJour).NextRec())
                 {
                     PredefinedFunctions.ttsbegin();
@@ -227,8 +227,8 @@ namespace Dynamics.AX.Application
                 __SetPrefixGuard.PushPrefix(LabelHelper.GetLabel("SYS", "@SYS10619"));
                 utcdatetime fromDateTime = DateTimeUtil.newDateTime(_fromDate, 0);
                 taldeTorInboundDocument.Search(taldeTorInboundDocument.__tablehandle());
-                binNode createdSinceNode = PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)taldeTorInboundDocument, PredefinedFunctions.Fieldname2id(taldeTorInboundDocument.__tablehandle(), "CreatedDateTime")), (exprNode) new valueNode(fromDateTime), 21);
-                PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode((exprNode) createdSinceNode, (exprNode) PredefinedFunctions.newNotNode((exprNode) PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)taldeTorInboundDocument, TALDETORInboundDocument.__k_SupplierId_ID)), 13), (Microsoft.Dynamics.Ax.Xpp.Common)taldeTorInboundDocument);
+                binNode createdSinceNode = PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)taldeTorInboundDocument, PredefinedFunctions.Fieldname2id(taldeTorInboundDocument.__tablehandle(), "CreatedDateTime")), (exprNode) new valueNode(fromDateTime), XppOperator.GreaterOrEqualOperator);
+                PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode((exprNode) createdSinceNode, (exprNode) PredefinedFunctions.newNotNode((exprNode) PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)taldeTorInboundDocument, TALDETORInboundDocument.__k_SupplierId_ID)), XppOperator.AndOperator), (Microsoft.Dynamics.Ax.Xpp.Common)taldeTorInboundDocument);
                 while (taldeTorInboundDocument.NextRec())
                 {
                     PredefinedFunctions.ttsbegin();

@@ -291,7 +291,7 @@ System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.N
 				registrations.Find(registrations.__tablehandle());
 				registrations.FirstOnly();
 				TALDETORMultiVATSuppliers whereBuffer=registrations;
-				Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(whereBuffer, __k_RegistrationNumber_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_taxRegistrationNumber), 18),registrations);
+				Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(whereBuffer, __k_RegistrationNumber_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_taxRegistrationNumber), Microsoft.Dynamics.Ax.Xpp.XppOperator.EqualOperator),registrations);
 				registrations.EndFind();
 				ret=registrations;
 
@@ -397,8 +397,8 @@ System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.N
 				multiVATSuppliers.Find(multiVATSuppliers.__tablehandle());
 				multiVATSuppliers.FirstOnly();
 				TALDETORMultiVATSuppliers whereBuffer=multiVATSuppliers;
-				Microsoft.Dynamics.Ax.Xpp.binNode dataAreaCondition=Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(whereBuffer, __k_DataArea_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_dataAreaId), 18);
-				Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(dataAreaCondition, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(multiVATSuppliers, __k_SupplierId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_supplierId), 18), 13),multiVATSuppliers);
+				Microsoft.Dynamics.Ax.Xpp.binNode dataAreaCondition=Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(whereBuffer, __k_DataArea_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_dataAreaId), Microsoft.Dynamics.Ax.Xpp.XppOperator.EqualOperator);
+				Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(dataAreaCondition, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(multiVATSuppliers, __k_SupplierId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_supplierId), Microsoft.Dynamics.Ax.Xpp.XppOperator.EqualOperator), Microsoft.Dynamics.Ax.Xpp.XppOperator.AndOperator),multiVATSuppliers);
 				multiVATSuppliers.EndFind();
 				ret=multiVATSuppliers;
 

@@ -905,7 +905,7 @@ Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTrace
                     foundRecord.Find(foundRecord.__tablehandle());
                     foundRecord.ForUpdate();
                     foundRecord.FirstOnly();
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(foundRecord, TALDETORMultiVATSuppliers.__k_SupplierId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_TALDETORMultiVATSuppliers.SupplierId), 18), foundRecord);
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(foundRecord, TALDETORMultiVATSuppliers.__k_SupplierId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_TALDETORMultiVATSuppliers.SupplierId), XppOperator.EqualOperator), foundRecord);
                     foundRecord.EndFind();
 
                     // A buffer reads as true only when the select returned a row, so an empty
@@ -921,8 +921,8 @@ Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTrace
                     foundRecord.FirstOnly();
                     // This condition joins the company and the registration number, so both must
                     // match the incoming values.
-                    Microsoft.Dynamics.Ax.Xpp.binNode _expression_1 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(foundRecord, TALDETORMultiVATSuppliers.__k_DataArea_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_TALDETORMultiVATSuppliers.DataArea), 18);
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(_expression_1, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(foundRecord, TALDETORMultiVATSuppliers.__k_RegistrationNumber_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_TALDETORMultiVATSuppliers.RegistrationNumber), 18), 13), foundRecord);
+                    Microsoft.Dynamics.Ax.Xpp.binNode _expression_1 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(foundRecord, TALDETORMultiVATSuppliers.__k_DataArea_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_TALDETORMultiVATSuppliers.DataArea), XppOperator.EqualOperator);
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(_expression_1, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(foundRecord, TALDETORMultiVATSuppliers.__k_RegistrationNumber_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_TALDETORMultiVATSuppliers.RegistrationNumber), XppOperator.EqualOperator), XppOperator.AndOperator), foundRecord);
                     foundRecord.EndFind();
 
                     if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(foundRecord))

@@ -938,7 +938,7 @@ namespace Dynamics.AX.Application
                 // job is returned when several match.
                 eRFormatMappingRunJobTable.FirstOnly();
                 ERFormatMappingRunJobTable eRFormatMappingRunJobTable1 = eRFormatMappingRunJobTable;
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(eRFormatMappingRunJobTable1, ERFormatMappingRunJobTable.__k_Status_ID), new valueNode(3), 18), eRFormatMappingRunJobTable);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(eRFormatMappingRunJobTable1, ERFormatMappingRunJobTable.__k_Status_ID), new valueNode(3), XppOperator.EqualOperator), eRFormatMappingRunJobTable);
 
                 // Joins the link table, whose RunJobId must equal the job's RecId. All three
                 // reference fields must match the arguments. If a job has no link row for this
@@ -948,22 +948,22 @@ namespace Dynamics.AX.Application
                 fieldExpr ex = PredefinedFunctions.newFieldExpr(_eInvoiceGenerationBatchLink,
                     EInvoiceGenerationBatchLink_W.__k_RunJobId_ID);
                 ERFormatMappingRunJobTable eRFormatMappingRunJobTable2 = eRFormatMappingRunJobTable;
-                binNode bn = PredefinedFunctions.newBinNode(ex, PredefinedFunctions.newFieldExpr(eRFormatMappingRunJobTable2, PredefinedFunctions.Fieldname2id(eRFormatMappingRunJobTable2.__tablehandle(), "RecId")), 18);
+                binNode bn = PredefinedFunctions.newBinNode(ex, PredefinedFunctions.newFieldExpr(eRFormatMappingRunJobTable2, PredefinedFunctions.Fieldname2id(eRFormatMappingRunJobTable2.__tablehandle(), "RecId")), XppOperator.EqualOperator);
                 EInvoiceGenerationBatchLink_W _eInvoiceGenerationBatchLink1 = eInvoiceGenerationBatchLink;
                 binNode bn1 = PredefinedFunctions.newBinNode(bn,
                     PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_eInvoiceGenerationBatchLink1,
-                    EInvoiceGenerationBatchLink_W.__k_RefRecId_ID), new valueNode(_refRecId), 18),
-                    13);
+                    EInvoiceGenerationBatchLink_W.__k_RefRecId_ID), new valueNode(_refRecId), XppOperator.EqualOperator),
+                    XppOperator.AndOperator);
                 EInvoiceGenerationBatchLink_W _eInvoiceGenerationBatchLink2 = eInvoiceGenerationBatchLink;
                 binNode bn2 = PredefinedFunctions.newBinNode(bn1,
                     PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_eInvoiceGenerationBatchLink2,
-                    EInvoiceGenerationBatchLink_W.__k_RefTableId_ID), new valueNode(_refTableId), 18),
-                    13);
+                    EInvoiceGenerationBatchLink_W.__k_RefTableId_ID), new valueNode(_refTableId), XppOperator.EqualOperator),
+                    XppOperator.AndOperator);
                 EInvoiceGenerationBatchLink_W _eInvoiceGenerationBatchLink3 = eInvoiceGenerationBatchLink;
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(bn2,
                     PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_eInvoiceGenerationBatchLink3,
-                    EInvoiceGenerationBatchLink_W.__k_RefDataAreaId_ID), new valueNode(_dataAreaId), 18),
-                    13), eInvoiceGenerationBatchLink);
+                    EInvoiceGenerationBatchLink_W.__k_RefDataAreaId_ID), new valueNode(_dataAreaId), XppOperator.EqualOperator),
+                    XppOperator.AndOperator), eInvoiceGenerationBatchLink);
 
                 System.Collections.Generic.Dictionary<Common, FieldList> orderByFields =
                     PredefinedFunctions.GetFieldQCollection();

@@ -184,7 +184,7 @@ namespace Dynamics.AX.Application
 									vendInvoiceInfoTable.Find(vendInvoiceInfoTable.__tablehandle());
 									vendInvoiceInfoTable.FirstOnly();
 									vendInvoiceInfoTable.ForUpdate();
-									PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(vendInvoiceInfoTable, PredefinedFunctions.Fieldname2id(vendInvoiceInfoTable.__tablehandle(), "TALDETORDocumentID")), new valueNode(text2), 18), vendInvoiceInfoTable);
+									PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(vendInvoiceInfoTable, PredefinedFunctions.Fieldname2id(vendInvoiceInfoTable.__tablehandle(), "TALDETORDocumentID")), new valueNode(text2), XppOperator.EqualOperator), vendInvoiceInfoTable);
 									vendInvoiceInfoTable.EndFind();
 									if (TrueFalseHelper.TrueFalse(vendInvoiceInfoTable))
 									{
