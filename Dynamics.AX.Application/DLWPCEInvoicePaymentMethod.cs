@@ -306,8 +306,7 @@ namespace Dynamics.AX.Application
 
                 paymentMethod.Find(paymentMethod.__tablehandle());
                 paymentMethod.FirstOnly();
-                DLWPCEInvoicePaymentMethod _en_a22 = paymentMethod;
-                PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)_en_a22, DLWPCEInvoicePaymentMethod.__k_PaymentMethod_ID), (exprNode)new valueNode(_paymentMethod), Operator.Equal), paymentMethod);
+                PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)paymentMethod, DLWPCEInvoicePaymentMethod.__k_PaymentMethod_ID), (exprNode)new valueNode(_paymentMethod), Operator.Equal), paymentMethod);
                 paymentMethod.EndFind();
                 DLWPCEInvoicePaymentMethod ret = paymentMethod;
 
@@ -398,7 +397,6 @@ namespace Dynamics.AX.Application
             public static bool callShouldThrowExceptionOnZeroDelete(DLWPCEInvoicePaymentMethod instance)
             {
                 Stack<int> errorStackCount = instance.getCocErrorStackCount("shouldThrowExceptionOnZeroDelete");
-                Stack<int> localErrorStackCount13 = errorStackCount;
                 if (((errorStackCount is not null) && (DLWPCEInvoicePaymentMethod.DLWPCEInvoicePaymentMethodCoCHelper.shouldThrowExceptionOnZeroDeleteList is not null) && errorStackCount.Count != 0))
                 {
                     int index;
@@ -418,14 +416,13 @@ namespace Dynamics.AX.Application
                         {
                             ShouldThrowExceptionOnZeroDeleteDelegate handler = DLWPCEInvoicePaymentMethod.DLWPCEInvoicePaymentMethodCoCHelper.shouldThrowExceptionOnZeroDeleteList[index];
                             DLWPCEInvoicePaymentMethod thisArg = instance;
-                            Stack<int> _en_a30 = localErrorStackCount13;
-                            _en_a30.Pop();
-                            _en_a30.Push(index + 1);
+                            errorStackCount.Pop();
+                            errorStackCount.Push(index + 1);
                             return handler.Invoke(thisArg);
                         }
 
-                        localErrorStackCount13.Pop();
-                        localErrorStackCount13.Push(index);
+                        errorStackCount.Pop();
+                        errorStackCount.Push(index);
                     }
                 }
 
@@ -436,7 +433,6 @@ namespace Dynamics.AX.Application
             public static DLWPCEInvoicePaymentMethod callFind(DLWPCEInvoicePaymentMethod instance, string arg0, bool arg1, bool _useLegacyVersion)
             {
                 Stack<int> errorStackCount = DLWPCEInvoicePaymentMethod.getFindCocErrorStackCount();
-                Stack<int> localErrorStackCount14 = errorStackCount;
                 if (((errorStackCount is not null) && (DLWPCEInvoicePaymentMethod.DLWPCEInvoicePaymentMethodCoCHelper.findList is not null) && errorStackCount.Count != 0))
                 {
                     int index;
@@ -445,9 +441,8 @@ namespace Dynamics.AX.Application
                         FindDelegate handler = DLWPCEInvoicePaymentMethod.DLWPCEInvoicePaymentMethodCoCHelper.findList[index];
                         string paramArg0 = arg0;
                         bool paramArg1 = arg1;
-                        Stack<int> _en_a31 = localErrorStackCount14;
-                        _en_a31.Pop();
-                        _en_a31.Push(index + 1);
+                        errorStackCount.Pop();
+                        errorStackCount.Push(index + 1);
                         return handler.Invoke(paramArg0, paramArg1);
                     }
                 }

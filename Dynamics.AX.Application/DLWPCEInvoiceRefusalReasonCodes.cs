@@ -350,8 +350,7 @@ namespace Dynamics.AX.Application
 
                 _context.Find(_context.__tablehandle());
                 _context.FirstOnly();
-                DLWPCEInvoiceRefusalReasonCodes whereContext = _context;
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(whereContext, __k_ReasonCode_ID), new valueNode(_refusalReasonCodeId),
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_context, __k_ReasonCode_ID), new valueNode(_refusalReasonCodeId),
                     XppOperator.EqualOperator), _context);
                 _context.EndFind();
                 _buffer = _context;

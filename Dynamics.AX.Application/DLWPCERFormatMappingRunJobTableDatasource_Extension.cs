@@ -88,9 +88,8 @@ namespace Dynamics.AX.Application
                 }
                 else
                 {
-                    Set callerNames = set;
                     XppObjectBase caller = _Args.caller();
-                    _boolean = callerNames.In(XppObjectBase.MakeReflectionCallOnObjectType(
+                    _boolean = set.In(XppObjectBase.MakeReflectionCallOnObjectType(
                                                 caller, "name", 
                                                 new object[0]));
                 }

@@ -621,16 +621,15 @@ namespace Dynamics.AX.Application
 
                 if ((cocStack != null) && (Dynamics.AX.Application.TALDETORAbstractConnector.TALDETORAbstractConnectorCoCHelper.constructList != null))
                 {
-                    System.Collections.Generic.Stack<int> cocExecutionStack = cocStack;
 
-                    if (cocExecutionStack.Count != 0)
+                    if (cocStack.Count != 0)
                     {
                         int implCount;
-                        if ((implCount = cocExecutionStack.Peek()) < Dynamics.AX.Application.TALDETORAbstractConnector.TALDETORAbstractConnectorCoCHelper.constructList.Count)
+                        if ((implCount = cocStack.Peek()) < Dynamics.AX.Application.TALDETORAbstractConnector.TALDETORAbstractConnectorCoCHelper.constructList.Count)
                         {
                             Dynamics.AX.Application.TALDETORAbstractConnector.ConstructDelegate nextImpl = Dynamics.AX.Application.TALDETORAbstractConnector.TALDETORAbstractConnectorCoCHelper.constructList[implCount];
-                            cocExecutionStack.Pop();
-                            cocExecutionStack.Push(implCount + 1);
+                            cocStack.Pop();
+                            cocStack.Push(implCount + 1);
                             return nextImpl(arg0);
                         }
                     }
@@ -646,11 +645,10 @@ namespace Dynamics.AX.Application
 
                 if ((cocStack != null) && (Dynamics.AX.Application.TALDETORAbstractConnector.TALDETORAbstractConnectorCoCHelper.initServiceList != null))
                 {
-                    System.Collections.Generic.Stack<int> cocExecutionStack = cocStack;
 
-                    if (cocExecutionStack.Count != 0)
+                    if (cocStack.Count != 0)
                     {
-                        int implCount = cocExecutionStack.Peek();
+                        int implCount = cocStack.Peek();
                         if (implCount < Dynamics.AX.Application.TALDETORAbstractConnector.TALDETORAbstractConnectorCoCHelper.initServiceList.Count)
                         {
                             while (implCount < Dynamics.AX.Application.TALDETORAbstractConnector.TALDETORAbstractConnectorCoCHelper.initServiceTypeList.Count)
@@ -665,13 +663,13 @@ namespace Dynamics.AX.Application
                             if (implCount < Dynamics.AX.Application.TALDETORAbstractConnector.TALDETORAbstractConnectorCoCHelper.initServiceList.Count)
                             {
                                 Dynamics.AX.Application.TALDETORAbstractConnector.InitServiceDelegate nextImpl = Dynamics.AX.Application.TALDETORAbstractConnector.TALDETORAbstractConnectorCoCHelper.initServiceList[implCount];
-                                cocExecutionStack.Pop();
-                                cocExecutionStack.Push(implCount + 1);
+                                cocStack.Pop();
+                                cocStack.Push(implCount + 1);
                                 nextImpl(instance, arg0);
                                 return;
                             }
-                            cocExecutionStack.Pop();
-                            cocExecutionStack.Push(implCount);
+                            cocStack.Pop();
+                            cocStack.Push(implCount);
                         }
                     }
                 }
@@ -687,11 +685,10 @@ namespace Dynamics.AX.Application
 
                 if ((cocStack != null) && (Dynamics.AX.Application.TALDETORAbstractConnector.TALDETORAbstractConnectorCoCHelper.getConnectorTypeList != null))
                 {
-                    System.Collections.Generic.Stack<int> cocExecutionStack = cocStack;
 
-                    if (cocExecutionStack.Count != 0)
+                    if (cocStack.Count != 0)
                     {
-                        int implCount = cocExecutionStack.Peek();
+                        int implCount = cocStack.Peek();
                         if (implCount < Dynamics.AX.Application.TALDETORAbstractConnector.TALDETORAbstractConnectorCoCHelper.getConnectorTypeList.Count)
                         {
                             while (implCount < Dynamics.AX.Application.TALDETORAbstractConnector.TALDETORAbstractConnectorCoCHelper.getConnectorTypeTypeList.Count)
@@ -706,12 +703,12 @@ namespace Dynamics.AX.Application
                             if (implCount < Dynamics.AX.Application.TALDETORAbstractConnector.TALDETORAbstractConnectorCoCHelper.getConnectorTypeList.Count)
                             {
                                 Dynamics.AX.Application.TALDETORAbstractConnector.GetConnectorTypeDelegate nextImpl = Dynamics.AX.Application.TALDETORAbstractConnector.TALDETORAbstractConnectorCoCHelper.getConnectorTypeList[implCount];
-                                cocExecutionStack.Pop();
-                                cocExecutionStack.Push(implCount + 1);
+                                cocStack.Pop();
+                                cocStack.Push(implCount + 1);
                                 return nextImpl(instance);
                             }
-                            cocExecutionStack.Pop();
-                            cocExecutionStack.Push(implCount);
+                            cocStack.Pop();
+                            cocStack.Push(implCount);
                         }
                     }
                 }
@@ -726,11 +723,10 @@ namespace Dynamics.AX.Application
 
                 if ((cocStack != null) && (Dynamics.AX.Application.TALDETORAbstractConnector.TALDETORAbstractConnectorCoCHelper.getConnectionIdList != null))
                 {
-                    System.Collections.Generic.Stack<int> cocExecutionStack = cocStack;
 
-                    if (cocExecutionStack.Count != 0)
+                    if (cocStack.Count != 0)
                     {
-                        int implCount = cocExecutionStack.Peek();
+                        int implCount = cocStack.Peek();
                         if (implCount < Dynamics.AX.Application.TALDETORAbstractConnector.TALDETORAbstractConnectorCoCHelper.getConnectionIdList.Count)
                         {
                             while (implCount < Dynamics.AX.Application.TALDETORAbstractConnector.TALDETORAbstractConnectorCoCHelper.getConnectionIdTypeList.Count)
@@ -745,12 +741,12 @@ namespace Dynamics.AX.Application
                             if (implCount < Dynamics.AX.Application.TALDETORAbstractConnector.TALDETORAbstractConnectorCoCHelper.getConnectionIdList.Count)
                             {
                                 Dynamics.AX.Application.TALDETORAbstractConnector.GetConnectionIdDelegate nextImpl = Dynamics.AX.Application.TALDETORAbstractConnector.TALDETORAbstractConnectorCoCHelper.getConnectionIdList[implCount];
-                                cocExecutionStack.Pop();
-                                cocExecutionStack.Push(implCount + 1);
+                                cocStack.Pop();
+                                cocStack.Push(implCount + 1);
                                 return nextImpl(instance);
                             }
-                            cocExecutionStack.Pop();
-                            cocExecutionStack.Push(implCount);
+                            cocStack.Pop();
+                            cocStack.Push(implCount);
                         }
                     }
                 }
@@ -765,11 +761,10 @@ namespace Dynamics.AX.Application
 
                 if ((cocStack != null) && (Dynamics.AX.Application.TALDETORAbstractConnector.TALDETORAbstractConnectorCoCHelper.getKeyVaultSecretValueList != null))
                 {
-                    System.Collections.Generic.Stack<int> cocExecutionStack = cocStack;
 
-                    if (cocExecutionStack.Count != 0)
+                    if (cocStack.Count != 0)
                     {
-                        int implCount = cocExecutionStack.Peek();
+                        int implCount = cocStack.Peek();
                         if (implCount < Dynamics.AX.Application.TALDETORAbstractConnector.TALDETORAbstractConnectorCoCHelper.getKeyVaultSecretValueList.Count)
                         {
                             while (implCount < Dynamics.AX.Application.TALDETORAbstractConnector.TALDETORAbstractConnectorCoCHelper.getKeyVaultSecretValueTypeList.Count)
@@ -784,12 +779,12 @@ namespace Dynamics.AX.Application
                             if (implCount < Dynamics.AX.Application.TALDETORAbstractConnector.TALDETORAbstractConnectorCoCHelper.getKeyVaultSecretValueList.Count)
                             {
                                 Dynamics.AX.Application.TALDETORAbstractConnector.GetKeyVaultSecretValueDelegate nextImpl = Dynamics.AX.Application.TALDETORAbstractConnector.TALDETORAbstractConnectorCoCHelper.getKeyVaultSecretValueList[implCount];
-                                cocExecutionStack.Pop();
-                                cocExecutionStack.Push(implCount + 1);
+                                cocStack.Pop();
+                                cocStack.Push(implCount + 1);
                                 return nextImpl(instance, arg0, arg1);
                             }
-                            cocExecutionStack.Pop();
-                            cocExecutionStack.Push(implCount);
+                            cocStack.Pop();
+                            cocStack.Push(implCount);
                         }
                     }
                 }
@@ -804,11 +799,10 @@ namespace Dynamics.AX.Application
 
                 if ((cocStack != null) && (Dynamics.AX.Application.TALDETORAbstractConnector.TALDETORAbstractConnectorCoCHelper.getKeyVaultCertificateTableList != null))
                 {
-                    System.Collections.Generic.Stack<int> cocExecutionStack = cocStack;
 
-                    if (cocExecutionStack.Count != 0)
+                    if (cocStack.Count != 0)
                     {
-                        int implCount = cocExecutionStack.Peek();
+                        int implCount = cocStack.Peek();
                         if (implCount < Dynamics.AX.Application.TALDETORAbstractConnector.TALDETORAbstractConnectorCoCHelper.getKeyVaultCertificateTableList.Count)
                         {
                             while (implCount < Dynamics.AX.Application.TALDETORAbstractConnector.TALDETORAbstractConnectorCoCHelper.getKeyVaultCertificateTableTypeList.Count)
@@ -823,12 +817,12 @@ namespace Dynamics.AX.Application
                             if (implCount < Dynamics.AX.Application.TALDETORAbstractConnector.TALDETORAbstractConnectorCoCHelper.getKeyVaultCertificateTableList.Count)
                             {
                                 Dynamics.AX.Application.TALDETORAbstractConnector.GetKeyVaultCertificateTableDelegate nextImpl = Dynamics.AX.Application.TALDETORAbstractConnector.TALDETORAbstractConnectorCoCHelper.getKeyVaultCertificateTableList[implCount];
-                                cocExecutionStack.Pop();
-                                cocExecutionStack.Push(implCount + 1);
+                                cocStack.Pop();
+                                cocStack.Push(implCount + 1);
                                 return nextImpl(instance, arg0);
                             }
-                            cocExecutionStack.Pop();
-                            cocExecutionStack.Push(implCount);
+                            cocStack.Pop();
+                            cocStack.Push(implCount);
                         }
                     }
                 }
@@ -843,11 +837,10 @@ namespace Dynamics.AX.Application
 
                 if ((cocStack != null) && (Dynamics.AX.Application.TALDETORAbstractConnector.TALDETORAbstractConnectorCoCHelper.id2strList != null))
                 {
-                    System.Collections.Generic.Stack<int> cocExecutionStack = cocStack;
 
-                    if (cocExecutionStack.Count != 0)
+                    if (cocStack.Count != 0)
                     {
-                        int implCount = cocExecutionStack.Peek();
+                        int implCount = cocStack.Peek();
                         if (implCount < Dynamics.AX.Application.TALDETORAbstractConnector.TALDETORAbstractConnectorCoCHelper.id2strList.Count)
                         {
                             while (implCount < Dynamics.AX.Application.TALDETORAbstractConnector.TALDETORAbstractConnectorCoCHelper.id2strTypeList.Count)
@@ -862,12 +855,12 @@ namespace Dynamics.AX.Application
                             if (implCount < Dynamics.AX.Application.TALDETORAbstractConnector.TALDETORAbstractConnectorCoCHelper.id2strList.Count)
                             {
                                 Dynamics.AX.Application.TALDETORAbstractConnector.Id2strDelegate nextImpl = Dynamics.AX.Application.TALDETORAbstractConnector.TALDETORAbstractConnectorCoCHelper.id2strList[implCount];
-                                cocExecutionStack.Pop();
-                                cocExecutionStack.Push(implCount + 1);
+                                cocStack.Pop();
+                                cocStack.Push(implCount + 1);
                                 return nextImpl(instance, arg0);
                             }
-                            cocExecutionStack.Pop();
-                            cocExecutionStack.Push(implCount);
+                            cocStack.Pop();
+                            cocStack.Push(implCount);
                         }
                     }
                 }

@@ -159,10 +159,9 @@ namespace Dynamics.AX.Application
                 {
                     fileId = EdtHelper.GetEdtStringTruncated(uploadResponse.parmFileId(), "TALDETORDocumentID");
                 }
-                var id = fileId;
                 var status = statusSent;
 
-                con = new object[] { PredefinedFunctions.ContainerPack(id), PredefinedFunctions.ContainerPack(status) };
+                con = new object[] { PredefinedFunctions.ContainerPack(fileId), PredefinedFunctions.ContainerPack(status) };
             }
 
             return con;
@@ -261,7 +260,7 @@ namespace Dynamics.AX.Application
             TALDETORBanqupInboundDocumentMetaData meta;
             var invoiceId = "";
             var senderId = "";
-            var agetName = "";
+            var senderName = "";
             //get bearer token
             this.getBearToken();
             this.addBearer = true;
@@ -285,7 +284,7 @@ namespace Dynamics.AX.Application
                     {
                         document = (TALDETORBanqupInboundDocument)enumerator.Current();
                         senderId = "";
-                        agetName = "";
+                        senderName = "";
                         invoiceId = EdtHelper.GetEdtStringTruncated("", "TALDETORDocumentReference");
 
                         //check and compare timestamp
@@ -301,7 +300,7 @@ namespace Dynamics.AX.Application
 
                                 if (meta.parmSupplier() != null)
                                 {
-                                    agetName = meta.parmSupplier().parmLegalName();
+                                    senderName = meta.parmSupplier().parmLegalName();
 
                                     if (meta.parmSupplier().parmGlobalIdentifiers() != null)
                                     {
@@ -312,16 +311,13 @@ namespace Dynamics.AX.Application
                             var outboundDocumentId = document.parmDocumentId();
                             var invoiceOutboundId = "";
                             var invoiceCreatedDateTime = createdAt;
-                            var invoiceInvoiceId = invoiceId;
-                            var senderPeppolSenderId = senderId;
-                            var senderName = agetName;
                             newRecord = new object[]
                             {
                                 PredefinedFunctions.ContainerPack(outboundDocumentId),
                                 PredefinedFunctions.ContainerPack(invoiceOutboundId),
                                 invoiceCreatedDateTime,
-                                PredefinedFunctions.ContainerPack(invoiceInvoiceId),
-                                PredefinedFunctions.ContainerPack(senderPeppolSenderId),
+                                PredefinedFunctions.ContainerPack(invoiceId),
+                                PredefinedFunctions.ContainerPack(senderId),
                                 PredefinedFunctions.ContainerPack(senderName)
                             };
                             records.addStart(newRecord);

@@ -665,13 +665,12 @@ namespace Dynamics.AX.Application
             public static string nextParmFileId(Dynamics.AX.Application.TALDETORBanqupCreateFileResponse instance,string arg0,bool _useCurrentValue)
             {
                 System.Collections.Generic.Stack<int> ctx_ = instance.getChainStack("parmFileId");
-                System.Collections.Generic.Stack<int> count_ = ctx_;
                 // No frame means this was not called from within parmFileId's chain, so it goes
                 // straight to the base implementation.
-                if (ctx_ != null && parmFileIdList != null && count_.Count != 0)
+                if (ctx_ != null && parmFileIdList != null && ctx_.Count != 0)
                 {
                     int index_;
-                    if ((index_ = count_.Peek()) < parmFileIdList.Count)
+                    if ((index_ = ctx_.Peek()) < parmFileIdList.Count)
                     {
                         while (index_ < parmFileIdTypeList.Count)
                         {
@@ -688,16 +687,16 @@ namespace Dynamics.AX.Application
                         if (index_ < parmFileIdList.Count)
                         {
                             TALDETORBanqupCreateFileResponse.ParmFileIdDelegate next_ = parmFileIdList[index_];
-                            count_.Pop();
-                            count_.Push(index_ + 1);
+                            ctx_.Pop();
+                            ctx_.Push(index_ + 1);
                             // Wrapper delegates receive only the instance and the value.
                             // _useCurrentValue is not passed to them.
                             return next_.Invoke(instance, arg0);
                         }
                         // No matching wrapper remains. The advanced position is kept so that later
                         // calls in this frame do not rescan.
-                        count_.Pop();
-                        count_.Push(index_);
+                        ctx_.Pop();
+                        ctx_.Push(index_);
                     }
                 }
                 
@@ -712,11 +711,10 @@ namespace Dynamics.AX.Application
             public static string nextParmFileName(Dynamics.AX.Application.TALDETORBanqupCreateFileResponse instance,string arg0,bool _useCurrentValue)
             {
                 System.Collections.Generic.Stack<int> ctx_ = instance.getChainStack("parmFileName");
-                System.Collections.Generic.Stack<int> count_ = ctx_;
-                if (ctx_ != null && parmFileNameList != null && count_.Count != 0)
+                if (ctx_ != null && parmFileNameList != null && ctx_.Count != 0)
                 {
                     int index_;
-                    if ((index_ = count_.Peek()) < parmFileNameList.Count)
+                    if ((index_ = ctx_.Peek()) < parmFileNameList.Count)
                     {
                         while (index_ < parmFileNameTypeList.Count)
                         {
@@ -731,12 +729,12 @@ namespace Dynamics.AX.Application
                         if (index_ < parmFileNameList.Count)
                         {
                             TALDETORBanqupCreateFileResponse.ParmFileNameDelegate next_ = parmFileNameList[index_];
-                            count_.Pop();
-                            count_.Push(index_ + 1);
+                            ctx_.Pop();
+                            ctx_.Push(index_ + 1);
                             return next_.Invoke(instance, arg0);
                         }
-                        count_.Pop();
-                        count_.Push(index_);
+                        ctx_.Pop();
+                        ctx_.Push(index_);
                     }
                 }
                 
@@ -749,11 +747,10 @@ namespace Dynamics.AX.Application
             public static string nextParmUploadURL(Dynamics.AX.Application.TALDETORBanqupCreateFileResponse instance,string arg0,bool _useCurrentValue)
             {
                 System.Collections.Generic.Stack<int> ctx_ = instance.getChainStack("parmUploadURL");
-                System.Collections.Generic.Stack<int> count_ = ctx_;
-                if (ctx_ != null && parmUploadURLList != null && count_.Count != 0)
+                if (ctx_ != null && parmUploadURLList != null && ctx_.Count != 0)
                 {
                     int index_;
-                    if ((index_ = count_.Peek()) < parmUploadURLList.Count)
+                    if ((index_ = ctx_.Peek()) < parmUploadURLList.Count)
                     {
                         while (index_ < parmUploadURLTypeList.Count)
                         {
@@ -768,12 +765,12 @@ namespace Dynamics.AX.Application
                         if (index_ < parmUploadURLList.Count)
                         {
                             TALDETORBanqupCreateFileResponse.ParmUploadURLDelegate next_ = parmUploadURLList[index_];
-                            count_.Pop();
-                            count_.Push(index_ + 1);
+                            ctx_.Pop();
+                            ctx_.Push(index_ + 1);
                             return next_.Invoke(instance, arg0);
                         }
-                        count_.Pop();
-                        count_.Push(index_);
+                        ctx_.Pop();
+                        ctx_.Push(index_);
                     }
                 }
                 
@@ -786,11 +783,10 @@ namespace Dynamics.AX.Application
             public static utcdatetime nextParmCreatedDateTime(Dynamics.AX.Application.TALDETORBanqupCreateFileResponse instance,utcdatetime arg0,bool _useCurrentValue)
             {
                 System.Collections.Generic.Stack<int> ctx_ = instance.getChainStack("parmCreatedDateTime");
-                System.Collections.Generic.Stack<int> count_ = ctx_;
-                if (ctx_ != null && parmCreatedDateTimeList != null && count_.Count != 0)
+                if (ctx_ != null && parmCreatedDateTimeList != null && ctx_.Count != 0)
                 {
                     int index_;
-                    if ((index_ = count_.Peek()) < parmCreatedDateTimeList.Count)
+                    if ((index_ = ctx_.Peek()) < parmCreatedDateTimeList.Count)
                     {
                         while (index_ < parmCreatedDateTimeTypeList.Count)
                         {
@@ -805,12 +801,12 @@ namespace Dynamics.AX.Application
                         if (index_ < parmCreatedDateTimeList.Count)
                         {
                             TALDETORBanqupCreateFileResponse.ParmCreatedDateTimeDelegate next_ = parmCreatedDateTimeList[index_];
-                            count_.Pop();
-                            count_.Push(index_ + 1);
+                            ctx_.Pop();
+                            ctx_.Push(index_ + 1);
                             return next_.Invoke(instance, arg0);
                         }
-                        count_.Pop();
-                        count_.Push(index_);
+                        ctx_.Pop();
+                        ctx_.Push(index_);
                     }
                 }
                 

@@ -89,16 +89,15 @@ namespace Dynamics.AX.Application
             {
                 System.Collections.Generic.Stack<int> xppCallFrameDepthStack = instance.__xppGetCallFrameDepthStack("parmSuccess");
 
-                System.Collections.Generic.Stack<int> xppCallFrameDepthStackLocal = xppCallFrameDepthStack;
 
                 // With no depth stack or an empty one, there is no chain walk in progress and the
                 // call goes straight to the base body.
-                if ((xppCallFrameDepthStackLocal != null) && (TALDETORBanqupCreateRefusalResponse.TALDETORBanqupCreateRefusalResponseCoCHelper.parmSuccessList != null) && xppCallFrameDepthStackLocal.Count != 0)
+                if ((xppCallFrameDepthStack != null) && (TALDETORBanqupCreateRefusalResponse.TALDETORBanqupCreateRefusalResponseCoCHelper.parmSuccessList != null) && xppCallFrameDepthStack.Count != 0)
                 {
                     int i;
                     // The top of the stack is the index of the next wrapper to try. Once it
                     // reaches the count, every wrapper has run and the base body is called.
-                    if ((i = xppCallFrameDepthStackLocal.Peek()) < TALDETORBanqupCreateRefusalResponse.TALDETORBanqupCreateRefusalResponseCoCHelper.parmSuccessList.Count)
+                    if ((i = xppCallFrameDepthStack.Peek()) < TALDETORBanqupCreateRefusalResponse.TALDETORBanqupCreateRefusalResponseCoCHelper.parmSuccessList.Count)
                     {
                         // Wrappers whose type is not the instance's type or one of its base types
                         // are skipped. For example, with wrappers for types [A, B] on an instance
@@ -121,12 +120,11 @@ namespace Dynamics.AX.Application
 
                             global::Microsoft.Dynamics.Ax.Xpp.List nextDocumentIdsSuccess = _documentIdsSuccess;
 
-                            System.Collections.Generic.Stack<int> nextStack = xppCallFrameDepthStack;
 
                             // The top index is replaced rather than pushed, so a wrapper that
                             // calls next resumes at i + 1 within the same frame.
-                            nextStack.Pop();
-                            nextStack.Push(i + 1);
+                            xppCallFrameDepthStack.Pop();
+                            xppCallFrameDepthStack.Push(i + 1);
                             // Only the list argument is passed on. The wrapper's own call to next
                             // decides what reaches the base body.
                             return nextMethod.Invoke(nextInstance, nextDocumentIdsSuccess);
@@ -142,14 +140,13 @@ namespace Dynamics.AX.Application
                 // Same walk as the success chain, using the stack and lists kept for parmFailure.
                 System.Collections.Generic.Stack<int> xppCallFrameDepthStack = instance.__xppGetCallFrameDepthStack("parmFailure");
 
-                System.Collections.Generic.Stack<int> xppCallFrameDepthStackLocal = xppCallFrameDepthStack;
 
-                if ((xppCallFrameDepthStackLocal != null) && (TALDETORBanqupCreateRefusalResponse.TALDETORBanqupCreateRefusalResponseCoCHelper.parmFailureList != null) && xppCallFrameDepthStackLocal.Count != 0)
+                if ((xppCallFrameDepthStack != null) && (TALDETORBanqupCreateRefusalResponse.TALDETORBanqupCreateRefusalResponseCoCHelper.parmFailureList != null) && xppCallFrameDepthStack.Count != 0)
                 {
                     int i;
                     // An index at or past the count means the wrappers are used up and the base
                     // body runs next.
-                    if ((i = xppCallFrameDepthStackLocal.Peek()) < TALDETORBanqupCreateRefusalResponse.TALDETORBanqupCreateRefusalResponseCoCHelper.parmFailureList.Count)
+                    if ((i = xppCallFrameDepthStack.Peek()) < TALDETORBanqupCreateRefusalResponse.TALDETORBanqupCreateRefusalResponseCoCHelper.parmFailureList.Count)
                     {
                         while (i < TALDETORBanqupCreateRefusalResponse.TALDETORBanqupCreateRefusalResponseCoCHelper.parmFailureTypeList.Count && !instance.GetType().Equals(TALDETORBanqupCreateRefusalResponse.TALDETORBanqupCreateRefusalResponseCoCHelper.parmFailureTypeList[i]) && !instance.GetType().IsSubclassOf(TALDETORBanqupCreateRefusalResponse.TALDETORBanqupCreateRefusalResponseCoCHelper.parmFailureTypeList[i]))
                             i++;
@@ -169,12 +166,11 @@ namespace Dynamics.AX.Application
 
                             global::Microsoft.Dynamics.Ax.Xpp.List nextDocumentIdsFailure = _documentIdsFailure;
 
-                            System.Collections.Generic.Stack<int> nextStack = xppCallFrameDepthStack;
 
                             // Advancing the top index before invoking lets a nested next call pick
                             // up the following wrapper.
-                            nextStack.Pop();
-                            nextStack.Push(i + 1);
+                            xppCallFrameDepthStack.Pop();
+                            xppCallFrameDepthStack.Push(i + 1);
                             return nextMethod.Invoke(nextInstance, nextDocumentIdsFailure);
                         }
                     }

@@ -269,12 +269,11 @@ namespace Dynamics.AX.Application
                 if (recursionStack != null)
                 {
                     System.Collections.Generic.List<TALDETORBanqupGetDocumentStatusResponse.ParmDocumentIdWrapper> list = TALDETORBanqupGetDocumentStatusResponse.TALDETORBanqupGetDocumentStatusResponseCoCHelper.parmDocumentIdList;
-                    ___System_Collections_Generic.Stack<int> stack = recursionStack;
                     /// If avaliable go through wrapping list
-                    if (list != null && stack.Count != 0)
+                    if (list != null && recursionStack.Count != 0)
                     {
                         /// Retrieve current wrapping index
-                        int index = stack.Peek();
+                        int index = recursionStack.Peek();
                         /// Check out of range
                         if (index < list.Count)
                         {
@@ -289,13 +288,13 @@ namespace Dynamics.AX.Application
                                 global::Dynamics.AX.Application.TALDETORBanqupGetDocumentStatusResponse.ParmDocumentIdWrapper global__Dynamics_AX_Application_TALDETORBanqupGetDocumentStatusResponse_d = list[index];
                                 global::Dynamics.AX.Application.TALDETORBanqupGetDocumentStatusResponse global__Dynamics_AX_Application_TALDETORBanqupGetDocumentStatusResponse_instance = instance;
                                 string global__System_String = arg0;
-                                /// Move recursion stack index
+                                /// Move recursion recursionStack index
                                 recursionStack.Pop();
                                 recursionStack.Push(index + 1);
                                 return global__Dynamics_AX_Application_TALDETORBanqupGetDocumentStatusResponse_d(global__Dynamics_AX_Application_TALDETORBanqupGetDocumentStatusResponse_instance, global__System_String);
                             }
-                            stack.Pop();
-                            stack.Push(index);
+                            recursionStack.Pop();
+                            recursionStack.Push(index);
                         }
                     }
                 }
@@ -309,12 +308,11 @@ namespace Dynamics.AX.Application
                 if (recursionStack != null)
                 {
                     System.Collections.Generic.List<TALDETORBanqupGetDocumentStatusResponse.ParmDocumentStatusWrapper> list = TALDETORBanqupGetDocumentStatusResponse.TALDETORBanqupGetDocumentStatusResponseCoCHelper.parmDocumentStatusList;
-                    ___System_Collections_Generic.Stack<int> stack = recursionStack;
                     /// If avaliable go through wrapping list
-                    if (list != null && stack.Count != 0)
+                    if (list != null && recursionStack.Count != 0)
                     {
                         /// Retrieve current wrapping index
-                        int index = stack.Peek();
+                        int index = recursionStack.Peek();
                         /// Check out of range
                         if (index < list.Count)
                         {
@@ -329,13 +327,13 @@ namespace Dynamics.AX.Application
                                 global::Dynamics.AX.Application.TALDETORBanqupGetDocumentStatusResponse.ParmDocumentStatusWrapper global__Dynamics_AX_Application_TALDETORBanqupGetDocumentStatusResponse_e = list[index];
                                 global::Dynamics.AX.Application.TALDETORBanqupGetDocumentStatusResponse global__Dynamics_AX_Application_TALDETORBanqupGetDocumentStatusResponse_instance = instance;
                                 global::Dynamics.AX.Application.TALDETORBanqupDocumentStatus global__Dynamics_AX_Application_TALDETORBanqupDocumentStatus = arg0;
-                                /// Move recursion stack index
+                                /// Move recursion recursionStack index
                                 recursionStack.Pop();
                                 recursionStack.Push(index + 1);
                                 return global__Dynamics_AX_Application_TALDETORBanqupGetDocumentStatusResponse_e(global__Dynamics_AX_Application_TALDETORBanqupGetDocumentStatusResponse_instance, global__Dynamics_AX_Application_TALDETORBanqupDocumentStatus);
                             }
-                            stack.Pop();
-                            stack.Push(index);
+                            recursionStack.Pop();
+                            recursionStack.Push(index);
                         }
                     }
                 }

@@ -287,9 +287,8 @@ namespace Dynamics.AX.Application
             public static utcdatetime invokeParmCreatedDateTime(TALDETORBanqupInboundDocumentTimeStamps instance, utcdatetime arg0, bool _optional)
             {
                 Stack<int> stack = instance.getCallStack("parmCreatedDateTime");
-                Stack<int> stack2 = stack;
                 int num;
-                if (stack != null && global::Dynamics.AX.Application.TALDETORBanqupInboundDocumentTimeStamps.TALDETORBanqupInboundDocumentTimeStampsCoCHelper.parmCreatedDateTimeList != null && stack2.Count != 0 && (num = stack2.Peek()) < global::Dynamics.AX.Application.TALDETORBanqupInboundDocumentTimeStamps.TALDETORBanqupInboundDocumentTimeStampsCoCHelper.parmCreatedDateTimeList.Count)
+                if (stack != null && global::Dynamics.AX.Application.TALDETORBanqupInboundDocumentTimeStamps.TALDETORBanqupInboundDocumentTimeStampsCoCHelper.parmCreatedDateTimeList != null && stack.Count != 0 && (num = stack.Peek()) < global::Dynamics.AX.Application.TALDETORBanqupInboundDocumentTimeStamps.TALDETORBanqupInboundDocumentTimeStampsCoCHelper.parmCreatedDateTimeList.Count)
                 {
                     while (num < global::Dynamics.AX.Application.TALDETORBanqupInboundDocumentTimeStamps.TALDETORBanqupInboundDocumentTimeStampsCoCHelper.parmCreatedDateTimeTypeList.Count && !(instance.GetType().Equals(global::Dynamics.AX.Application.TALDETORBanqupInboundDocumentTimeStamps.TALDETORBanqupInboundDocumentTimeStampsCoCHelper.parmCreatedDateTimeTypeList[num])
                         || instance.GetType().IsSubclassOf(global::Dynamics.AX.Application.TALDETORBanqupInboundDocumentTimeStamps.TALDETORBanqupInboundDocumentTimeStampsCoCHelper.parmCreatedDateTimeTypeList[num])))
@@ -298,13 +297,12 @@ namespace Dynamics.AX.Application
                     }
                     if (num < global::Dynamics.AX.Application.TALDETORBanqupInboundDocumentTimeStamps.TALDETORBanqupInboundDocumentTimeStampsCoCHelper.parmCreatedDateTimeList.Count)
                     {
-                        Stack<int> stack3 = stack2;
-                        stack3.Pop();
-                        stack3.Push(num + 1);
+                        stack.Pop();
+                        stack.Push(num + 1);
                         return global::Dynamics.AX.Application.TALDETORBanqupInboundDocumentTimeStamps.TALDETORBanqupInboundDocumentTimeStampsCoCHelper.parmCreatedDateTimeList[num](instance, arg0);
                     }
-                    stack2.Pop();
-                    stack2.Push(num);
+                    stack.Pop();
+                    stack.Push(num);
                 }
                 return instance.parmCreatedDateTimeBody(arg0, _optional);
             }
@@ -312,9 +310,8 @@ namespace Dynamics.AX.Application
             public static utcdatetime invokeParmUpdatedDateTime(TALDETORBanqupInboundDocumentTimeStamps instance, utcdatetime arg0, bool _optional)
             {
                 Stack<int> stack = instance.getCallStack("parmUpdatedDateTime");
-                Stack<int> stack2 = stack;
                 int num;
-                if (stack != null && global::Dynamics.AX.Application.TALDETORBanqupInboundDocumentTimeStamps.TALDETORBanqupInboundDocumentTimeStampsCoCHelper.parmUpdatedDateTimeList != null && stack2.Count != 0 && (num = stack2.Peek()) < global::Dynamics.AX.Application.TALDETORBanqupInboundDocumentTimeStamps.TALDETORBanqupInboundDocumentTimeStampsCoCHelper.parmUpdatedDateTimeList.Count)
+                if (stack != null && global::Dynamics.AX.Application.TALDETORBanqupInboundDocumentTimeStamps.TALDETORBanqupInboundDocumentTimeStampsCoCHelper.parmUpdatedDateTimeList != null && stack.Count != 0 && (num = stack.Peek()) < global::Dynamics.AX.Application.TALDETORBanqupInboundDocumentTimeStamps.TALDETORBanqupInboundDocumentTimeStampsCoCHelper.parmUpdatedDateTimeList.Count)
                 {
                     while (num < global::Dynamics.AX.Application.TALDETORBanqupInboundDocumentTimeStamps.TALDETORBanqupInboundDocumentTimeStampsCoCHelper.parmUpdatedDateTimeTypeList.Count && !(instance.GetType().Equals(global::Dynamics.AX.Application.TALDETORBanqupInboundDocumentTimeStamps.TALDETORBanqupInboundDocumentTimeStampsCoCHelper.parmUpdatedDateTimeTypeList[num])
                         || instance.GetType().IsSubclassOf(global::Dynamics.AX.Application.TALDETORBanqupInboundDocumentTimeStamps.TALDETORBanqupInboundDocumentTimeStampsCoCHelper.parmUpdatedDateTimeTypeList[num])))
@@ -323,13 +320,12 @@ namespace Dynamics.AX.Application
                     }
                     if (num < global::Dynamics.AX.Application.TALDETORBanqupInboundDocumentTimeStamps.TALDETORBanqupInboundDocumentTimeStampsCoCHelper.parmUpdatedDateTimeList.Count)
                     {
-                        Stack<int> stack3 = stack2;
-                        stack3.Pop();
-                        stack3.Push(num + 1);
+                        stack.Pop();
+                        stack.Push(num + 1);
                         return global::Dynamics.AX.Application.TALDETORBanqupInboundDocumentTimeStamps.TALDETORBanqupInboundDocumentTimeStampsCoCHelper.parmUpdatedDateTimeList[num](instance, arg0);
                     }
-                    stack2.Pop();
-                    stack2.Push(num);
+                    stack.Pop();
+                    stack.Push(num);
                 }
                 return instance.parmUpdatedDateTimeBody(arg0, _optional);
             }

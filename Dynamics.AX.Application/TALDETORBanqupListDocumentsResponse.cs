@@ -542,9 +542,8 @@ namespace Dynamics.AX.Application
                             parmDocuments_Delegate dele = parmDocumentsList[currentDepth];
                             TALDETORBanqupListDocumentsResponse target = instance;
                             Microsoft.Dynamics.Ax.Xpp.List arg1 = arg0;
-                            Stack<int> recursionDepthsTemp = recursionDepths;
-                            recursionDepthsTemp.Pop();
-                            recursionDepthsTemp.Push((currentDepth + 1));
+                            recursionDepths.Pop();
+                            recursionDepths.Push((currentDepth + 1));
                             return dele(target, arg1);
                         }
                     }
@@ -580,9 +579,8 @@ namespace Dynamics.AX.Application
                             parmTotalElements_Delegate dele = parmTotalElementsList[currentDepth];
                             TALDETORBanqupListDocumentsResponse target = instance;
                             int arg1 = arg0;
-                            Stack<int> recursionDepthsTemp = recursionDepths;
-                            recursionDepthsTemp.Pop();
-                            recursionDepthsTemp.Push((currentDepth + 1));
+                            recursionDepths.Pop();
+                            recursionDepths.Push((currentDepth + 1));
                             return dele(target, arg1);
                         }
                     }
@@ -618,9 +616,8 @@ namespace Dynamics.AX.Application
                             parmPageSize_Delegate dele = parmPageSizeList[currentDepth];
                             TALDETORBanqupListDocumentsResponse target = instance;
                             int arg1 = arg0;
-                            Stack<int> recursionDepthsTemp = recursionDepths;
-                            recursionDepthsTemp.Pop();
-                            recursionDepthsTemp.Push((currentDepth + 1));
+                            recursionDepths.Pop();
+                            recursionDepths.Push((currentDepth + 1));
                             return dele(target, arg1);
                         }
                     }
@@ -656,9 +653,8 @@ namespace Dynamics.AX.Application
                             parmCurrentPage_Delegate dele = parmCurrentPageList[currentDepth];
                             TALDETORBanqupListDocumentsResponse target = instance;
                             int arg1 = arg0;
-                            Stack<int> recursionDepthsTemp = recursionDepths;
-                            recursionDepthsTemp.Pop();
-                            recursionDepthsTemp.Push((currentDepth + 1));
+                            recursionDepths.Pop();
+                            recursionDepths.Push((currentDepth + 1));
                             return dele(target, arg1);
                         }
                     }

@@ -33,27 +33,25 @@ namespace Dynamics.AX.Application
             public static TALDETORBanqupPeppolConnectorStatus nextParmPeppol(TALDETORBanqupPeppolConnector instance, TALDETORBanqupPeppolConnectorStatus arg0, bool useDefault)
             {
                 Stack<int> callStack = instance.getCallStack("parmPeppol");
-                Stack<int> stack = callStack;
-                if (callStack != null && parmPeppolList != null && stack.Count != 0 && stack.Peek() < parmPeppolList.Count)
+                if (callStack != null && parmPeppolList != null && callStack.Count != 0 && callStack.Peek() < parmPeppolList.Count)
                 {
-                    int index = stack.Peek();
+                    int index = callStack.Peek();
                     while (index < parmPeppolTypeList.Count && !(instance.GetType().Equals(parmPeppolTypeList[index]) || instance.GetType().IsSubclassOf(parmPeppolTypeList[index])))
                     {
                         index++;
                     }
                     if (index >= parmPeppolList.Count)
                     {
-                        stack.Pop();
-                        stack.Push(index);
+                        callStack.Pop();
+                        callStack.Push(index);
                     }
                     else
                     {
                         ParmPeppolDelegate next = parmPeppolList[index];
                         TALDETORBanqupPeppolConnector connector = instance;
                         TALDETORBanqupPeppolConnectorStatus status = arg0;
-                        Stack<int> current = stack;
-                        current.Pop();
-                        current.Push(index + 1);
+                        callStack.Pop();
+                        callStack.Push(index + 1);
                         return next(connector, status);
                     }
                 }

@@ -184,10 +184,9 @@ namespace Dynamics.AX.Application
 			public static TALDETORBanqupPeppolConnector Invoke_parmConnector(TALDETORBanqupSpaceExtension instance, TALDETORBanqupPeppolConnector arg0, bool useDefault)
 			{
 				Stack<int> stack = instance.__GetParmStackForCoC("parmConnector");
-				Stack<int> stack2 = stack;
-				if (stack != null && parmConnectorList != null && stack2.Count != 0)
+				if (stack != null && parmConnectorList != null && stack.Count != 0)
 				{
-					int num = stack2.Peek();
+					int num = stack.Peek();
 					if (num < parmConnectorList.Count)
 					{
 						while (num < parmConnectorTypeList.Count)
@@ -203,13 +202,12 @@ namespace Dynamics.AX.Application
 							ParmConnectorHandler handler = parmConnectorList[num];
 							TALDETORBanqupSpaceExtension p0 = instance;
 							TALDETORBanqupPeppolConnector p = arg0;
-							Stack<int> obj = stack2;
-							obj.Pop();
-							obj.Push(num + 1);
+							stack.Pop();
+							stack.Push(num + 1);
 							return handler(p0, p);
 						}
-						stack2.Pop();
-						stack2.Push(num);
+						stack.Pop();
+						stack.Push(num);
 					}
 				}
 				return instance.parmConnectorCore(arg0, useDefault);

@@ -348,15 +348,14 @@ namespace Dynamics.AX.Application
                 bool callBase = false)
             {
                 Stack<int> callStackTable = TALDETORCleanupInboundDocumentsController.getConstructCallStack();
-                Stack<int> callStackTable1 = callStackTable;
-                if (callStackTable != null && constructList != null && callStackTable1.Count != 0)
+                if (callStackTable != null && constructList != null && callStackTable.Count != 0)
                 {
                     int callIndex;
-                    if ((callIndex = callStackTable1.Peek()) < constructList.Count)
+                    if ((callIndex = callStackTable.Peek()) < constructList.Count)
                     {
                         CoC_construct_Delegate next = constructList[callIndex];
-                        callStackTable1.Pop();
-                        callStackTable1.Push(callIndex + 1);
+                        callStackTable.Pop();
+                        callStackTable.Push(callIndex + 1);
                         return next(arg0);
                     }
                 }
@@ -368,11 +367,10 @@ namespace Dynamics.AX.Application
             public static string CoC_defaultCaption(TALDETORCleanupInboundDocumentsController instance)
             {
                 Stack<int> localCallStack = instance.getCallStack("defaultCaption");
-                Stack<int> localCallStack1 = localCallStack;
-                if (localCallStack != null && defaultCaptionList != null && localCallStack1.Count != 0)
+                if (localCallStack != null && defaultCaptionList != null && localCallStack.Count != 0)
                 {
                     int i;
-                    if ((i = localCallStack1.Peek()) < defaultCaptionList.Count)
+                    if ((i = localCallStack.Peek()) < defaultCaptionList.Count)
                     {
                         while (i < defaultCaptionTypeList.Count)
                         {
@@ -390,13 +388,13 @@ namespace Dynamics.AX.Application
                         if (i < defaultCaptionList.Count)
                         {
                             CoC_defaultCaption_Delegate next = defaultCaptionList[i];
-                            localCallStack1.Pop();
-                            localCallStack1.Push(i + 1);
+                            localCallStack.Pop();
+                            localCallStack.Push(i + 1);
                             return next(instance);
                         }
 
-                        localCallStack1.Pop();
-                        localCallStack1.Push(i);
+                        localCallStack.Pop();
+                        localCallStack.Push(i);
                     }
                 }
 
@@ -409,15 +407,14 @@ namespace Dynamics.AX.Application
                 Args arg0)
             {
                 Stack<int> callStackTable = TALDETORCleanupInboundDocumentsController.getMainCallStack();
-                Stack<int> callStackTable1 = callStackTable;
-                if (callStackTable != null && mainList != null && callStackTable1.Count != 0)
+                if (callStackTable != null && mainList != null && callStackTable.Count != 0)
                 {
                     int callIndex;
-                    if ((callIndex = callStackTable1.Peek()) < mainList.Count)
+                    if ((callIndex = callStackTable.Peek()) < mainList.Count)
                     {
                         CoC_main_Delegate next = mainList[callIndex];
-                        callStackTable1.Pop();
-                        callStackTable1.Push(callIndex + 1);
+                        callStackTable.Pop();
+                        callStackTable.Push(callIndex + 1);
                         next(arg0);
                         return;
                     }

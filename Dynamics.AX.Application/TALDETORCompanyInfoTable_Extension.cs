@@ -202,24 +202,22 @@ namespace Dynamics.AX.Application
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_multiVATSuppliers, TALDETORMultiVATSuppliers.__k_DataArea_ID), new valueNode(companyInfo.DataArea), XppOperator.EqualOperator), PredefinedFunctions.newFieldExpr(_multiVATSuppliers, TALDETORMultiVATSuppliers.__k_SupplierId_ID), XppOperator.AndOperator), _multiVATSuppliers);
                     while (_multiVATSuppliers.NextRec())
                     {
-                        List _expr0 = _ret;
                         string _supplierId = _multiVATSuppliers.SupplierId;
                         string _connectionId = _multiVATSuppliers.ConnectionId;
                         object[] _add = new object[2];
                         PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(_connectionId), 1, _add);
                         PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(_supplierId), 0, _add);
-                        _expr0.addEnd(_add);
+                        _ret.addEnd(_add);
                     }
                 }
                 else
                 {
-                    List _expr1 = _ret;
                     string _supplierId = (string)companyInfo.getFieldValue("TALDETORSupplierId");
                     string _connectionId = (string)companyInfo.getFieldValue("TALDETORConnectionId");
                     object[] _add = new object[2];
                     PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(_connectionId), 1, _add);
                     PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(_supplierId), 0, _add);
-                    _expr1.addEnd(_add);
+                    _ret.addEnd(_add);
                 }
                 returnValue = _ret;
                 if (XppDel_TALDETORCompanyInfoTable_Extension_TALDETORGetSupplierAndConnectionIds_post != null)

@@ -1158,13 +1158,12 @@ namespace Dynamics.AX.Application
             public static TALDETORConnection Invoke_find(TALDETORConnection instance, System.String arg0, System.Boolean arg1, System.Boolean __useDefault)
             {
                 System.Collections.Generic.Stack<int> index = TALDETORConnection.LegacyHandlerChain;
-                System.Collections.Generic.Stack<int> index2 = index;
             
-                if (index != null && findList != null && index2.Count != 0)
+                if (index != null && findList != null && index.Count != 0)
                 {
                     int num;
             
-                    if ((num = index2.Peek()) < findList.Count)
+                    if ((num = index.Peek()) < findList.Count)
                     {
                         TALDETORConnection_Delegate_find findDelegate=findList[num];
                         
@@ -1172,9 +1171,8 @@ namespace Dynamics.AX.Application
                         
                         System.Boolean  _forUpdate=arg1;
                         
-                        System.Collections.Generic.Stack<int> index3 = index2;
-                        index3.Pop();
-                        index3.Push(num + 1);
+                        index.Pop();
+                        index.Push(num + 1);
                         return findDelegate(_connectionId, _forUpdate);
                     }
                 }
@@ -1185,13 +1183,12 @@ namespace Dynamics.AX.Application
             public static void Invoke_initValue(TALDETORConnection instance)
             {
                 System.Collections.Generic.Stack<int> index = instance.LocalHandlerChain("initValue");
-                System.Collections.Generic.Stack<int> index2 = index;
             
-                if (index != null && initValueList != null && index2.Count != 0)
+                if (index != null && initValueList != null && index.Count != 0)
                 {
                     int num;
             
-                    if ((num = index2.Peek()) < initValueList.Count)
+                    if ((num = index.Peek()) < initValueList.Count)
                     {
                         while (num < initValueTypeList.Count && !instance.GetType().Equals(initValueTypeList[num]) && !instance.GetType().IsSubclassOf(initValueTypeList[num]))
                         {
@@ -1203,14 +1200,13 @@ namespace Dynamics.AX.Application
                             
                             TALDETORConnection  _instance=instance;
                             
-                            System.Collections.Generic.Stack<int> index3 = index2;
-                            index3.Pop();
-                            index3.Push(num + 1);
+                            index.Pop();
+                            index.Push(num + 1);
                             initValueDelegate(_instance);
                             return;
                         }
-                        index2.Pop();
-                        index2.Push(num);
+                        index.Pop();
+                        index.Push(num);
                     }
                 }
                 instance.__initValue();
@@ -1219,13 +1215,12 @@ namespace Dynamics.AX.Application
             public static System.Boolean Invoke_validateWrite(TALDETORConnection instance)
             {
                 System.Collections.Generic.Stack<int> index = instance.LocalHandlerChain("validateWrite");
-                System.Collections.Generic.Stack<int> index2 = index;
             
-                if (index != null && validateWriteList != null && index2.Count != 0)
+                if (index != null && validateWriteList != null && index.Count != 0)
                 {
                     int num;
             
-                    if ((num = index2.Peek()) < validateWriteList.Count)
+                    if ((num = index.Peek()) < validateWriteList.Count)
                     {
                         while (num < validateWriteTypeList.Count && !instance.GetType().Equals(validateWriteTypeList[num]) && !instance.GetType().IsSubclassOf(validateWriteTypeList[num]))
                         {
@@ -1237,13 +1232,12 @@ namespace Dynamics.AX.Application
                             
                             TALDETORConnection  _instance=instance;
                             
-                            System.Collections.Generic.Stack<int> index3 = index2;
-                            index3.Pop();
-                            index3.Push(num + 1);
+                            index.Pop();
+                            index.Push(num + 1);
                             return validateWriteDelegate(_instance);
                         }
-                        index2.Pop();
-                        index2.Push(num);
+                        index.Pop();
+                        index.Push(num);
                     }
                 }
                 return instance.__validateWrite();

@@ -96,12 +96,11 @@ namespace Dynamics.AX.Application
                     }
                     else
                     {
-                        CompanyInfo expression = companyInfo;
-                        if (expression == null)
+                        if (companyInfo == null)
                         {
                             throw new System.NullReferenceException();
                         }
-                        condition = TALDETORCompanyInfoTable_Extension.TALDETORPeppolSupplierEnabled((CompanyInfo)((Microsoft.Dynamics.Ax.Xpp.Common)expression).GetConcreteTable());
+                        condition = TALDETORCompanyInfoTable_Extension.TALDETORPeppolSupplierEnabled((CompanyInfo)((Microsoft.Dynamics.Ax.Xpp.Common)companyInfo).GetConcreteTable());
                     }
                     // The identifier is stamped only when the invoice may be sent as XML, has no
                     // supplier identifier yet and the company has Peppol supplier handling
@@ -114,14 +113,13 @@ namespace Dynamics.AX.Application
                         // Without the transaction the update is rejected, and without the flag the
                         // buffer cannot be updated.
                         Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttsbegin();
-                        CustInvoiceJour expression = custInvoiceJour;
                         string fieldName = "TALDETORSupplierId";
                         CustInvoiceJour expression1 = _custInvoiceJour;
                         if (expression1 == null)
                         {
                             throw new System.NullReferenceException();
                         }
-                        ((Microsoft.Dynamics.Ax.Xpp.Common)expression).setFieldValue(fieldName, Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(TALDETORGetSupplierId(expression1), @"TALDETORSupplierId"));
+                        ((Microsoft.Dynamics.Ax.Xpp.Common)custInvoiceJour).setFieldValue(fieldName, Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(TALDETORGetSupplierId(expression1), @"TALDETORSupplierId"));
                         ((Microsoft.Dynamics.Ax.Xpp.Common)custInvoiceJour).doUpdate();
                         Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttscommit();
                     }
@@ -248,10 +246,8 @@ namespace Dynamics.AX.Application
                 // example, two partial settlements of 60 and 40 give 100.
                 fl.Add(_fieldIdstmp1, 119);
                 ((Microsoft.Dynamics.Ax.Xpp.Common)custTrans).AggregationList(fl);
-                CustTrans expression = custTrans;
-                Microsoft.Dynamics.Ax.Xpp.binNode query = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)expression, CustTrans.__k_Invoice_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(_custInvoiceJour.InvoiceId), XppOperator.EqualOperator);
-                CustTrans expression1 = custTrans;
-                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)query, (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)expression1, CustTrans.__k_AccountNum_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(_custInvoiceJour.OrderAccount), XppOperator.EqualOperator), XppOperator.AndOperator), (Microsoft.Dynamics.Ax.Xpp.Common)custTrans);
+                Microsoft.Dynamics.Ax.Xpp.binNode query = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)custTrans, CustTrans.__k_Invoice_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(_custInvoiceJour.InvoiceId), XppOperator.EqualOperator);
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)query, (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)custTrans, CustTrans.__k_AccountNum_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(_custInvoiceJour.OrderAccount), XppOperator.EqualOperator), XppOperator.AndOperator), (Microsoft.Dynamics.Ax.Xpp.Common)custTrans);
                 ((Microsoft.Dynamics.Ax.Xpp.Common)custTrans).EndFind();
                 retVal = custTrans.SettleAmountCur;
                 if (Dynamics.AX.Application.TALDETORCustInvoiceJourTable_Extension.getPaymentAmountPostHandler != null)
@@ -300,10 +296,8 @@ namespace Dynamics.AX.Application
                 custTrans = new CustTrans();
                 ((Microsoft.Dynamics.Ax.Xpp.Common)custTrans).Find(custTrans.__tablehandle());
                 ((Microsoft.Dynamics.Ax.Xpp.Common)custTrans).FirstOnly();
-                CustTrans expression = custTrans;
-                Microsoft.Dynamics.Ax.Xpp.binNode query = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)expression, CustTrans.__k_Invoice_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(_custInvoiceJour.InvoiceId), XppOperator.EqualOperator);
-                CustTrans expression1 = custTrans;
-                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)query, (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)expression1, CustTrans.__k_AccountNum_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(_custInvoiceJour.OrderAccount), XppOperator.EqualOperator), XppOperator.AndOperator), (Microsoft.Dynamics.Ax.Xpp.Common)custTrans);
+                Microsoft.Dynamics.Ax.Xpp.binNode query = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)custTrans, CustTrans.__k_Invoice_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(_custInvoiceJour.InvoiceId), XppOperator.EqualOperator);
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)query, (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)custTrans, CustTrans.__k_AccountNum_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(_custInvoiceJour.OrderAccount), XppOperator.EqualOperator), XppOperator.AndOperator), (Microsoft.Dynamics.Ax.Xpp.Common)custTrans);
                 System.Collections.Generic.Dictionary<Microsoft.Dynamics.Ax.Xpp.Common, Microsoft.Dynamics.Ax.Xpp.FieldList> fieldQ = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetFieldQCollection();
                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddFieldQ(fieldQ, (Microsoft.Dynamics.Ax.Xpp.Common)custTrans, custTrans.__tablehandle(), CustTrans.__k_Closed_ID, 0, 0);
                 // The rows are ordered by Closed and only the first is read, so the order decides
@@ -360,15 +354,12 @@ namespace Dynamics.AX.Application
                 CustTable custTable = new CustTable();
                 ((Microsoft.Dynamics.Ax.Xpp.Common)custTrans).Find(custTrans.__tablehandle());
                 ((Microsoft.Dynamics.Ax.Xpp.Common)custTrans).FirstOnly();
-                CustTrans expression = custTrans;
-                Microsoft.Dynamics.Ax.Xpp.binNode query = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)expression, CustTrans.__k_Invoice_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(_custInvoiceJour.InvoiceId), XppOperator.EqualOperator);
-                CustTrans expression1 = custTrans;
-                Microsoft.Dynamics.Ax.Xpp.binNode _parms1 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)query, (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)expression1, CustTrans.__k_AccountNum_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(_custInvoiceJour.OrderAccount), XppOperator.EqualOperator), XppOperator.AndOperator);
-                CustTrans expression2 = custTrans;
+                Microsoft.Dynamics.Ax.Xpp.binNode query = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)custTrans, CustTrans.__k_Invoice_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(_custInvoiceJour.InvoiceId), XppOperator.EqualOperator);
+                Microsoft.Dynamics.Ax.Xpp.binNode _parms1 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)query, (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)custTrans, CustTrans.__k_AccountNum_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(_custInvoiceJour.OrderAccount), XppOperator.EqualOperator), XppOperator.AndOperator);
                 // Only a transaction with a payment method set on it is accepted here. Rows
                 // without one are ignored, and the search falls through to the customer's
                 // defaults.
-                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)_parms1, (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)expression2, CustTrans.__k_PaymMethod_ID), XppOperator.AndOperator), (Microsoft.Dynamics.Ax.Xpp.Common)custTrans);
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)_parms1, (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)custTrans, CustTrans.__k_PaymMethod_ID), XppOperator.AndOperator), (Microsoft.Dynamics.Ax.Xpp.Common)custTrans);
                 ((Microsoft.Dynamics.Ax.Xpp.Common)custTrans).EndFind();
                 if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)custTrans) && !string.IsNullOrEmpty(custTrans.PaymMode))
                 {
@@ -437,10 +428,8 @@ namespace Dynamics.AX.Application
                 custTrans = new CustTrans();
                 ((Microsoft.Dynamics.Ax.Xpp.Common)custTrans).Find(custTrans.__tablehandle());
                 ((Microsoft.Dynamics.Ax.Xpp.Common)custTrans).FirstOnly();
-                CustTrans expression = custTrans;
-                Microsoft.Dynamics.Ax.Xpp.binNode query = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)expression, CustTrans.__k_Invoice_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(_custInvoiceJour.InvoiceId), XppOperator.EqualOperator);
-                CustTrans expression1 = custTrans;
-                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)query, (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)expression1, CustTrans.__k_AccountNum_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(_custInvoiceJour.OrderAccount), XppOperator.EqualOperator), XppOperator.AndOperator), (Microsoft.Dynamics.Ax.Xpp.Common)custTrans);
+                Microsoft.Dynamics.Ax.Xpp.binNode query = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)custTrans, CustTrans.__k_Invoice_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(_custInvoiceJour.InvoiceId), XppOperator.EqualOperator);
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)query, (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)custTrans, CustTrans.__k_AccountNum_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(_custInvoiceJour.OrderAccount), XppOperator.EqualOperator), XppOperator.AndOperator), (Microsoft.Dynamics.Ax.Xpp.Common)custTrans);
                 System.Collections.Generic.Dictionary<Microsoft.Dynamics.Ax.Xpp.Common, Microsoft.Dynamics.Ax.Xpp.FieldList> fieldQ = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetFieldQCollection();
                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddFieldQ(fieldQ, (Microsoft.Dynamics.Ax.Xpp.Common)custTrans, custTrans.__tablehandle(), CustTrans.__k_Closed_ID, 0, 0);
                 // This uses the same filter and Closed ordering as TALDETORGetClosedDate, so the

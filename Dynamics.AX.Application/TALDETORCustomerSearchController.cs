@@ -378,17 +378,15 @@ namespace Dynamics.AX.Application
             public static TALDETORCustomerSearchController nextConstruct(TALDETORCustomerSearchController instance, bool loadFromSyslastValue, bool useDefault)
             {
                 Stack<int> stack = TALDETORCustomerSearchController.getConstructChainStack();
-                Stack<int> stack2 = stack;
-                if (((stack != null) && (constructList != null)) && (stack2.Count != 0))
+                if (((stack != null) && (constructList != null)) && (stack.Count != 0))
                 {
                     int index;
-                    if ((index = stack2.Peek()) < constructList.Count)
+                    if ((index = stack.Peek()) < constructList.Count)
                     {
                         ConstructDelegate next = constructList[index];
                         bool _loadFromSyslastValue = loadFromSyslastValue;
-                        Stack<int> stack3 = stack2;
-                        stack3.Pop();
-                        stack3.Push(index + 1);
+                        stack.Pop();
+                        stack.Push(index + 1);
                         return next(_loadFromSyslastValue);
                     }
                 }
@@ -399,11 +397,10 @@ namespace Dynamics.AX.Application
             public static string nextDefaultCaption(TALDETORCustomerSearchController instance)
             {
                 Stack<int> stack = instance.getChainStack("defaultCaption");
-                Stack<int> stack2 = stack;
-                if (((stack != null) && (defaultCaptionList != null)) && (stack2.Count != 0))
+                if (((stack != null) && (defaultCaptionList != null)) && (stack.Count != 0))
                 {
                     int index;
-                    if ((index = stack2.Peek()) < defaultCaptionList.Count)
+                    if ((index = stack.Peek()) < defaultCaptionList.Count)
                     {
                         while (index < defaultCaptionTypeList.Count)
                         {
@@ -417,13 +414,12 @@ namespace Dynamics.AX.Application
                         {
                             DefaultCaptionDelegate next = defaultCaptionList[index];
                             TALDETORCustomerSearchController searchController = instance;
-                            Stack<int> stack3 = stack2;
-                            stack3.Pop();
-                            stack3.Push(index + 1);
+                            stack.Pop();
+                            stack.Push(index + 1);
                             return next(searchController);
                         }
-                        stack2.Pop();
-                        stack2.Push(index);
+                        stack.Pop();
+                        stack.Push(index);
                     }
                 }
                 return instance.defaultCaptionBase();
@@ -433,17 +429,15 @@ namespace Dynamics.AX.Application
             public static void nextMain(TALDETORCustomerSearchController instance, Args args)
             {
                 Stack<int> stack = TALDETORCustomerSearchController.getMainChainStack();
-                Stack<int> stack2 = stack;
-                if (((stack != null) && (mainList != null)) && (stack2.Count != 0))
+                if (((stack != null) && (mainList != null)) && (stack.Count != 0))
                 {
                     int index;
-                    if ((index = stack2.Peek()) < mainList.Count)
+                    if ((index = stack.Peek()) < mainList.Count)
                     {
                         MainDelegate next = mainList[index];
                         Args _args = args;
-                        Stack<int> stack3 = stack2;
-                        stack3.Pop();
-                        stack3.Push(index + 1);
+                        stack.Pop();
+                        stack.Push(index + 1);
                         next(_args);
                     }
                     else

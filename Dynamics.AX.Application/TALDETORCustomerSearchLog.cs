@@ -381,17 +381,16 @@ namespace Dynamics.AX.Application
             public static TALDETORCustomerSearchLog __static_coc_invoker_findLastForCust(TALDETORCustomerSearchLog instance, String arg0, Boolean arg1, Boolean useDefault)
             {
                 Stack<int> callstack = __coc_callstack;
-                Stack<int> currentStack = callstack;
-                if (callstack != null && findLastForCustList != null && currentStack.Count != 0)
+                if (callstack != null && findLastForCustList != null && callstack.Count != 0)
                 {
-                    int next = currentStack.Peek();
+                    int next = callstack.Peek();
                     if (next < findLastForCustList.Count)
                     {
                         findLastForCust_Delegate method = findLastForCustList[next];
 
                         string p1 = arg0;
                         bool p2 = arg1;
-                        var s = currentStack;
+                        var s = callstack;
                         s.Pop();
                         s.Push(next + 1);
                         return method(p1, p2);

@@ -206,9 +206,8 @@ namespace Dynamics.AX.Application
                         if (index < TALDETORCustomerSearchMatch.TALDETORCustomerSearchMatchCoCHelper.parmParticipantIdList.Count)
                         {
                             TALDETORCustomerSearchMatch.parmParticipantIdDelegate f__del = TALDETORCustomerSearchMatch.TALDETORCustomerSearchMatchCoCHelper.parmParticipantIdList[index];
-                            var prevItemValue = f__loopGuardCountStack;
-                            prevItemValue.Pop();
-                            prevItemValue.Push(index+1);
+                            f__loopGuardCountStack.Pop();
+                            f__loopGuardCountStack.Push(index+1);
 
                             return f__del.Invoke(instance, arg0);
                         }

@@ -295,10 +295,9 @@ namespace Dynamics.AX.Application
             public static string nextParmScheme(TALDETORCustomerSearchParticipantId instance, string arg0, bool useDefault)
             {
                 Stack<int> __pre_post_state__ = instance.__pre_post_nextStack("parmScheme");
-                Stack<int> __pre_post_steps__ = __pre_post_state__;
-                if ((__pre_post_state__ != null) && (TALDETORCustomerSearchParticipantId.TALDETORCustomerSearchParticipantIdCoCHelper.parmSchemeList != null) && (__pre_post_steps__.Count != 0))
+                if ((__pre_post_state__ != null) && (TALDETORCustomerSearchParticipantId.TALDETORCustomerSearchParticipantIdCoCHelper.parmSchemeList != null) && (__pre_post_state__.Count != 0))
                 {
-                    int chainIndex = __pre_post_steps__.Peek();
+                    int chainIndex = __pre_post_state__.Peek();
                     if (chainIndex < TALDETORCustomerSearchParticipantId.TALDETORCustomerSearchParticipantIdCoCHelper.parmSchemeList.Count)
                     {
                         while (chainIndex < TALDETORCustomerSearchParticipantId.TALDETORCustomerSearchParticipantIdCoCHelper.parmSchemeTypeList.Count)
@@ -316,15 +315,14 @@ namespace Dynamics.AX.Application
                             TALDETORCustomerSearchParticipantId.ParmSchemeChainDelegate chainMethod = TALDETORCustomerSearchParticipantId.TALDETORCustomerSearchParticipantIdCoCHelper.parmSchemeList[chainIndex];
                             TALDETORCustomerSearchParticipantId chainInstance = instance;
                             string arg0ParamValue = arg0;
-                            Stack<int> chainSteps = __pre_post_steps__;
-                            chainSteps.Pop();
-                            chainSteps.Push(chainIndex + 1);
+                            __pre_post_state__.Pop();
+                            __pre_post_state__.Push(chainIndex + 1);
                             
                             return chainMethod(chainInstance, arg0ParamValue);
                         }
 
-                        __pre_post_steps__.Pop();
-                        __pre_post_steps__.Push(chainIndex);
+                        __pre_post_state__.Pop();
+                        __pre_post_state__.Push(chainIndex);
                     }
                 }
                 
@@ -334,10 +332,9 @@ namespace Dynamics.AX.Application
             public static string nextParmValue(TALDETORCustomerSearchParticipantId instance, string arg0, bool useDefault)
             {
                 Stack<int> __pre_post_state__ = instance.__pre_post_nextStack("parmValue");
-                Stack<int> __pre_post_steps__ = __pre_post_state__;
-                if ((__pre_post_state__ != null) && (TALDETORCustomerSearchParticipantId.TALDETORCustomerSearchParticipantIdCoCHelper.parmValueList != null) && (__pre_post_steps__.Count != 0))
+                if ((__pre_post_state__ != null) && (TALDETORCustomerSearchParticipantId.TALDETORCustomerSearchParticipantIdCoCHelper.parmValueList != null) && (__pre_post_state__.Count != 0))
                 {
-                    int chainIndex = __pre_post_steps__.Peek();
+                    int chainIndex = __pre_post_state__.Peek();
                     if (chainIndex < TALDETORCustomerSearchParticipantId.TALDETORCustomerSearchParticipantIdCoCHelper.parmValueList.Count)
                     {
                         while (chainIndex < TALDETORCustomerSearchParticipantId.TALDETORCustomerSearchParticipantIdCoCHelper.parmValueTypeList.Count)
@@ -355,15 +352,14 @@ namespace Dynamics.AX.Application
                             TALDETORCustomerSearchParticipantId.ParmValueChainDelegate chainMethod = TALDETORCustomerSearchParticipantId.TALDETORCustomerSearchParticipantIdCoCHelper.parmValueList[chainIndex];
                             TALDETORCustomerSearchParticipantId chainInstance = instance;
                             string arg0ParamValue = arg0;
-                            Stack<int> chainSteps = __pre_post_steps__;
-                            chainSteps.Pop();
-                            chainSteps.Push(chainIndex + 1);
+                            __pre_post_state__.Pop();
+                            __pre_post_state__.Push(chainIndex + 1);
                             
                             return chainMethod(chainInstance, arg0ParamValue);
                         }
 
-                        __pre_post_steps__.Pop();
-                        __pre_post_steps__.Push(chainIndex);
+                        __pre_post_state__.Pop();
+                        __pre_post_state__.Push(chainIndex);
                     }
                 }
                 

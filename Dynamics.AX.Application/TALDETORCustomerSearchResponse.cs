@@ -274,10 +274,9 @@ namespace Dynamics.AX.Application
             public static Microsoft.Dynamics.Ax.Xpp.List parmMatchesCall(TALDETORCustomerSearchResponse instance, Microsoft.Dynamics.Ax.Xpp.List arg0, bool useDefault)
             {
                 Stack<int> stack = instance.__GetChainOfCommandStack("parmMatches");
-                Stack<int> stack2 = stack;
-                if (stack != null && TALDETORCustomerSearchResponseCoCHelper.parmMatchesList != null && stack2.Count != 0)
+                if (stack != null && TALDETORCustomerSearchResponseCoCHelper.parmMatchesList != null && stack.Count != 0)
                 {
-                    int num = stack2.Peek();
+                    int num = stack.Peek();
                     if (num < TALDETORCustomerSearchResponseCoCHelper.parmMatchesList.Count)
                     {
                         while (num < TALDETORCustomerSearchResponseCoCHelper.parmMatchesTypeList.Count && !instance.GetType().Equals(TALDETORCustomerSearchResponseCoCHelper.parmMatchesTypeList[num]) && !instance.GetType().IsSubclassOf(TALDETORCustomerSearchResponseCoCHelper.parmMatchesTypeList[num]))
@@ -289,13 +288,12 @@ namespace Dynamics.AX.Application
                             ParmMatchesDelegate result = TALDETORCustomerSearchResponseCoCHelper.parmMatchesList[num];
                             TALDETORCustomerSearchResponse arg = instance;
                             Microsoft.Dynamics.Ax.Xpp.List arg2 = arg0;
-                            Stack<int> stack3 = stack2;
-                            stack3.Pop();
-                            stack3.Push(num + 1);
+                            stack.Pop();
+                            stack.Push(num + 1);
                             return result(arg, arg2);
                         }
-                        stack2.Pop();
-                        stack2.Push(num);
+                        stack.Pop();
+                        stack.Push(num);
                     }
                 }
                 return instance.TALDETORCustomerSearchResponse_Extension_parmMatches(arg0, useDefault);
@@ -305,10 +303,9 @@ namespace Dynamics.AX.Application
             public static int parmTotalResultCountCall(TALDETORCustomerSearchResponse instance, int arg0, bool useDefault)
             {
                 Stack<int> stack = instance.__GetChainOfCommandStack("parmTotalResultCount");
-                Stack<int> stack2 = stack;
-                if (stack != null && TALDETORCustomerSearchResponseCoCHelper.parmTotalResultCountList != null && stack2.Count != 0)
+                if (stack != null && TALDETORCustomerSearchResponseCoCHelper.parmTotalResultCountList != null && stack.Count != 0)
                 {
-                    int num = stack2.Peek();
+                    int num = stack.Peek();
                     if (num < TALDETORCustomerSearchResponseCoCHelper.parmTotalResultCountList.Count)
                     {
                         while (num < TALDETORCustomerSearchResponseCoCHelper.parmTotalResultCountTypeList.Count && !instance.GetType().Equals(TALDETORCustomerSearchResponseCoCHelper.parmTotalResultCountTypeList[num]) && !instance.GetType().IsSubclassOf(TALDETORCustomerSearchResponseCoCHelper.parmTotalResultCountTypeList[num]))
@@ -320,13 +317,12 @@ namespace Dynamics.AX.Application
                             ParmTotalResultCountDelegate result = TALDETORCustomerSearchResponseCoCHelper.parmTotalResultCountList[num];
                             TALDETORCustomerSearchResponse arg = instance;
                             int arg2 = arg0;
-                            Stack<int> stack3 = stack2;
-                            stack3.Pop();
-                            stack3.Push(num + 1);
+                            stack.Pop();
+                            stack.Push(num + 1);
                             return result(arg, arg2);
                         }
-                        stack2.Pop();
-                        stack2.Push(num);
+                        stack.Pop();
+                        stack.Push(num);
                     }
                 }
                 return instance.TALDETORCustomerSearchResponse_Extension_parmTotalResultCount(arg0, useDefault);

@@ -578,17 +578,15 @@ namespace Dynamics.AX.Application
             public static void createIfNotExists(TALDETORDocumentStatus instance, string arg0)
             {
                 Stack<int> stack = TALDETORDocumentStatus.delegateTracking_create();
-                Stack<int> stack2 = stack;
-                if (stack != null && createIfNotExistsList != null && stack2.Count != 0)
+                if (stack != null && createIfNotExistsList != null && stack.Count != 0)
                 {
                     int num;
-                    if ((num = stack2.Peek()) < createIfNotExistsList.Count)
+                    if ((num = stack.Peek()) < createIfNotExistsList.Count)
                     {
                         createIfNotExists_Delegate_STRING handler = createIfNotExistsList[num];
                         string statusCode = arg0;
-                        Stack<int> stack3 = stack2;
-                        stack3.Pop();
-                        stack3.Push(num + 1);
+                        stack.Pop();
+                        stack.Push(num + 1);
                         handler(statusCode);
                         return;
                     }
@@ -600,17 +598,15 @@ namespace Dynamics.AX.Application
             public static bool exist(TALDETORDocumentStatus instance, string arg0)
             {
                 Stack<int> stack = TALDETORDocumentStatus.delegateTracking_exist();
-                Stack<int> stack2 = stack;
-                if (stack != null && existList != null && stack2.Count != 0)
+                if (stack != null && existList != null && stack.Count != 0)
                 {
                     int num;
-                    if ((num = stack2.Peek()) < existList.Count)
+                    if ((num = stack.Peek()) < existList.Count)
                     {
                         exist_Delegate_STRING handler = existList[num];
                         string statusCode = arg0;
-                        Stack<int> stack3 = stack2;
-                        stack3.Pop();
-                        stack3.Push(num + 1);
+                        stack.Pop();
+                        stack.Push(num + 1);
                         return handler(statusCode);
                     }
                 }
@@ -621,18 +617,16 @@ namespace Dynamics.AX.Application
             public static TALDETORDocumentStatus find(TALDETORDocumentStatus instance, string arg0, bool arg1, bool arg2)
             {
                 Stack<int> stack = TALDETORDocumentStatus.delegateTracking_find();
-                Stack<int> stack2 = stack;
-                if (stack != null && findList != null && stack2.Count != 0)
+                if (stack != null && findList != null && stack.Count != 0)
                 {
                     int num;
-                    if ((num = stack2.Peek()) < findList.Count)
+                    if ((num = stack.Peek()) < findList.Count)
                     {
                         find_Delegate_STRING_Boolean_Boolean handler = findList[num];
                         string statusCode = arg0;
                         bool forUpdate = arg1;
-                        Stack<int> stack3 = stack2;
-                        stack3.Pop();
-                        stack3.Push(num + 1);
+                        stack.Pop();
+                        stack.Push(num + 1);
                         return handler(statusCode, forUpdate);
                     }
                 }

@@ -368,7 +368,6 @@ namespace Dynamics.AX.Application
                 }
                 object status = peppolCreditNoteResult.Status;
                 string tmpStatus = peppolCreditNoteResult.TransmissionId;
-                string id3 = id;
                 string id4 = _documentId;
                 object[] array10 = new object[4];
              
@@ -376,7 +375,7 @@ namespace Dynamics.AX.Application
                      PredefinedFunctions.ContainerPack(id4), 3,
                         array10);
                  PredefinedFunctions.AddToContainer(
-                     PredefinedFunctions.ContainerPack(id3),2,
+                     PredefinedFunctions.ContainerPack(id),2,
                          array10);
                   PredefinedFunctions.AddToContainer(
                       PredefinedFunctions.ContainerPack(tmpStatus),1,
@@ -994,11 +993,10 @@ namespace Dynamics.AX.Application
                 }
                 object status = peppolInvoiceResult.Status;
                 string tmpStatus = peppolInvoiceResult.TransmissionId;
-                string id3 = id;
                 string id4 = _documentId;
                 object[] array = new object[4];
                 PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(id4), 3, array);
-                PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(id3), 2, array);
+                PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(id), 2, array);
                 PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(tmpStatus), 1, array);
                 PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(status), 0, array);
                 result = array;

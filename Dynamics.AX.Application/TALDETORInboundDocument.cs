@@ -99,17 +99,15 @@ namespace Dynamics.AX.Application
             public static bool nextCheckNotExist(TALDETORInboundDocument instance, string arg0)
             {
                 Stack<int> numbers = TALDETORInboundDocument.getCheckNotExistIndexStack();
-                Stack<int> numbers1 = numbers;
-                if (numbers != null && TALDETORInboundDocument.TALDETORInboundDocumentCoCHelper.checkNotExistList != null && numbers1.Count != 0)
+                if (numbers != null && TALDETORInboundDocument.TALDETORInboundDocumentCoCHelper.checkNotExistList != null && numbers.Count != 0)
                 {
-                    int index = numbers1.Peek();
+                    int index = numbers.Peek();
                     if (index < TALDETORInboundDocument.TALDETORInboundDocumentCoCHelper.checkNotExistList.Count)
                     {
                         CheckNotExistDelegate instance1 = TALDETORInboundDocument.TALDETORInboundDocumentCoCHelper.checkNotExistList[index];
                         string str = arg0;
-                        Stack<int> numbers2 = numbers1;
-                        numbers2.Pop();
-                        numbers2.Push(index + 1);
+                        numbers.Pop();
+                        numbers.Push(index + 1);
                         return instance1(str);
                     }
                 }
@@ -120,17 +118,15 @@ namespace Dynamics.AX.Application
             public static bool nextExist(TALDETORInboundDocument instance, string arg0)
             {
                 Stack<int> numbers = TALDETORInboundDocument.getExistIndexStack();
-                Stack<int> numbers1 = numbers;
-                if (numbers != null && TALDETORInboundDocument.TALDETORInboundDocumentCoCHelper.existList != null && numbers1.Count != 0)
+                if (numbers != null && TALDETORInboundDocument.TALDETORInboundDocumentCoCHelper.existList != null && numbers.Count != 0)
                 {
-                    int index = numbers1.Peek();
+                    int index = numbers.Peek();
                     if (index < TALDETORInboundDocument.TALDETORInboundDocumentCoCHelper.existList.Count)
                     {
                         ExistDelegate instance1 = TALDETORInboundDocument.TALDETORInboundDocumentCoCHelper.existList[index];
                         string str = arg0;
-                        Stack<int> numbers2 = numbers1;
-                        numbers2.Pop();
-                        numbers2.Push(index + 1);
+                        numbers.Pop();
+                        numbers.Push(index + 1);
                         return instance1(str);
                     }
                 }
@@ -141,16 +137,14 @@ namespace Dynamics.AX.Application
             public static string nextTxtExist(TALDETORInboundDocument instance)
             {
                 Stack<int> numbers = TALDETORInboundDocument.getTxtExistIndexStack();
-                Stack<int> numbers1 = numbers;
-                if (numbers != null && TALDETORInboundDocument.TALDETORInboundDocumentCoCHelper.txtExistList != null && numbers1.Count != 0)
+                if (numbers != null && TALDETORInboundDocument.TALDETORInboundDocumentCoCHelper.txtExistList != null && numbers.Count != 0)
                 {
-                    int index = numbers1.Peek();
+                    int index = numbers.Peek();
                     if (index < TALDETORInboundDocument.TALDETORInboundDocumentCoCHelper.txtExistList.Count)
                     {
                         TxtExistDelegate instance1 = TALDETORInboundDocument.TALDETORInboundDocumentCoCHelper.txtExistList[index];
-                        Stack<int> numbers2 = numbers1;
-                        numbers2.Pop();
-                        numbers2.Push(index + 1);
+                        numbers.Pop();
+                        numbers.Push(index + 1);
                         return instance1();
                     }
                 }
@@ -161,10 +155,9 @@ namespace Dynamics.AX.Application
             public static void nextDelete(TALDETORInboundDocument instance)
             {
                 Stack<int> numbers = instance.getChainIndexStack("delete");
-                Stack<int> numbers1 = numbers;
-                if (numbers != null && TALDETORInboundDocument.TALDETORInboundDocumentCoCHelper.deleteList != null && numbers1.Count != 0)
+                if (numbers != null && TALDETORInboundDocument.TALDETORInboundDocumentCoCHelper.deleteList != null && numbers.Count != 0)
                 {
-                    int index = numbers1.Peek();
+                    int index = numbers.Peek();
                     if (index < TALDETORInboundDocument.TALDETORInboundDocumentCoCHelper.deleteList.Count)
                     {
                         while (index < TALDETORInboundDocument.TALDETORInboundDocumentCoCHelper.deleteTypeList.Count)
@@ -180,16 +173,15 @@ namespace Dynamics.AX.Application
                         {
                             DeleteDelegate instance1 = TALDETORInboundDocument.TALDETORInboundDocumentCoCHelper.deleteList[index];
                             TALDETORInboundDocument taldeTorInboundDocument = instance;
-                            Stack<int> numbers2 = numbers1;
-                            numbers2.Pop();
-                            numbers2.Push(index + 1);
+                            numbers.Pop();
+                            numbers.Push(index + 1);
                             instance1(taldeTorInboundDocument);
                             return;
                         }
                         else
                         {
-                            numbers1.Pop();
-                            numbers1.Push(index);
+                            numbers.Pop();
+                            numbers.Push(index);
                         }
                     }
                 }
@@ -200,10 +192,9 @@ namespace Dynamics.AX.Application
             public static string nextGetSupplierId(TALDETORInboundDocument instance)
             {
                 Stack<int> numbers = instance.getChainIndexStack("getSupplierId");
-                Stack<int> numbers1 = numbers;
-                if (numbers != null && TALDETORInboundDocument.TALDETORInboundDocumentCoCHelper.getSupplierIdList != null && numbers1.Count != 0)
+                if (numbers != null && TALDETORInboundDocument.TALDETORInboundDocumentCoCHelper.getSupplierIdList != null && numbers.Count != 0)
                 {
-                    int index = numbers1.Peek();
+                    int index = numbers.Peek();
                     if (index < TALDETORInboundDocument.TALDETORInboundDocumentCoCHelper.getSupplierIdList.Count)
                     {
                         while (index < TALDETORInboundDocument.TALDETORInboundDocumentCoCHelper.getSupplierIdTypeList.Count)
@@ -219,15 +210,14 @@ namespace Dynamics.AX.Application
                         {
                             GetSupplierIdDelegate instance1 = TALDETORInboundDocument.TALDETORInboundDocumentCoCHelper.getSupplierIdList[index];
                             TALDETORInboundDocument taldeTorInboundDocument = instance;
-                            Stack<int> numbers2 = numbers1;
-                            numbers2.Pop();
-                            numbers2.Push(index + 1);
+                            numbers.Pop();
+                            numbers.Push(index + 1);
                             return instance1(taldeTorInboundDocument);
                         }
                         else
                         {
-                            numbers1.Pop();
-                            numbers1.Push(index);
+                            numbers.Pop();
+                            numbers.Push(index);
                         }
                     }
                 }
@@ -238,10 +228,9 @@ namespace Dynamics.AX.Application
             public static bool nextMatchesVendorIdentification(TALDETORInboundDocument instance, VendTable arg0)
             {
                 Stack<int> numbers = instance.getChainIndexStack("matchesVendorIdentification");
-                Stack<int> numbers1 = numbers;
-                if (numbers != null && TALDETORInboundDocument.TALDETORInboundDocumentCoCHelper.matchesVendorIdentificationList != null && numbers1.Count != 0)
+                if (numbers != null && TALDETORInboundDocument.TALDETORInboundDocumentCoCHelper.matchesVendorIdentificationList != null && numbers.Count != 0)
                 {
-                    int index = numbers1.Peek();
+                    int index = numbers.Peek();
                     if (index < TALDETORInboundDocument.TALDETORInboundDocumentCoCHelper.matchesVendorIdentificationList.Count)
                     {
                         while (index < TALDETORInboundDocument.TALDETORInboundDocumentCoCHelper.matchesVendorIdentificationTypeList.Count)
@@ -258,15 +247,14 @@ namespace Dynamics.AX.Application
                             MatchesVendorIdentificationDelegate instance1 = TALDETORInboundDocument.TALDETORInboundDocumentCoCHelper.matchesVendorIdentificationList[index];
                             TALDETORInboundDocument taldeTorInboundDocument = instance;
                             VendTable vendTable = arg0;
-                            Stack<int> numbers2 = numbers1;
-                            numbers2.Pop();
-                            numbers2.Push(index + 1);
+                            numbers.Pop();
+                            numbers.Push(index + 1);
                             return instance1(taldeTorInboundDocument, vendTable);
                         }
                         else
                         {
-                            numbers1.Pop();
-                            numbers1.Push(index);
+                            numbers.Pop();
+                            numbers.Push(index);
                         }
                     }
                 }
@@ -277,18 +265,16 @@ namespace Dynamics.AX.Application
             public static TALDETORInboundDocument nextFindRecId(TALDETORInboundDocument instance, long arg0, bool arg1, bool arg2)
             {
                 Stack<int> numbers = TALDETORInboundDocument.getFindRecIdIndexStack();
-                Stack<int> numbers1 = numbers;
-                if (numbers != null && TALDETORInboundDocument.TALDETORInboundDocumentCoCHelper.findRecIdList != null && numbers1.Count != 0)
+                if (numbers != null && TALDETORInboundDocument.TALDETORInboundDocumentCoCHelper.findRecIdList != null && numbers.Count != 0)
                 {
-                    int index = numbers1.Peek();
+                    int index = numbers.Peek();
                     if (index < TALDETORInboundDocument.TALDETORInboundDocumentCoCHelper.findRecIdList.Count)
                     {
                         FindRecIdDelegate instance1 = TALDETORInboundDocument.TALDETORInboundDocumentCoCHelper.findRecIdList[index];
                         long num = arg0;
                         bool flag = arg1;
-                        Stack<int> numbers2 = numbers1;
-                        numbers2.Pop();
-                        numbers2.Push(index + 1);
+                        numbers.Pop();
+                        numbers.Push(index + 1);
                         return instance1(num, flag);
                     }
                 }
@@ -836,8 +822,7 @@ namespace Dynamics.AX.Application
                     fieldList.Add(num1, 0);
                     taldeTorInboundDocument.AggregationList(fieldList);
                     taldeTorInboundDocument.FirstOnly();
-                    TALDETORInboundDocument taldeTorInboundDocument1 = taldeTorInboundDocument;
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(taldeTorInboundDocument1, TALDETORInboundDocument.__k_DocumentID_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_documentID), XppOperator.EqualOperator), taldeTorInboundDocument);
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(taldeTorInboundDocument, TALDETORInboundDocument.__k_DocumentID_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_documentID), XppOperator.EqualOperator), taldeTorInboundDocument);
                     taldeTorInboundDocument.DirFld(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(taldeTorInboundDocument.__tablehandle(), "RecId"));
                     boolean = !Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(taldeTorInboundDocument.RecId, 0);
                 }
@@ -969,12 +954,9 @@ namespace Dynamics.AX.Application
                 }
                 docuRefs = new DocuRef();
                 docuRefs.Find(docuRefs.__tablehandle());
-                DocuRef docuRef = docuRefs;
-                Microsoft.Dynamics.Ax.Xpp.binNode binNode = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(docuRef, DocuRef.__k_RefTableId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(TALDETORInboundDocument.__k_TALDETORInboundDocumentId), XppOperator.EqualOperator);
-                DocuRef docuRef1 = docuRefs;
-                Microsoft.Dynamics.Ax.Xpp.binNode binNode1 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(binNode, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(docuRef1, DocuRef.__k_RefRecId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(base.RecId), XppOperator.EqualOperator), XppOperator.AndOperator);
-                DocuRef docuRef2 = docuRefs;
-                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(binNode1, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(docuRef2, DocuRef.__k_RefCompanyId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(base.dataAreaId), XppOperator.EqualOperator), XppOperator.AndOperator), docuRefs);
+                Microsoft.Dynamics.Ax.Xpp.binNode binNode = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(docuRefs, DocuRef.__k_RefTableId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(TALDETORInboundDocument.__k_TALDETORInboundDocumentId), XppOperator.EqualOperator);
+                Microsoft.Dynamics.Ax.Xpp.binNode binNode1 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(binNode, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(docuRefs, DocuRef.__k_RefRecId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(base.RecId), XppOperator.EqualOperator), XppOperator.AndOperator);
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(binNode1, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(docuRefs, DocuRef.__k_RefCompanyId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(base.dataAreaId), XppOperator.EqualOperator), XppOperator.AndOperator), docuRefs);
                 docuRefs.DeleteAll();
                 base.Delete();
                 if (TALDETORInboundDocument.deletePostHandler != null)
@@ -1143,21 +1125,14 @@ namespace Dynamics.AX.Application
                 partyLocation = new DirPartyLocation();
                 taxRegistration.Search(taxRegistration.__tablehandle());
                 applicabilityRule.Join(0, taxRegistration, applicabilityRule.__tablehandle());
-                TaxRegistrationTypeApplicabilityRule taxRegistrationTypeApplicabilityRule = applicabilityRule;
-                Microsoft.Dynamics.Ax.Xpp.fieldExpr fieldExpr = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(taxRegistrationTypeApplicabilityRule, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(taxRegistrationTypeApplicabilityRule.__tablehandle(), "RecId"));
-                TaxRegistration taxRegistration1 = taxRegistration;
-                Microsoft.Dynamics.Ax.Xpp.binNode binNode = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(fieldExpr, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(taxRegistration1, TaxRegistration.__k_TaxRegistrationTypeApplicabilityRule_ID), XppOperator.EqualOperator);
-                TaxRegistrationTypeApplicabilityRule taxRegistrationTypeApplicabilityRule1 = applicabilityRule;
-                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(binNode, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(taxRegistrationTypeApplicabilityRule1, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(taxRegistrationTypeApplicabilityRule1.__tablehandle(), "TALDETORElectronicAddressScheme")), XppOperator.AndOperator), applicabilityRule);
+                Microsoft.Dynamics.Ax.Xpp.fieldExpr fieldExpr = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(applicabilityRule, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(applicabilityRule.__tablehandle(), "RecId"));
+                Microsoft.Dynamics.Ax.Xpp.binNode binNode = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(fieldExpr, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(taxRegistration, TaxRegistration.__k_TaxRegistrationTypeApplicabilityRule_ID), XppOperator.EqualOperator);
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(binNode, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(applicabilityRule, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(applicabilityRule.__tablehandle(), "TALDETORElectronicAddressScheme")), XppOperator.AndOperator), applicabilityRule);
                 partyLocation.Join(2, applicabilityRule, partyLocation.__tablehandle());
-                DirPartyLocation dirPartyLocation = partyLocation;
-                Microsoft.Dynamics.Ax.Xpp.fieldExpr fieldExpr1 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(dirPartyLocation, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(dirPartyLocation.__tablehandle(), "RecId"));
-                TaxRegistration taxRegistration2 = taxRegistration;
-                Microsoft.Dynamics.Ax.Xpp.binNode binNode1 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(fieldExpr1, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(taxRegistration2, TaxRegistration.__k_DirPartyLocation_ID), XppOperator.EqualOperator);
-                DirPartyLocation dirPartyLocation1 = partyLocation;
-                Microsoft.Dynamics.Ax.Xpp.binNode binNode2 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(binNode1, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(dirPartyLocation1, DirPartyLocation.__k_IsPrimary_ID), XppOperator.AndOperator);
-                DirPartyLocation dirPartyLocation2 = partyLocation;
-                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(binNode2, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(dirPartyLocation2, DirPartyLocation.__k_Party_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_vendTable.Party), XppOperator.EqualOperator), XppOperator.AndOperator), partyLocation);
+                Microsoft.Dynamics.Ax.Xpp.fieldExpr fieldExpr1 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(partyLocation, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(partyLocation.__tablehandle(), "RecId"));
+                Microsoft.Dynamics.Ax.Xpp.binNode binNode1 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(fieldExpr1, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(taxRegistration, TaxRegistration.__k_DirPartyLocation_ID), XppOperator.EqualOperator);
+                Microsoft.Dynamics.Ax.Xpp.binNode binNode2 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(binNode1, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(partyLocation, DirPartyLocation.__k_IsPrimary_ID), XppOperator.AndOperator);
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(binNode2, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(partyLocation, DirPartyLocation.__k_Party_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_vendTable.Party), XppOperator.EqualOperator), XppOperator.AndOperator), partyLocation);
                 boolean = flag;
                 while (taxRegistration.NextRec())
                 {
@@ -1295,8 +1270,7 @@ namespace Dynamics.AX.Application
                 taldeTorInboundDocument1.selectForUpdate(_update);
                 taldeTorInboundDocument1.Find(taldeTorInboundDocument1.__tablehandle());
                 taldeTorInboundDocument1.FirstOnly();
-                TALDETORInboundDocument taldeTorInboundDocument2 = taldeTorInboundDocument1;
-                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(taldeTorInboundDocument2, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(taldeTorInboundDocument2.__tablehandle(), "RecId")), new Microsoft.Dynamics.Ax.Xpp.valueNode(recId), XppOperator.EqualOperator), taldeTorInboundDocument1);
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(taldeTorInboundDocument1, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(taldeTorInboundDocument1.__tablehandle(), "RecId")), new Microsoft.Dynamics.Ax.Xpp.valueNode(recId), XppOperator.EqualOperator), taldeTorInboundDocument1);
                 taldeTorInboundDocument1.EndFind();
                 taldeTorInboundDocument = taldeTorInboundDocument1;
                 if (TALDETORInboundDocument.findRecIdPostHandler != null)

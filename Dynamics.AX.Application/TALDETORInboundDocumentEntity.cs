@@ -900,19 +900,17 @@ namespace Dynamics.AX.Application
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::LookForUniqueKeyMatch_DS1", ((System.UInt32)305));
                     TALDETORInboundDocument __TALDETORInboundDocument = new TALDETORInboundDocument();
                     __TALDETORInboundDocument.SetNullCursor();
-                    TALDETORInboundDocument taldeTorInboundDocument = __TALDETORInboundDocument;
-                    taldeTorInboundDocument.Find(taldeTorInboundDocument.__tablehandle());
-                    taldeTorInboundDocument.ForUpdate();
-                    taldeTorInboundDocument.FirstOnly();
-                    TALDETORInboundDocument __buf1 = taldeTorInboundDocument;
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(__buf1, TALDETORInboundDocument.__k_DocumentID_ID), new valueNode(_taldeTorInboundDocument.DocumentID), XppOperator.EqualOperator), taldeTorInboundDocument);
-                    taldeTorInboundDocument.EndFind();
-                    if (TrueFalseHelper.TrueFalse(taldeTorInboundDocument))
+                    __TALDETORInboundDocument.Find(__TALDETORInboundDocument.__tablehandle());
+                    __TALDETORInboundDocument.ForUpdate();
+                    __TALDETORInboundDocument.FirstOnly();
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(__TALDETORInboundDocument, TALDETORInboundDocument.__k_DocumentID_ID), new valueNode(_taldeTorInboundDocument.DocumentID), XppOperator.EqualOperator), __TALDETORInboundDocument);
+                    __TALDETORInboundDocument.EndFind();
+                    if (TrueFalseHelper.TrueFalse(__TALDETORInboundDocument))
                     {
-                        ret_val = taldeTorInboundDocument;
+                        ret_val = __TALDETORInboundDocument;
                         return ret_val;
                     }
-                    ret_val = taldeTorInboundDocument;
+                    ret_val = __TALDETORInboundDocument;
                     return ret_val;
                 }
                 finally

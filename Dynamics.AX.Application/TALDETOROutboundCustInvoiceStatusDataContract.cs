@@ -378,13 +378,12 @@ namespace Dynamics.AX.Application
             public static Query nextGetQuery(TALDETOROutboundCustInvoiceStatusDataContract instance)
             {
                 System.Collections.Generic.Stack<int> stack = instance.getCocStack("getQuery");
-                System.Collections.Generic.Stack<int> next = stack;
                 if ((stack != null) && (getQueryList != null))
                 {
                     int index;
-                    // The top of the stack is the index of the next extension to try. Once it
+                    // The top of the stack is the index of the stack extension to try. Once it
                     // reaches the end of the list, the walk goes straight to the core method.
-                    if ((next.Count != 0) && ((index = next.Peek()) < getQueryList.Count))
+                    if ((stack.Count != 0) && ((index = stack.Peek()) < getQueryList.Count))
                     {
                         // This skips extensions registered for a type that this instance neither
                         // is nor derives from. For example, with a cursor of 0 and only entry 2
@@ -400,17 +399,17 @@ namespace Dynamics.AX.Application
                         }
                         if (index < getQueryList.Count)
                         {
-                            next.Pop();
+                            stack.Pop();
                             // The cursor is stored as index + 1 before the extension runs. When
-                            // that extension calls next, the walk resumes after it: an extension
+                            // that extension calls stack, the walk resumes after it: an extension
                             // at 2 leaves the cursor at 3.
-                            next.Push(index + 1);
+                            stack.Push(index + 1);
                             return getQueryList[index](instance);
                         }
-                        next.Pop();
-                        // When no extension matches, the cursor is parked at the end. A later next
+                        stack.Pop();
+                        // When no extension matches, the cursor is parked at the end. A later stack
                         // call on the same stack also falls through to the core.
-                        next.Push(index);
+                        stack.Push(index);
                     }
                 }
                 // The core method always ends the chain, whether the extension list is empty,
@@ -422,11 +421,10 @@ namespace Dynamics.AX.Application
             public static string nextParmQuery(TALDETOROutboundCustInvoiceStatusDataContract instance, string arg0, bool useDefault)
             {
                 System.Collections.Generic.Stack<int> stack = instance.getCocStack("parmQuery");
-                System.Collections.Generic.Stack<int> next = stack;
                 if ((stack != null) && (parmQueryList != null))
                 {
                     int index;
-                    if ((next.Count != 0) && ((index = next.Peek()) < parmQueryList.Count))
+                    if ((stack.Count != 0) && ((index = stack.Peek()) < parmQueryList.Count))
                     {
                         while (index < parmQueryTypeList.Count)
                         {
@@ -439,14 +437,14 @@ namespace Dynamics.AX.Application
                         }
                         if (index < parmQueryList.Count)
                         {
-                            next.Pop();
-                            next.Push(index + 1);
+                            stack.Pop();
+                            stack.Push(index + 1);
                             // This follows the same cursor rules as nextGetQuery: advance past the
                             // chosen extension, then call it.
                             return parmQueryList[index](instance, arg0);
                         }
-                        next.Pop();
-                        next.Push(index);
+                        stack.Pop();
+                        stack.Push(index);
                     }
                 }
                 // useDefault is forwarded only here, so the getter or setter behaviour picked by
@@ -458,11 +456,10 @@ namespace Dynamics.AX.Application
             public static void nextSetQuery(TALDETOROutboundCustInvoiceStatusDataContract instance, Query arg0)
             {
                 System.Collections.Generic.Stack<int> stack = instance.getCocStack("setQuery");
-                System.Collections.Generic.Stack<int> next = stack;
                 if ((stack != null) && (setQueryList != null))
                 {
                     int index;
-                    if ((next.Count != 0) && ((index = next.Peek()) < setQueryList.Count))
+                    if ((stack.Count != 0) && ((index = stack.Peek()) < setQueryList.Count))
                     {
                         while (index < setQueryTypeList.Count)
                         {
@@ -475,16 +472,16 @@ namespace Dynamics.AX.Application
                         }
                         if (index < setQueryList.Count)
                         {
-                            next.Pop();
-                            next.Push(index + 1);
+                            stack.Pop();
+                            stack.Push(index + 1);
                             // This follows the same cursor rules as nextGetQuery. An extension
-                            // that never calls next stops the chain, and setQueryCore is not
+                            // that never calls stack stops the chain, and setQueryCore is not
                             // reached.
                             setQueryList[index](instance, arg0);
                             return;
                         }
-                        next.Pop();
-                        next.Push(index);
+                        stack.Pop();
+                        stack.Push(index);
                     }
                 }
                 instance.setQueryCore(arg0);

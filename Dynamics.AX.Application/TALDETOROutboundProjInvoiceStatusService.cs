@@ -608,20 +608,19 @@ namespace Dynamics.AX.Application
             public static void process(TALDETOROutboundProjInvoiceStatusService instance, TALDETOROutboundProjInvoiceStatusDataContract arg0)
             {
                 Stack<int> ___stack = instance.__stack__("process");
-                Stack<int> stack = ___stack;
-                if (___stack != null && processList != null && stack.Count > 0)
+                if (___stack != null && processList != null && ___stack.Count > 0)
                 {
                     int index;
-                    if ((index = stack.Peek()) < processList.Count)
+                    if ((index = ___stack.Peek()) < processList.Count)
                     {
                         for (; index < processTypeList.Count && !(instance.GetType().Equals(processTypeList[index]) || instance.GetType().IsSubclassOf(processTypeList[index])); index++);
                         if (index < processList.Count)
                         {
-                            stack.Pop(); stack.Push(index + 1);
+                            ___stack.Pop(); ___stack.Push(index + 1);
                             processList[index](instance, arg0);
                             return;
                         }
-                        stack.Pop(); stack.Push(index);
+                        ___stack.Pop(); ___stack.Push(index);
                     }
                 }
                 instance.processCore(arg0);
@@ -634,20 +633,19 @@ namespace Dynamics.AX.Application
             public static void setJournalRecord(TALDETOROutboundProjInvoiceStatusService instance, QueryRun arg0)
             {
                 Stack<int> ___stack = instance.__stack__("setJournalRecord");
-                Stack<int> stack = ___stack;
-                if (___stack != null && setJournalRecordList != null && stack.Count > 0)
+                if (___stack != null && setJournalRecordList != null && ___stack.Count > 0)
                 {
                     int index;
-                    if ((index = stack.Peek()) < setJournalRecordList.Count)
+                    if ((index = ___stack.Peek()) < setJournalRecordList.Count)
                     {
                         for (; index < setJournalRecordTypeList.Count && !(instance.GetType().Equals(setJournalRecordTypeList[index]) || instance.GetType().IsSubclassOf(setJournalRecordTypeList[index])); index++);
                         if (index < setJournalRecordList.Count)
                         {
-                            stack.Pop(); stack.Push(index + 1);
+                            ___stack.Pop(); ___stack.Push(index + 1);
                             setJournalRecordList[index](instance, arg0);
                             return;
                         }
-                        stack.Pop(); stack.Push(index);
+                        ___stack.Pop(); ___stack.Push(index);
                     }
                 }
                 instance.setJournalRecordCore(arg0);
@@ -660,20 +658,19 @@ namespace Dynamics.AX.Application
             public static void updateJournal(TALDETOROutboundProjInvoiceStatusService instance)
             {
                 Stack<int> ___stack = instance.__stack__("updateJournal");
-                Stack<int> stack = ___stack;
-                if (___stack != null && updateJournalList != null && stack.Count > 0)
+                if (___stack != null && updateJournalList != null && ___stack.Count > 0)
                 {
                     int index;
-                    if ((index = stack.Peek()) < updateJournalList.Count)
+                    if ((index = ___stack.Peek()) < updateJournalList.Count)
                     {
                         for (; index < updateJournalTypeList.Count && !(instance.GetType().Equals(updateJournalTypeList[index]) || instance.GetType().IsSubclassOf(updateJournalTypeList[index])); index++);
                         if (index < updateJournalList.Count)
                         {
-                            stack.Pop(); stack.Push(index + 1);
+                            ___stack.Pop(); ___stack.Push(index + 1);
                             updateJournalList[index](instance);
                             return;
                         }
-                        stack.Pop(); stack.Push(index);
+                        ___stack.Pop(); ___stack.Push(index);
                     }
                 }
                 instance.updateJournalCore();
@@ -686,19 +683,18 @@ namespace Dynamics.AX.Application
             public static string getCurrentStatusCode(TALDETOROutboundProjInvoiceStatusService instance)
             {
                 Stack<int> ___stack = instance.__stack__("getCurrentStatusCode");
-                Stack<int> stack = ___stack;
-                if (___stack != null && getCurrentStatusCodeList != null && stack.Count > 0)
+                if (___stack != null && getCurrentStatusCodeList != null && ___stack.Count > 0)
                 {
                     int index;
-                    if ((index = stack.Peek()) < getCurrentStatusCodeList.Count)
+                    if ((index = ___stack.Peek()) < getCurrentStatusCodeList.Count)
                     {
                         for (; index < getCurrentStatusCodeTypeList.Count && !(instance.GetType().Equals(getCurrentStatusCodeTypeList[index]) || instance.GetType().IsSubclassOf(getCurrentStatusCodeTypeList[index])); index++);
                         if (index < getCurrentStatusCodeList.Count)
                         {
-                            stack.Pop(); stack.Push(index + 1);
+                            ___stack.Pop(); ___stack.Push(index + 1);
                             return getCurrentStatusCodeList[index](instance);
                         }
-                        stack.Pop(); stack.Push(index);
+                        ___stack.Pop(); ___stack.Push(index);
                     }
                 }
                 return instance.getCurrentStatusCodeCore();
@@ -711,19 +707,18 @@ namespace Dynamics.AX.Application
             public static string getCurrentErrorMessage(TALDETOROutboundProjInvoiceStatusService instance)
             {
                 Stack<int> ___stack = instance.__stack__("getCurrentErrorMessage");
-                Stack<int> stack = ___stack;
-                if (___stack != null && getCurrentErrorMessageList != null && stack.Count > 0)
+                if (___stack != null && getCurrentErrorMessageList != null && ___stack.Count > 0)
                 {
                     int index;
-                    if ((index = stack.Peek()) < getCurrentErrorMessageList.Count)
+                    if ((index = ___stack.Peek()) < getCurrentErrorMessageList.Count)
                     {
                         for (; index < getCurrentErrorMessageTypeList.Count && !(instance.GetType().Equals(getCurrentErrorMessageTypeList[index]) || instance.GetType().IsSubclassOf(getCurrentErrorMessageTypeList[index])); index++);
                         if (index < getCurrentErrorMessageList.Count)
                         {
-                            stack.Pop(); stack.Push(index + 1);
+                            ___stack.Pop(); ___stack.Push(index + 1);
                             return getCurrentErrorMessageList[index](instance);
                         }
-                        stack.Pop(); stack.Push(index);
+                        ___stack.Pop(); ___stack.Push(index);
                     }
                 }
                 return instance.getCurrentErrorMessageCore();
@@ -736,19 +731,18 @@ namespace Dynamics.AX.Application
             public static string getCurrentDocumentId(TALDETOROutboundProjInvoiceStatusService instance)
             {
                 Stack<int> ___stack = instance.__stack__("getCurrentDocumentId");
-                Stack<int> stack = ___stack;
-                if (___stack != null && getCurrentDocumentIdList != null && stack.Count > 0)
+                if (___stack != null && getCurrentDocumentIdList != null && ___stack.Count > 0)
                 {
                     int index;
-                    if ((index = stack.Peek()) < getCurrentDocumentIdList.Count)
+                    if ((index = ___stack.Peek()) < getCurrentDocumentIdList.Count)
                     {
                         for (; index < getCurrentDocumentIdTypeList.Count && !(instance.GetType().Equals(getCurrentDocumentIdTypeList[index]) || instance.GetType().IsSubclassOf(getCurrentDocumentIdTypeList[index])); index++);
                         if (index < getCurrentDocumentIdList.Count)
                         {
-                            stack.Pop(); stack.Push(index + 1);
+                            ___stack.Pop(); ___stack.Push(index + 1);
                             return getCurrentDocumentIdList[index](instance);
                         }
-                        stack.Pop(); stack.Push(index);
+                        ___stack.Pop(); ___stack.Push(index);
                     }
                 }
                 return instance.getCurrentDocumentIdCore();
@@ -761,19 +755,18 @@ namespace Dynamics.AX.Application
             public static string getCurrentTransmissionId(TALDETOROutboundProjInvoiceStatusService instance)
             {
                 Stack<int> ___stack = instance.__stack__("getCurrentTransmissionId");
-                Stack<int> stack = ___stack;
-                if (___stack != null && getCurrentTransmissionIdList != null && stack.Count > 0)
+                if (___stack != null && getCurrentTransmissionIdList != null && ___stack.Count > 0)
                 {
                     int index;
-                    if ((index = stack.Peek()) < getCurrentTransmissionIdList.Count)
+                    if ((index = ___stack.Peek()) < getCurrentTransmissionIdList.Count)
                     {
                         for (; index < getCurrentTransmissionIdTypeList.Count && !(instance.GetType().Equals(getCurrentTransmissionIdTypeList[index]) || instance.GetType().IsSubclassOf(getCurrentTransmissionIdTypeList[index])); index++);
                         if (index < getCurrentTransmissionIdList.Count)
                         {
-                            stack.Pop(); stack.Push(index + 1);
+                            ___stack.Pop(); ___stack.Push(index + 1);
                             return getCurrentTransmissionIdList[index](instance);
                         }
-                        stack.Pop(); stack.Push(index);
+                        ___stack.Pop(); ___stack.Push(index);
                     }
                 }
                 return instance.getCurrentTransmissionIdCore();
@@ -786,19 +779,18 @@ namespace Dynamics.AX.Application
             public static int getRefTableId(TALDETOROutboundProjInvoiceStatusService instance)
             {
                 Stack<int> ___stack = instance.__stack__("getRefTableId");
-                Stack<int> stack = ___stack;
-                if (___stack != null && getRefTableIdList != null && stack.Count > 0)
+                if (___stack != null && getRefTableIdList != null && ___stack.Count > 0)
                 {
                     int index;
-                    if ((index = stack.Peek()) < getRefTableIdList.Count)
+                    if ((index = ___stack.Peek()) < getRefTableIdList.Count)
                     {
                         for (; index < getRefTableIdTypeList.Count && !(instance.GetType().Equals(getRefTableIdTypeList[index]) || instance.GetType().IsSubclassOf(getRefTableIdTypeList[index])); index++);
                         if (index < getRefTableIdList.Count)
                         {
-                            stack.Pop(); stack.Push(index + 1);
+                            ___stack.Pop(); ___stack.Push(index + 1);
                             return getRefTableIdList[index](instance);
                         }
-                        stack.Pop(); stack.Push(index);
+                        ___stack.Pop(); ___stack.Push(index);
                     }
                 }
                 return instance.getRefTableIdCore();
@@ -811,19 +803,18 @@ namespace Dynamics.AX.Application
             public static long getRefRecId(TALDETOROutboundProjInvoiceStatusService instance)
             {
                 Stack<int> ___stack = instance.__stack__("getRefRecId");
-                Stack<int> stack = ___stack;
-                if (___stack != null && getRefRecIdList != null && stack.Count > 0)
+                if (___stack != null && getRefRecIdList != null && ___stack.Count > 0)
                 {
                     int index;
-                    if ((index = stack.Peek()) < getRefRecIdList.Count)
+                    if ((index = ___stack.Peek()) < getRefRecIdList.Count)
                     {
                         for (; index < getRefRecIdTypeList.Count && !(instance.GetType().Equals(getRefRecIdTypeList[index]) || instance.GetType().IsSubclassOf(getRefRecIdTypeList[index])); index++);
                         if (index < getRefRecIdList.Count)
                         {
-                            stack.Pop(); stack.Push(index + 1);
+                            ___stack.Pop(); ___stack.Push(index + 1);
                             return getRefRecIdList[index](instance);
                         }
-                        stack.Pop(); stack.Push(index);
+                        ___stack.Pop(); ___stack.Push(index);
                     }
                 }
                 return instance.getRefRecIdCore();
@@ -836,19 +827,18 @@ namespace Dynamics.AX.Application
             public static string getJournalNum(TALDETOROutboundProjInvoiceStatusService instance)
             {
                 Stack<int> ___stack = instance.__stack__("getJournalNum");
-                Stack<int> stack = ___stack;
-                if (___stack != null && getJournalNumList != null && stack.Count > 0)
+                if (___stack != null && getJournalNumList != null && ___stack.Count > 0)
                 {
                     int index;
-                    if ((index = stack.Peek()) < getJournalNumList.Count)
+                    if ((index = ___stack.Peek()) < getJournalNumList.Count)
                     {
                         for (; index < getJournalNumTypeList.Count && !(instance.GetType().Equals(getJournalNumTypeList[index]) || instance.GetType().IsSubclassOf(getJournalNumTypeList[index])); index++);
                         if (index < getJournalNumList.Count)
                         {
-                            stack.Pop(); stack.Push(index + 1);
+                            ___stack.Pop(); ___stack.Push(index + 1);
                             return getJournalNumList[index](instance);
                         }
-                        stack.Pop(); stack.Push(index);
+                        ___stack.Pop(); ___stack.Push(index);
                     }
                 }
                 return instance.getJournalNumCore();

@@ -30,11 +30,10 @@ namespace Dynamics.AX.Application
             public static string CoC_parmCacheKey(TALDETORPeppolConnectorTypeAttribute instance)
             {
                 System.Collections.Generic.Stack<int> countStack = instance.CoC_getCountStack(@"parmCacheKey");
-                System.Collections.Generic.Stack<int> cSharpCountStack = countStack;
 
-                if (countStack != null && parmCacheKeyList != null && cSharpCountStack.Count != 0)
+                if (countStack != null && parmCacheKeyList != null && countStack.Count != 0)
                 {
-                    int cocIndex = cSharpCountStack.Peek();
+                    int cocIndex = countStack.Peek();
 
                     while (cocIndex < parmCacheKeyTypeList.Count && !(instance.GetType().Equals(parmCacheKeyTypeList[cocIndex]) || instance.GetType().IsSubclassOf(parmCacheKeyTypeList[cocIndex])))
                     {
@@ -45,15 +44,14 @@ namespace Dynamics.AX.Application
                     {
                         TALDETORPeppolConnectorTypeAttribute.__ParmCacheKeyBodyMethod __cocFunc = parmCacheKeyList[cocIndex];
                         TALDETORPeppolConnectorTypeAttribute cocParam0 = instance;
-                        System.Collections.Generic.Stack<int> cocCountStack = cSharpCountStack;
-                        cocCountStack.Pop();
-                        cocCountStack.Push(cocIndex + 1);
+                        countStack.Pop();
+                        countStack.Push(cocIndex + 1);
                         return __cocFunc(cocParam0);
                     }
                     else
                     {
-                        cSharpCountStack.Pop();
-                        cSharpCountStack.Push(cocIndex);
+                        countStack.Pop();
+                        countStack.Push(cocIndex);
                     }
                 }
 
@@ -64,11 +62,10 @@ namespace Dynamics.AX.Application
             public static bool CoC_useSingleton(TALDETORPeppolConnectorTypeAttribute instance)
             {
                 System.Collections.Generic.Stack<int> countStack = instance.CoC_getCountStack(@"useSingleton");
-                System.Collections.Generic.Stack<int> cSharpCountStack = countStack;
 
-                if (countStack != null && useSingletonList != null && cSharpCountStack.Count != 0)
+                if (countStack != null && useSingletonList != null && countStack.Count != 0)
                 {
-                    int cocIndex = cSharpCountStack.Peek();
+                    int cocIndex = countStack.Peek();
 
                     while (cocIndex < useSingletonTypeList.Count && !(instance.GetType().Equals(useSingletonTypeList[cocIndex]) || instance.GetType().IsSubclassOf(useSingletonTypeList[cocIndex])))
                     {
@@ -79,15 +76,14 @@ namespace Dynamics.AX.Application
                     {
                         TALDETORPeppolConnectorTypeAttribute.__UseSingletonBodyMethod __cocFunc = useSingletonList[cocIndex];
                         TALDETORPeppolConnectorTypeAttribute cocParam0 = instance;
-                        System.Collections.Generic.Stack<int> cocCountStack = cSharpCountStack;
-                        cocCountStack.Pop();
-                        cocCountStack.Push(cocIndex + 1);
+                        countStack.Pop();
+                        countStack.Push(cocIndex + 1);
                         return __cocFunc(cocParam0);
                     }
                     else
                     {
-                        cSharpCountStack.Pop();
-                        cSharpCountStack.Push(cocIndex);
+                        countStack.Pop();
+                        countStack.Push(cocIndex);
                     }
                 }
 

@@ -334,8 +334,7 @@ namespace Dynamics.AX.Application
             _find.Find(_find.__tablehandle());
             _find.Index(__k_KeyIdx_Idx_ID);
             _find.FirstOnly();
-            TALDETORPeppolParameters _in = _find;
-            exprNode _where = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_in, __k_key_ID), new valueNode(0), XppOperator.check);
+            exprNode _where = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_find, __k_key_ID), new valueNode(0), XppOperator.check);
             PredefinedFunctions.Where(_where, _find);
             _find.EndFind();
             if (!TrueFalseHelper.TrueFalse(_find) && !_find.isTmp())
@@ -689,15 +688,14 @@ namespace Dynamics.AX.Application
             public static TALDETORPeppolParameters findBase(TALDETORPeppolParameters instance, bool _forUpdate, bool _optimisticLocking)
             {
                 Stack<int> dlwpcpeppolparameters_findstack = TALDETORPeppolParameters.taldeTorPeppolParameters_find_Stack;
-                Stack<int> stack = dlwpcpeppolparameters_findstack;
                 int index;
-                if (dlwpcpeppolparameters_findstack != null && findList != null && stack.Count > 0)
+                if (dlwpcpeppolparameters_findstack != null && findList != null && dlwpcpeppolparameters_findstack.Count > 0)
                 {
-                    if ((index = stack.Peek()) < findList.Count)
+                    if ((index = dlwpcpeppolparameters_findstack.Peek()) < findList.Count)
                     {
                         var handler = findList[index];
                         var key = _forUpdate;
-                        var st = stack;
+                        var st = dlwpcpeppolparameters_findstack;
                         {
                             st.Pop();
                             st.Push(index + 1);
@@ -755,14 +753,13 @@ namespace Dynamics.AX.Application
             public static string initBanqupUBLDocumentTypeIdBase(TALDETORPeppolParameters instance )
             {
                 Stack<int> dlwpcpeppolparameters_initbanqupublDocumentTypeIdstack = TALDETORPeppolParameters.taldeTorPeppolParameters_initBanqupUBLDocumentTypeId_Stack;
-                Stack<int> stack = dlwpcpeppolparameters_initbanqupublDocumentTypeIdstack;
                 int index;
-                if (dlwpcpeppolparameters_initbanqupublDocumentTypeIdstack != null && initBanqupUBLDocumentTypeIdList != null && stack.Count > 0)
+                if (dlwpcpeppolparameters_initbanqupublDocumentTypeIdstack != null && initBanqupUBLDocumentTypeIdList != null && dlwpcpeppolparameters_initbanqupublDocumentTypeIdstack.Count > 0)
                 {
-                    if ((index = stack.Peek()) < initBanqupUBLDocumentTypeIdList.Count)
+                    if ((index = dlwpcpeppolparameters_initbanqupublDocumentTypeIdstack.Peek()) < initBanqupUBLDocumentTypeIdList.Count)
                     {
                         var handler = initBanqupUBLDocumentTypeIdList[index];
-                        var st = stack;
+                        var st = dlwpcpeppolparameters_initbanqupublDocumentTypeIdstack;
                         {
                             st.Pop();
                             st.Push(index + 1);

@@ -800,20 +800,18 @@ namespace  Dynamics.AX.Application
             {
                 var cocStack = __CoCCallStack();
 
-                var stack = cocStack;
 
-                if (cocStack != null && mainList != null && stack.Count != 0)
+                if (cocStack != null && mainList != null && cocStack.Count != 0)
                 {
                     int position;
 
-                    if ((position = stack.Peek()) < mainList.Count)
+                    if ((position = cocStack.Peek()) < mainList.Count)
 
                     {
                         var next = mainList[position];
 
-                        var stack2 = stack;
-                        stack2.Pop();
-                        stack2.Push(position + 1);
+                        cocStack.Pop();
+                        cocStack.Push(position + 1);
 
                         next(arg0);
 
@@ -829,20 +827,18 @@ namespace  Dynamics.AX.Application
             {
                 var cocStack = __CoCCallStack2();
 
-                var stack = cocStack;
 
-                if (cocStack != null && constructList != null && stack.Count != 0)
+                if (cocStack != null && constructList != null && cocStack.Count != 0)
                 {
                     int position;
 
-                    if ((position = stack.Peek()) < constructList.Count)
+                    if ((position = cocStack.Peek()) < constructList.Count)
 
                     {
                         var next = constructList[position];
 
-                        var stack2 = stack;
-                        stack2.Pop();
-                        stack2.Push(position + 1);
+                        cocStack.Pop();
+                        cocStack.Push(position + 1);
 
                         return next(arg0);
                     }
@@ -855,13 +851,12 @@ namespace  Dynamics.AX.Application
             public static void runList_SysPreFix(TALDETORRetrieveEndpointProviderPDF instance)
             {
                 var cocStack = instance.__CoCStack("run");
-                var stack = cocStack;
 
-                if (cocStack != null && runList != null && stack.Count != 0)
+                if (cocStack != null && runList != null && cocStack.Count != 0)
                 {
                     int position;
 
-                    if ((position = stack.Peek()) < runList.Count)
+                    if ((position = cocStack.Peek()) < runList.Count)
 
                     {
                         int pos3 = position;
@@ -875,17 +870,16 @@ namespace  Dynamics.AX.Application
                         {
                             var next = runList[pos3];
 
-                            var stack2 = stack;
-                            stack2.Pop();
-                            stack2.Push(pos3 + 1);
+                            cocStack.Pop();
+                            cocStack.Push(pos3 + 1);
 
                             next(instance);
 
                             return;
                         }
 
-                        stack.Pop();
-                        stack.Push(pos3);
+                        cocStack.Pop();
+                        cocStack.Push(pos3);
                     }
                 }
 
@@ -896,13 +890,12 @@ namespace  Dynamics.AX.Application
             public static TALDETORInboundDocument findInboundDocumentList_SysPreFix(TALDETORRetrieveEndpointProviderPDF instance)
             {
                 var cocStack = instance.__CoCStack("findInboundDocument");
-                var stack = cocStack;
 
-                if (cocStack != null && findInboundDocumentList != null && stack.Count != 0)
+                if (cocStack != null && findInboundDocumentList != null && cocStack.Count != 0)
                 {
                     int position;
 
-                    if ((position = stack.Peek()) < findInboundDocumentList.Count)
+                    if ((position = cocStack.Peek()) < findInboundDocumentList.Count)
 
                     {
                         int pos3 = position;
@@ -916,15 +909,14 @@ namespace  Dynamics.AX.Application
                         {
                             var next = findInboundDocumentList[pos3];
 
-                            var stack2 = stack;
-                            stack2.Pop();
-                            stack2.Push(pos3 + 1);
+                            cocStack.Pop();
+                            cocStack.Push(pos3 + 1);
 
                             return next(instance);
                         }
 
-                        stack.Pop();
-                        stack.Push(pos3);
+                        cocStack.Pop();
+                        cocStack.Push(pos3);
                     }
                 }
 
@@ -935,13 +927,12 @@ namespace  Dynamics.AX.Application
             public static MemoryStream getPDFFileStreamList_SysPreFix(TALDETORRetrieveEndpointProviderPDF instance, TALDETORInboundDocument arg0)
             {
                 var cocStack = instance.__CoCStack("getPDFFileStream");
-                var stack = cocStack;
 
-                if (cocStack != null && getPDFFileStreamList != null && stack.Count != 0)
+                if (cocStack != null && getPDFFileStreamList != null && cocStack.Count != 0)
                 {
                     int position;
 
-                    if ((position = stack.Peek()) < getPDFFileStreamList.Count)
+                    if ((position = cocStack.Peek()) < getPDFFileStreamList.Count)
 
                     {
                         int pos3 = position;
@@ -955,15 +946,14 @@ namespace  Dynamics.AX.Application
                         {
                             var next = getPDFFileStreamList[pos3];
 
-                            var stack2 = stack;
-                            stack2.Pop();
-                            stack2.Push(pos3 + 1);
+                            cocStack.Pop();
+                            cocStack.Push(pos3 + 1);
 
                             return next(instance, arg0);
                         }
 
-                        stack.Pop();
-                        stack.Push(pos3);
+                        cocStack.Pop();
+                        cocStack.Push(pos3);
                     }
                 }
 

@@ -370,19 +370,18 @@ namespace Dynamics.AX.Application
             static public TALDETORSendManualOutboundCustInvoicePaymentStatusController nextConstruct(TALDETORSendManualOutboundCustInvoicePaymentStatusController instance, bool arg0, bool useDefault)
             {
                 Stack<int> currentInvocationAndCoCStacks = TALDETORSendManualOutboundCustInvoicePaymentStatusController.getConstructCocStack();
-                Stack<int> invocationStack = currentInvocationAndCoCStacks;
                 if (currentInvocationAndCoCStacks != null)
                 {
                     if (constructList != null)
                     {
-                        if (invocationStack.Count != 0)
+                        if (currentInvocationAndCoCStacks.Count != 0)
                         {
                             int invocationIndex;
-                            if ((invocationIndex = invocationStack.Peek()) < constructList.Count)
+                            if ((invocationIndex = currentInvocationAndCoCStacks.Peek()) < constructList.Count)
                             {
                                 ConstructDelegate next = constructList[invocationIndex];
-                                invocationStack.Pop();
-                                invocationStack.Push(invocationIndex + 1);
+                                currentInvocationAndCoCStacks.Pop();
+                                currentInvocationAndCoCStacks.Push(invocationIndex + 1);
                                 return next(arg0);
                             }
                         }
@@ -395,15 +394,14 @@ namespace Dynamics.AX.Application
             static public string nextDefaultCaption(TALDETORSendManualOutboundCustInvoicePaymentStatusController instance)
             {
                 Stack<int> currentInvocationAndCoCStacks = instance.getCocStack("defaultCaption");
-                Stack<int> invocationStack = currentInvocationAndCoCStacks;
                 if (currentInvocationAndCoCStacks != null)
                 {
                     if (defaultCaptionList != null)
                     {
-                        if (invocationStack.Count != 0)
+                        if (currentInvocationAndCoCStacks.Count != 0)
                         {
                             int invocationIndex;
-                            if ((invocationIndex = invocationStack.Peek()) < defaultCaptionList.Count)
+                            if ((invocationIndex = currentInvocationAndCoCStacks.Peek()) < defaultCaptionList.Count)
                             {
                                 for (; invocationIndex < defaultCaptionTypeList.Count && !instance.GetType().Equals(defaultCaptionTypeList[invocationIndex]) && !instance.GetType().IsSubclassOf(defaultCaptionTypeList[invocationIndex]); invocationIndex++)
                                 {
@@ -411,12 +409,12 @@ namespace Dynamics.AX.Application
                                 if (invocationIndex < defaultCaptionList.Count)
                                 {
                                     DefaultCaptionDelegate next = defaultCaptionList[invocationIndex];
-                                    invocationStack.Pop();
-                                    invocationStack.Push(invocationIndex + 1);
+                                    currentInvocationAndCoCStacks.Pop();
+                                    currentInvocationAndCoCStacks.Push(invocationIndex + 1);
                                     return next(instance);
                                 }
-                                invocationStack.Pop();
-                                invocationStack.Push(invocationIndex);
+                                currentInvocationAndCoCStacks.Pop();
+                                currentInvocationAndCoCStacks.Push(invocationIndex);
                             }
                         }
                     }
@@ -428,19 +426,18 @@ namespace Dynamics.AX.Application
             static public void nextMain(TALDETORSendManualOutboundCustInvoicePaymentStatusController instance, Args arg0)
             {
                 Stack<int> currentInvocationAndCoCStacks = TALDETORSendManualOutboundCustInvoicePaymentStatusController.getMainCocStack();
-                Stack<int> invocationStack = currentInvocationAndCoCStacks;
                 if (currentInvocationAndCoCStacks != null)
                 {
                     if (mainList != null)
                     {
-                        if (invocationStack.Count != 0)
+                        if (currentInvocationAndCoCStacks.Count != 0)
                         {
                             int invocationIndex;
-                            if ((invocationIndex = invocationStack.Peek()) < mainList.Count)
+                            if ((invocationIndex = currentInvocationAndCoCStacks.Peek()) < mainList.Count)
                             {
                                 MainDelegate next = mainList[invocationIndex];
-                                invocationStack.Pop();
-                                invocationStack.Push(invocationIndex + 1);
+                                currentInvocationAndCoCStacks.Pop();
+                                currentInvocationAndCoCStacks.Push(invocationIndex + 1);
                                 next(arg0);
                                 return;
                             }

@@ -238,11 +238,10 @@ namespace Dynamics.AX.Application
             public static void callNextPostBuild(TALDETORSendManualOutboundCustInvoicePaymentStatusUIBuilder instance)
             {
                 System.Collections.Generic.Stack<int> xwm_instanceStack = instance.getCallStack("postBuild");
-                System.Collections.Generic.Stack<int> xwm_currentStack = xwm_instanceStack;
-                if (xwm_instanceStack != null && postBuildList != null && xwm_currentStack.Count != 0)
+                if (xwm_instanceStack != null && postBuildList != null && xwm_instanceStack.Count != 0)
                 {
                     int xwm_i;
-                    if ((xwm_i = xwm_currentStack.Peek()) < postBuildList.Count)
+                    if ((xwm_i = xwm_instanceStack.Peek()) < postBuildList.Count)
                     {
                         // Skips wrappers whose registered type is neither this instance's type nor
                         // a base of it, so subclass-specific wrappers do not run for other types.
@@ -254,17 +253,16 @@ namespace Dynamics.AX.Application
                         {
                             TALDETORSendManualOutboundCustInvoicePaymentStatusUIBuilder.PostBuildHandler xwm_method = postBuildList[xwm_i];
                             TALDETORSendManualOutboundCustInvoicePaymentStatusUIBuilder xwm_parameter0 = instance;
-                            System.Collections.Generic.Stack<int> xwm_stack3 = xwm_currentStack;
-                            xwm_stack3.Pop();
-                            xwm_stack3.Push(xwm_i + 1);
+                            xwm_instanceStack.Pop();
+                            xwm_instanceStack.Push(xwm_i + 1);
                             xwm_method(xwm_parameter0);
                         }
                         else
                         {
                             // When no further wrapper matches, the counter is kept at the end
                             // index so that repeat calls also go straight to postBuildBody.
-                            xwm_currentStack.Pop();
-                            xwm_currentStack.Push(xwm_i);
+                            xwm_instanceStack.Pop();
+                            xwm_instanceStack.Push(xwm_i);
                             instance.postBuildBody();
                         }
                     }

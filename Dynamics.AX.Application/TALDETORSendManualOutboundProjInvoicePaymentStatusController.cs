@@ -275,12 +275,11 @@ namespace Dynamics.AX.Application
                     projInvoiceJour.SetNullCursor();
                 }
                 ProjInvoiceJour jour = projInvoiceJour;
-                ProjInvoiceJour projInvoiceJourFacet = jour;
-                if (projInvoiceJourFacet == null)
+                if (jour == null)
                 {
                     throw new NullReferenceException();
                 }
-                if (TALDETORProjInvoiceJourTable_extension.TALDETORPaymentStatusCanBeSent(projInvoiceJourFacet))
+                if (TALDETORProjInvoiceJourTable_extension.TALDETORPaymentStatusCanBeSent(jour))
                 {
                     TALDETORSendManualOutboundProjInvoicePaymentStatusDataContract contract = (TALDETORSendManualOutboundProjInvoicePaymentStatusDataContract)taldeTorSendManualOutboundProjInvoicePaymentStatusController.getDataContractObject("_contract");
                     contract.parmInvoiceRecId(_args.record().RecId, false);
@@ -368,17 +367,15 @@ namespace Dynamics.AX.Application
             static public TALDETORSendManualOutboundProjInvoicePaymentStatusController constructNext(TALDETORSendManualOutboundProjInvoicePaymentStatusController _instance, bool arg0, bool arg1)
             {
                 Stack<int> stack = TALDETORSendManualOutboundProjInvoicePaymentStatusController.ConstructChainStack;
-                Stack<int> stack2 = stack;
-                if (((stack != null) && (constructList != null)) && (stack2.Count != 0))
+                if (((stack != null) && (constructList != null)) && (stack.Count != 0))
                 {
                     int index;
-                    if ((index = stack2.Peek()) < constructList.Count)
+                    if ((index = stack.Peek()) < constructList.Count)
                     {
                         ConstructDelegate next = constructList[index];
                         bool loadFromSysLastValue = arg0;
-                        Stack<int> stack3 = stack2;
-                        stack3.Pop();
-                        stack3.Push(index + 1);
+                        stack.Pop();
+                        stack.Push(index + 1);
                         return next(loadFromSysLastValue);
                     }
                 }
@@ -389,11 +386,10 @@ namespace Dynamics.AX.Application
             static public string defaultCaptionNext(TALDETORSendManualOutboundProjInvoicePaymentStatusController _instance)
             {
                 Stack<int> stack = _instance.getChainStack("defaultCaption");
-                Stack<int> stack2 = stack;
-                if (((stack != null) && (defaultCaptionList != null)) && (stack2.Count != 0))
+                if (((stack != null) && (defaultCaptionList != null)) && (stack.Count != 0))
                 {
                     int index;
-                    if ((index = stack2.Peek()) < defaultCaptionList.Count)
+                    if ((index = stack.Peek()) < defaultCaptionList.Count)
                     {
                         while (index < defaultCaptionTypeList.Count
                             && !((_instance.GetType() == defaultCaptionTypeList[index]) || _instance.GetType().IsSubclassOf(defaultCaptionTypeList[index])))
@@ -404,13 +400,12 @@ namespace Dynamics.AX.Application
                         {
                             TALDETORSendManualOutboundProjInvoicePaymentStatusController.DefaultCaptionDelegate next = defaultCaptionList[index];
                             TALDETORSendManualOutboundProjInvoicePaymentStatusController obj = _instance;
-                            Stack<int> stack3 = stack2;
-                            stack3.Pop();
-                            stack3.Push(index + 1);
+                            stack.Pop();
+                            stack.Push(index + 1);
                             return next(obj);
                         }
-                        stack2.Pop();
-                        stack2.Push(index);
+                        stack.Pop();
+                        stack.Push(index);
                     }
                 }
                 return _instance.defaultCaptionImpl();
@@ -420,17 +415,15 @@ namespace Dynamics.AX.Application
             static public void mainNext(TALDETORSendManualOutboundProjInvoicePaymentStatusController _instance, Args arg0)
             {
                 Stack<int> stack = TALDETORSendManualOutboundProjInvoicePaymentStatusController.MainChainStack;
-                Stack<int> stack2 = stack;
-                if (((stack != null) && (mainList != null)) && (stack2.Count != 0))
+                if (((stack != null) && (mainList != null)) && (stack.Count != 0))
                 {
                     int index;
-                    if ((index = stack2.Peek()) < mainList.Count)
+                    if ((index = stack.Peek()) < mainList.Count)
                     {
                         TALDETORSendManualOutboundProjInvoicePaymentStatusController.MainDelegate next = mainList[index];
                         Args _args = arg0;
-                        Stack<int> stack3 = stack2;
-                        stack3.Pop();
-                        stack3.Push(index + 1);
+                        stack.Pop();
+                        stack.Push(index + 1);
                         next(_args);
                     }
                     else

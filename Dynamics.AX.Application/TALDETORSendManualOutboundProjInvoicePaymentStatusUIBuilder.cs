@@ -220,10 +220,9 @@ namespace Dynamics.AX.Application
             public static void nextPostBuild(TALDETORSendManualOutboundProjInvoicePaymentStatusUIBuilder instance)
             {
                 Stack<int> __pre_post_state__ = instance.__pre_post_nextStack("postBuild");
-                Stack<int> __pre_post_steps__ = __pre_post_state__;
-                if ((__pre_post_state__ != null) && (TALDETORSendManualOutboundProjInvoicePaymentStatusUIBuilder.TALDETORSendManualOutboundProjInvoicePaymentStatusUIBuilderCoCHelper.postBuildList != null) && (__pre_post_steps__.Count != 0))
+                if ((__pre_post_state__ != null) && (TALDETORSendManualOutboundProjInvoicePaymentStatusUIBuilder.TALDETORSendManualOutboundProjInvoicePaymentStatusUIBuilderCoCHelper.postBuildList != null) && (__pre_post_state__.Count != 0))
                 {
-                    int chainIndex = __pre_post_steps__.Peek();
+                    int chainIndex = __pre_post_state__.Peek();
                     if (chainIndex < TALDETORSendManualOutboundProjInvoicePaymentStatusUIBuilder.TALDETORSendManualOutboundProjInvoicePaymentStatusUIBuilderCoCHelper.postBuildList.Count)
                     {
                         while (chainIndex < TALDETORSendManualOutboundProjInvoicePaymentStatusUIBuilder.TALDETORSendManualOutboundProjInvoicePaymentStatusUIBuilderCoCHelper.postBuildTypeList.Count)
@@ -240,17 +239,16 @@ namespace Dynamics.AX.Application
                         {
                             TALDETORSendManualOutboundProjInvoicePaymentStatusUIBuilder.PostBuildChainDelegate chainMethod = TALDETORSendManualOutboundProjInvoicePaymentStatusUIBuilder.TALDETORSendManualOutboundProjInvoicePaymentStatusUIBuilderCoCHelper.postBuildList[chainIndex];
                             TALDETORSendManualOutboundProjInvoicePaymentStatusUIBuilder chainInstance = instance;
-                            Stack<int> chainSteps = __pre_post_steps__;
-                            chainSteps.Pop();
-                            chainSteps.Push(chainIndex + 1);
+                            __pre_post_state__.Pop();
+                            __pre_post_state__.Push(chainIndex + 1);
                             
                             chainMethod(chainInstance);
                             
                             return;
                         }
 
-                        __pre_post_steps__.Pop();
-                        __pre_post_steps__.Push(chainIndex);
+                        __pre_post_state__.Pop();
+                        __pre_post_state__.Push(chainIndex);
                     }
                 }
                 

@@ -353,18 +353,17 @@ namespace Dynamics.AX.Application
             public static TALDETORSendOutboundCustInvoiceController nextConstruct(TALDETORSendOutboundCustInvoiceController instance, bool _loadFromSyslastValue, bool _useDefaultValue)
             {
                 System.Collections.Generic.Stack<int> incrementStack = TALDETORSendOutboundCustInvoiceController.getConstructCallStack();
-                System.Collections.Generic.Stack<int> currentStack = incrementStack;
                 if (incrementStack != null && TALDETORSendOutboundCustInvoiceController.TALDETORSendOutboundCustInvoiceControllerCoCHelper.constructList != null)
                 {
-                    if (currentStack.Count > 0)
+                    if (incrementStack.Count > 0)
                     {
-                        int pass = currentStack.Peek();
+                        int pass = incrementStack.Peek();
                         if (pass < TALDETORSendOutboundCustInvoiceController.TALDETORSendOutboundCustInvoiceControllerCoCHelper.constructList.Count)
                         {
                             TALDETORSendOutboundCustInvoiceController.ConstructDelegate next = TALDETORSendOutboundCustInvoiceController.TALDETORSendOutboundCustInvoiceControllerCoCHelper.constructList[pass];
                             bool _loadFromSyslastValue_orig = _loadFromSyslastValue;
-                            currentStack.Pop();
-                            currentStack.Push(pass + 1);
+                            incrementStack.Pop();
+                            incrementStack.Push(pass + 1);
                             return next(_loadFromSyslastValue_orig);
                         }
                     }
@@ -379,12 +378,11 @@ namespace Dynamics.AX.Application
             public static string nextDefaultCaption(TALDETORSendOutboundCustInvoiceController instance)
             {
                 System.Collections.Generic.Stack<int> incrementStack = instance.enterNestedCall("defaultCaption");
-                System.Collections.Generic.Stack<int> currentStack = incrementStack;
                 if (incrementStack != null && TALDETORSendOutboundCustInvoiceController.TALDETORSendOutboundCustInvoiceControllerCoCHelper.defaultCaptionList != null && 
                     TALDETORSendOutboundCustInvoiceController.TALDETORSendOutboundCustInvoiceControllerCoCHelper.defaultCaptionTypeList != null && 
-                    currentStack.Count > 0)
+                    incrementStack.Count > 0)
                 {
-                    int pass = currentStack.Peek();
+                    int pass = incrementStack.Peek();
                     if (pass < TALDETORSendOutboundCustInvoiceController.TALDETORSendOutboundCustInvoiceControllerCoCHelper.defaultCaptionList.Count)
                     {
                         while (pass < TALDETORSendOutboundCustInvoiceController.TALDETORSendOutboundCustInvoiceControllerCoCHelper.defaultCaptionTypeList.Count && TALDETORSendOutboundCustInvoiceController.TALDETORSendOutboundCustInvoiceControllerCoCHelper.defaultCaptionTypeList[pass].IsAssignableFrom(instance.GetType()) == false)
@@ -395,12 +393,12 @@ namespace Dynamics.AX.Application
                         {
                             TALDETORSendOutboundCustInvoiceController.DefaultCaptionDelegate next = TALDETORSendOutboundCustInvoiceController.TALDETORSendOutboundCustInvoiceControllerCoCHelper.defaultCaptionList[pass];
                             TALDETORSendOutboundCustInvoiceController instance_orig = instance;
-                            currentStack.Pop();
-                            currentStack.Push(pass + 1);
+                            incrementStack.Pop();
+                            incrementStack.Push(pass + 1);
                             return next(instance_orig);
                         }
-                        currentStack.Pop();
-                        currentStack.Push(pass);
+                        incrementStack.Pop();
+                        incrementStack.Push(pass);
                     }
                 }
                 return instance.defaultCaptionCore();
@@ -413,18 +411,17 @@ namespace Dynamics.AX.Application
             public static void nextMain(TALDETORSendOutboundCustInvoiceController instance, Args _args)
             {
                 System.Collections.Generic.Stack<int> incrementStack = TALDETORSendOutboundCustInvoiceController.getMainCallStack();
-                System.Collections.Generic.Stack<int> currentStack = incrementStack;
                 if (incrementStack != null && TALDETORSendOutboundCustInvoiceController.TALDETORSendOutboundCustInvoiceControllerCoCHelper.mainList != null)
                 {
-                    if (currentStack.Count > 0)
+                    if (incrementStack.Count > 0)
                     {
-                        int pass = currentStack.Peek();
+                        int pass = incrementStack.Peek();
                         if (pass < TALDETORSendOutboundCustInvoiceController.TALDETORSendOutboundCustInvoiceControllerCoCHelper.mainList.Count)
                         {
                             TALDETORSendOutboundCustInvoiceController.MainDelegate next = TALDETORSendOutboundCustInvoiceController.TALDETORSendOutboundCustInvoiceControllerCoCHelper.mainList[pass];
                             Args _args_orig = _args;
-                            currentStack.Pop();
-                            currentStack.Push(pass + 1);
+                            incrementStack.Pop();
+                            incrementStack.Push(pass + 1);
                             next(_args_orig);
                             return;
                         }

@@ -355,11 +355,9 @@ namespace Dynamics.AX.Application
                     if ((index = currentIndex.Peek()) < constructList.Count)
                     {
                         TALDETORSendOutboundCustInvoicePaymentStatusController.ConstructDelegate p0 = constructList[index];
-                        bool p1 = _loadFromSyslastValue;
-                        Stack<int> obj = currentIndex;
-                        obj.Pop();
-                        obj.Push(index + 1);
-                        return p0(p1);
+                        currentIndex.Pop();
+                        currentIndex.Push(index + 1);
+                        return p0(_loadFromSyslastValue);
                     }
                 }
                 return TALDETORSendOutboundCustInvoicePaymentStatusController.constructCore(_loadFromSyslastValue, useDefault);
@@ -387,9 +385,8 @@ namespace Dynamics.AX.Application
                         {
                             TALDETORSendOutboundCustInvoicePaymentStatusController.DefaultCaptionDelegate p0 = TALDETORSendOutboundCustInvoicePaymentStatusController.TALDETORSendOutboundCustInvoicePaymentStatusControllerCoCHelper.defaultCaptionList[index];
                             TALDETORSendOutboundCustInvoicePaymentStatusController instance2 = instance;
-                            Stack<int> obj = currentIndex;
-                            obj.Pop();
-                            obj.Push(index + 1);
+                            currentIndex.Pop();
+                            currentIndex.Push(index + 1);
                             return p0(instance2);
                         }
                     }
@@ -408,9 +405,8 @@ namespace Dynamics.AX.Application
                     {
                         TALDETORSendOutboundCustInvoicePaymentStatusController.MainDelegate p0 = mainList[index];
                         Args p1 = _args;
-                        Stack<int> obj = currentIndex;
-                        obj.Pop();
-                        obj.Push(index + 1);
+                        currentIndex.Pop();
+                        currentIndex.Push(index + 1);
                         p0(p1);
                         return;
                     }

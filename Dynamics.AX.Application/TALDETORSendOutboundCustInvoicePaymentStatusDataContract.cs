@@ -70,7 +70,6 @@ namespace Dynamics.AX.Application
             if ((TALDETORSendOutboundCustInvoicePaymentStatusDataContract.TALDETORSendOutboundCustInvoicePaymentStatusDataContractCoCHelper.getQueryList.Count > 0))
             {
                 Stack<int> array0 = getCallStack(@"getQuery");
-                Stack<int> array1 = array0;
                 try
                 {
                     array0.Push(0);
@@ -78,8 +77,8 @@ namespace Dynamics.AX.Application
                 }
                 finally
                 {
-                    array1.Pop();
-                    if ((array1.Count <= 0))
+                    array0.Pop();
+                    if ((array0.Count <= 0))
                     {
                         removeCallStack(@"getQuery");
                     }
@@ -144,7 +143,6 @@ namespace Dynamics.AX.Application
             if ((TALDETORSendOutboundCustInvoicePaymentStatusDataContract.TALDETORSendOutboundCustInvoicePaymentStatusDataContractCoCHelper.parmQueryList.Count > 0))
             {
                 Stack<int> array0 = getCallStack(@"parmQuery");
-                Stack<int> array1 = array0;
                 try
                 {
                     array0.Push(0);
@@ -152,8 +150,8 @@ namespace Dynamics.AX.Application
                 }
                 finally
                 {
-                    array1.Pop();
-                    if ((array1.Count <= 0))
+                    array0.Pop();
+                    if ((array0.Count <= 0))
                     {
                         removeCallStack(@"parmQuery");
                     }
@@ -215,7 +213,6 @@ namespace Dynamics.AX.Application
             if ((TALDETORSendOutboundCustInvoicePaymentStatusDataContract.TALDETORSendOutboundCustInvoicePaymentStatusDataContractCoCHelper.setQueryList.Count > 0))
             {
                 Stack<int> array0 = getCallStack(@"setQuery");
-                Stack<int> array1 = array0;
                 try
                 {
                     array0.Push(0);
@@ -223,8 +220,8 @@ namespace Dynamics.AX.Application
                 }
                 finally
                 {
-                    array1.Pop();
-                    if ((array1.Count <= 0))
+                    array0.Pop();
+                    if ((array0.Count <= 0))
                     {
                         removeCallStack(@"setQuery");
                     }
@@ -341,13 +338,12 @@ namespace Dynamics.AX.Application
             public static Query getQueryNext(TALDETORSendOutboundCustInvoicePaymentStatusDataContract instance)
             {
                 Stack<int> array0 = instance.getCallStack(@"getQuery");
-                Stack<int> array1 = array0;
                 if (((array0 != null)
                             && ((TALDETORSendOutboundCustInvoicePaymentStatusDataContract.TALDETORSendOutboundCustInvoicePaymentStatusDataContractCoCHelper.getQueryList != null)
-                            && (array1.Count != 0))))
+                            && (array0.Count != 0))))
                 {
                     int i;
-                    if (((i = array1.Peek()) < TALDETORSendOutboundCustInvoicePaymentStatusDataContract.TALDETORSendOutboundCustInvoicePaymentStatusDataContractCoCHelper.getQueryList.Count))
+                    if (((i = array0.Peek()) < TALDETORSendOutboundCustInvoicePaymentStatusDataContract.TALDETORSendOutboundCustInvoicePaymentStatusDataContractCoCHelper.getQueryList.Count))
                     {
                         for (; i < TALDETORSendOutboundCustInvoicePaymentStatusDataContract.TALDETORSendOutboundCustInvoicePaymentStatusDataContractCoCHelper.getQueryTypeList.Count; i++)
                         {
@@ -357,13 +353,13 @@ namespace Dynamics.AX.Application
                                 break;
                             }
                         }
-                        array1.Pop();
+                        array0.Pop();
                         if ((i < TALDETORSendOutboundCustInvoicePaymentStatusDataContract.TALDETORSendOutboundCustInvoicePaymentStatusDataContractCoCHelper.getQueryList.Count))
                         {
-                            array1.Push(i + 1);
+                            array0.Push(i + 1);
                             return TALDETORSendOutboundCustInvoicePaymentStatusDataContract.TALDETORSendOutboundCustInvoicePaymentStatusDataContractCoCHelper.getQueryList[i](instance);
                         }
-                        array1.Push(i);
+                        array0.Push(i);
                     }
                 }
 
@@ -374,13 +370,12 @@ namespace Dynamics.AX.Application
             public static string parmQueryNext(TALDETORSendOutboundCustInvoicePaymentStatusDataContract instance, string arg0, bool useDefault)
             {
                 Stack<int> array0 = instance.getCallStack(@"parmQuery");
-                Stack<int> array1 = array0;
                 if (((array0 != null)
                             && ((TALDETORSendOutboundCustInvoicePaymentStatusDataContract.TALDETORSendOutboundCustInvoicePaymentStatusDataContractCoCHelper.parmQueryList != null)
-                            && (array1.Count != 0))))
+                            && (array0.Count != 0))))
                 {
                     int i;
-                    if (((i = array1.Peek()) < TALDETORSendOutboundCustInvoicePaymentStatusDataContract.TALDETORSendOutboundCustInvoicePaymentStatusDataContractCoCHelper.parmQueryList.Count))
+                    if (((i = array0.Peek()) < TALDETORSendOutboundCustInvoicePaymentStatusDataContract.TALDETORSendOutboundCustInvoicePaymentStatusDataContractCoCHelper.parmQueryList.Count))
                     {
                         for (; i < TALDETORSendOutboundCustInvoicePaymentStatusDataContract.TALDETORSendOutboundCustInvoicePaymentStatusDataContractCoCHelper.parmQueryTypeList.Count; i++)
                         {
@@ -390,13 +385,13 @@ namespace Dynamics.AX.Application
                                 break;
                             }
                         }
-                        array1.Pop();
+                        array0.Pop();
                         if ((i < TALDETORSendOutboundCustInvoicePaymentStatusDataContract.TALDETORSendOutboundCustInvoicePaymentStatusDataContractCoCHelper.parmQueryList.Count))
                         {
-                            array1.Push(i + 1);
+                            array0.Push(i + 1);
                             return TALDETORSendOutboundCustInvoicePaymentStatusDataContract.TALDETORSendOutboundCustInvoicePaymentStatusDataContractCoCHelper.parmQueryList[i](instance, arg0);
                         }
-                        array1.Push(i);
+                        array0.Push(i);
                     }
                 }
 
@@ -407,13 +402,12 @@ namespace Dynamics.AX.Application
             public static void setQueryNext(TALDETORSendOutboundCustInvoicePaymentStatusDataContract instance, Query arg0)
             {
                 Stack<int> array0 = instance.getCallStack(@"setQuery");
-                Stack<int> array1 = array0;
                 if (((array0 != null)
                             && ((TALDETORSendOutboundCustInvoicePaymentStatusDataContract.TALDETORSendOutboundCustInvoicePaymentStatusDataContractCoCHelper.setQueryList != null)
-                            && (array1.Count != 0))))
+                            && (array0.Count != 0))))
                 {
                     int i;
-                    if (((i = array1.Peek()) < TALDETORSendOutboundCustInvoicePaymentStatusDataContract.TALDETORSendOutboundCustInvoicePaymentStatusDataContractCoCHelper.setQueryList.Count))
+                    if (((i = array0.Peek()) < TALDETORSendOutboundCustInvoicePaymentStatusDataContract.TALDETORSendOutboundCustInvoicePaymentStatusDataContractCoCHelper.setQueryList.Count))
                     {
                         for (; i < TALDETORSendOutboundCustInvoicePaymentStatusDataContract.TALDETORSendOutboundCustInvoicePaymentStatusDataContractCoCHelper.setQueryTypeList.Count; i++)
                         {
@@ -423,14 +417,14 @@ namespace Dynamics.AX.Application
                                 break;
                             }
                         }
-                        array1.Pop();
+                        array0.Pop();
                         if ((i < TALDETORSendOutboundCustInvoicePaymentStatusDataContract.TALDETORSendOutboundCustInvoicePaymentStatusDataContractCoCHelper.setQueryList.Count))
                         {
-                            array1.Push(i + 1);
+                            array0.Push(i + 1);
                             TALDETORSendOutboundCustInvoicePaymentStatusDataContract.TALDETORSendOutboundCustInvoicePaymentStatusDataContractCoCHelper.setQueryList[i](instance, arg0);
                             return;
                         }
-                        array1.Push(i);
+                        array0.Push(i);
                     }
                 }
 

@@ -825,14 +825,13 @@ namespace Dynamics.AX.Application
                 // returned whole.
                 fStream.Position = 0;
 
-                System.IO.Stream stream = fStream;
 
-                // The file name comes from the document value, not from the stream, and is
+                // The file name comes from the document value, not from the fStream, and is
                 // returned alongside it.
                 string fileName = docuvalue.OriginalFileName;
 
                 object[] returnValue = new object[2];
-                PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(stream), 0, returnValue);
+                PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(fStream), 0, returnValue);
                 PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(fileName), 1, returnValue);
 
                 ret = returnValue;
@@ -937,31 +936,25 @@ namespace Dynamics.AX.Application
                 // FirstOnly limits the result to one row, so the ordering below decides which run
                 // job is returned when several match.
                 eRFormatMappingRunJobTable.FirstOnly();
-                ERFormatMappingRunJobTable eRFormatMappingRunJobTable1 = eRFormatMappingRunJobTable;
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(eRFormatMappingRunJobTable1, ERFormatMappingRunJobTable.__k_Status_ID), new valueNode(3), XppOperator.EqualOperator), eRFormatMappingRunJobTable);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(eRFormatMappingRunJobTable, ERFormatMappingRunJobTable.__k_Status_ID), new valueNode(3), XppOperator.EqualOperator), eRFormatMappingRunJobTable);
 
                 // Joins the link table, whose RunJobId must equal the job's RecId. All three
                 // reference fields must match the arguments. If a job has no link row for this
                 // record, it is never returned.
                 eInvoiceGenerationBatchLink.Join(2, eRFormatMappingRunJobTable, eInvoiceGenerationBatchLink.__tablehandle());
-                EInvoiceGenerationBatchLink_W _eInvoiceGenerationBatchLink = eInvoiceGenerationBatchLink;
-                fieldExpr ex = PredefinedFunctions.newFieldExpr(_eInvoiceGenerationBatchLink,
+                fieldExpr ex = PredefinedFunctions.newFieldExpr(eInvoiceGenerationBatchLink,
                     EInvoiceGenerationBatchLink_W.__k_RunJobId_ID);
-                ERFormatMappingRunJobTable eRFormatMappingRunJobTable2 = eRFormatMappingRunJobTable;
-                binNode bn = PredefinedFunctions.newBinNode(ex, PredefinedFunctions.newFieldExpr(eRFormatMappingRunJobTable2, PredefinedFunctions.Fieldname2id(eRFormatMappingRunJobTable2.__tablehandle(), "RecId")), XppOperator.EqualOperator);
-                EInvoiceGenerationBatchLink_W _eInvoiceGenerationBatchLink1 = eInvoiceGenerationBatchLink;
+                binNode bn = PredefinedFunctions.newBinNode(ex, PredefinedFunctions.newFieldExpr(eRFormatMappingRunJobTable, PredefinedFunctions.Fieldname2id(eRFormatMappingRunJobTable.__tablehandle(), "RecId")), XppOperator.EqualOperator);
                 binNode bn1 = PredefinedFunctions.newBinNode(bn,
-                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_eInvoiceGenerationBatchLink1,
+                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(eInvoiceGenerationBatchLink,
                     EInvoiceGenerationBatchLink_W.__k_RefRecId_ID), new valueNode(_refRecId), XppOperator.EqualOperator),
                     XppOperator.AndOperator);
-                EInvoiceGenerationBatchLink_W _eInvoiceGenerationBatchLink2 = eInvoiceGenerationBatchLink;
                 binNode bn2 = PredefinedFunctions.newBinNode(bn1,
-                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_eInvoiceGenerationBatchLink2,
+                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(eInvoiceGenerationBatchLink,
                     EInvoiceGenerationBatchLink_W.__k_RefTableId_ID), new valueNode(_refTableId), XppOperator.EqualOperator),
                     XppOperator.AndOperator);
-                EInvoiceGenerationBatchLink_W _eInvoiceGenerationBatchLink3 = eInvoiceGenerationBatchLink;
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(bn2,
-                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_eInvoiceGenerationBatchLink3,
+                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(eInvoiceGenerationBatchLink,
                     EInvoiceGenerationBatchLink_W.__k_RefDataAreaId_ID), new valueNode(_dataAreaId), XppOperator.EqualOperator),
                     XppOperator.AndOperator), eInvoiceGenerationBatchLink);
 

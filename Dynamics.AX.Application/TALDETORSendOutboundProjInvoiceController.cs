@@ -29,9 +29,8 @@ namespace Dynamics.AX.Application
                     {
                         TALDETORSendOutboundProjInvoiceControllerConstructDelegate theDelegate = constructList[currentHandlerIndex];
                         bool mparam0 = arg0;
-                        Stack<int> stackLocal1 = chainOfCommandStack;
-                        stackLocal1.Pop();
-                        stackLocal1.Push(currentHandlerIndex + 1);
+                        chainOfCommandStack.Pop();
+                        chainOfCommandStack.Push(currentHandlerIndex + 1);
                         return theDelegate(mparam0);
                     }
                 }
@@ -57,16 +56,14 @@ namespace Dynamics.AX.Application
                         {
                             TALDETORSendOutboundProjInvoiceControllerDefaultCaptionDelegate theDelegate = defaultCaptionList[currentHandlerIndex];
                             TALDETORSendOutboundProjInvoiceController mparam0 = instance;
-                            Stack<int> stackLocal2 = chainOfCommandStack;
-                            stackLocal2.Pop();
-                            stackLocal2.Push(currentHandlerIndex + 1);
+                            chainOfCommandStack.Pop();
+                            chainOfCommandStack.Push(currentHandlerIndex + 1);
                             return theDelegate(mparam0);
                         }
                         else
                         {
-                            Stack<int> stackLocal1 = chainOfCommandStack;
-                            stackLocal1.Pop();
-                            stackLocal1.Push(currentHandlerIndex);
+                            chainOfCommandStack.Pop();
+                            chainOfCommandStack.Push(currentHandlerIndex);
                         }
                     }
                 }
@@ -84,9 +81,8 @@ namespace Dynamics.AX.Application
                     {
                         TALDETORSendOutboundProjInvoiceControllerMainDelegate theDelegate = mainList[currentHandlerIndex];
                         Args mparam0 = arg0;
-                        Stack<int> stackLocal1 = chainOfCommandStack;
-                        stackLocal1.Pop();
-                        stackLocal1.Push(currentHandlerIndex + 1);
+                        chainOfCommandStack.Pop();
+                        chainOfCommandStack.Push(currentHandlerIndex + 1);
                         theDelegate(mparam0);
                         return;
                     }

@@ -354,9 +354,8 @@ namespace Dynamics.AX.Application
                         if (index < TALDETORSendOutboundProjInvoiceDataContract.TALDETORSendOutboundProjInvoiceDataContractCoCHelper.getQueryList.Count)
                         {
                             TALDETORSendOutboundProjInvoiceDataContract.getQueryDelegate f__del = TALDETORSendOutboundProjInvoiceDataContract.TALDETORSendOutboundProjInvoiceDataContractCoCHelper.getQueryList[index];
-                            var prevItemValue = f__loopGuardCountStack;
-                            prevItemValue.Pop();
-                            prevItemValue.Push(index+1);
+                            f__loopGuardCountStack.Pop();
+                            f__loopGuardCountStack.Push(index+1);
 
                             return f__del.Invoke(instance);
                         }
@@ -386,9 +385,8 @@ namespace Dynamics.AX.Application
                         if (index < TALDETORSendOutboundProjInvoiceDataContract.TALDETORSendOutboundProjInvoiceDataContractCoCHelper.parmQueryList.Count)
                         {
                             TALDETORSendOutboundProjInvoiceDataContract.parmQueryDelegate f__del = TALDETORSendOutboundProjInvoiceDataContract.TALDETORSendOutboundProjInvoiceDataContractCoCHelper.parmQueryList[index];
-                            var prevItemValue = f__loopGuardCountStack;
-                            prevItemValue.Pop();
-                            prevItemValue.Push(index+1);
+                            f__loopGuardCountStack.Pop();
+                            f__loopGuardCountStack.Push(index+1);
 
                             return f__del.Invoke(instance, arg0);
                         }
@@ -418,9 +416,8 @@ namespace Dynamics.AX.Application
                         if (index < TALDETORSendOutboundProjInvoiceDataContract.TALDETORSendOutboundProjInvoiceDataContractCoCHelper.setQueryList.Count)
                         {
                             TALDETORSendOutboundProjInvoiceDataContract.setQueryDelegate f__del = TALDETORSendOutboundProjInvoiceDataContract.TALDETORSendOutboundProjInvoiceDataContractCoCHelper.setQueryList[index];
-                            var prevItemValue = f__loopGuardCountStack;
-                            prevItemValue.Pop();
-                            prevItemValue.Push(index+1);
+                            f__loopGuardCountStack.Pop();
+                            f__loopGuardCountStack.Push(index+1);
 
                             f__del.Invoke(instance, arg0);
                             return;

@@ -38,15 +38,13 @@ namespace Dynamics.AX.Application
             public static TALDETORSendOutboundProjInvoicePaymentStatusController nextConstruct(TALDETORSendOutboundProjInvoicePaymentStatusController instance, bool arg0, bool useDefault)
             {
                 Stack<int> constructStack = TALDETORSendOutboundProjInvoicePaymentStatusController.getConstructCallStack();
-                Stack<int> stack = constructStack;
-                if (constructStack != null && constructList != null && stack.Count != 0 && stack.Peek() < constructList.Count)
+                if (constructStack != null && constructList != null && constructStack.Count != 0 && constructStack.Peek() < constructList.Count)
                 {
                     int index;
-                    ConstructDelegate next = constructList[index = stack.Peek()];
+                    ConstructDelegate next = constructList[index = constructStack.Peek()];
                     bool loadFromSysLastValue = arg0;
-                    Stack<int> current = stack;
-                    current.Pop();
-                    current.Push(++index);
+                    constructStack.Pop();
+                    constructStack.Push(++index);
                     return next(loadFromSysLastValue);
                 }
                 return TALDETORSendOutboundProjInvoicePaymentStatusController.constructCore(arg0, useDefault);
@@ -56,26 +54,24 @@ namespace Dynamics.AX.Application
             public static string nextDefaultCaption(TALDETORSendOutboundProjInvoicePaymentStatusController instance)
             {
                 Stack<int> callStack = instance.getCallStack("defaultCaption");
-                Stack<int> stack = callStack;
-                if (callStack != null && defaultCaptionList != null && stack.Count != 0 && stack.Peek() < defaultCaptionList.Count)
+                if (callStack != null && defaultCaptionList != null && callStack.Count != 0 && callStack.Peek() < defaultCaptionList.Count)
                 {
-                    int index = stack.Peek();
+                    int index = callStack.Peek();
                     while (index < defaultCaptionTypeList.Count && !(instance.GetType().Equals(defaultCaptionTypeList[index]) || instance.GetType().IsSubclassOf(defaultCaptionTypeList[index])))
                     {
                         index++;
                     }
                     if (index >= defaultCaptionList.Count)
                     {
-                        stack.Pop();
-                        stack.Push(index);
+                        callStack.Pop();
+                        callStack.Push(index);
                     }
                     else
                     {
                         DefaultCaptionDelegate next = defaultCaptionList[index];
                         TALDETORSendOutboundProjInvoicePaymentStatusController controller = instance;
-                        Stack<int> current = stack;
-                        current.Pop();
-                        current.Push(index + 1);
+                        callStack.Pop();
+                        callStack.Push(index + 1);
                         return next(controller);
                     }
                 }
@@ -86,15 +82,13 @@ namespace Dynamics.AX.Application
             public static void nextMain(TALDETORSendOutboundProjInvoicePaymentStatusController instance, Args arg0)
             {
                 Stack<int> mainStack = TALDETORSendOutboundProjInvoicePaymentStatusController.getMainCallStack();
-                Stack<int> stack = mainStack;
-                if (mainStack != null && mainList != null && stack.Count != 0 && stack.Peek() < mainList.Count)
+                if (mainStack != null && mainList != null && mainStack.Count != 0 && mainStack.Peek() < mainList.Count)
                 {
                     int index;
-                    MainDelegate next = mainList[index = stack.Peek()];
+                    MainDelegate next = mainList[index = mainStack.Peek()];
                     Args args = arg0;
-                    Stack<int> current = stack;
-                    current.Pop();
-                    current.Push(index + 1);
+                    mainStack.Pop();
+                    mainStack.Push(index + 1);
                     next(args);
                 }
                 else

@@ -359,25 +359,24 @@ namespace Dynamics.AX.Application
             public static Query nextGetQuery(TALDETORSendOutboundProjInvoicePaymentStatusDataContract instance)
             {
                 System.Collections.Generic.Stack<int> frame = instance.getCallStack("getQuery");
-                System.Collections.Generic.Stack<int> currentFrame = frame;
                 if (((frame != null) 
                             && ((getQueryList != null) 
-                            && (currentFrame.Count != 0))))
+                            && (frame.Count != 0))))
                 {
                     int internalCounter;
-                    if((internalCounter = currentFrame.Peek()) < getQueryList.Count)
+                    if((internalCounter = frame.Peek()) < getQueryList.Count)
                     {
                         while(internalCounter < getQueryTypeList.Count && instance.GetType().IsClass && !instance.GetType().Equals(getQueryTypeList[internalCounter]) && !instance.GetType().IsSubclassOf(getQueryTypeList[internalCounter])) internalCounter++;
                         if(internalCounter < getQueryList.Count)
                         {
-                            currentFrame.Pop();
-                            currentFrame.Push(internalCounter + 1);
+                            frame.Pop();
+                            frame.Push(internalCounter + 1);
                             return getQueryList[internalCounter](instance);
                         }
                         else
                         {
-                            currentFrame.Pop();
-                            currentFrame.Push(internalCounter);
+                            frame.Pop();
+                            frame.Push(internalCounter);
                         }
                     }
                 }
@@ -388,25 +387,24 @@ namespace Dynamics.AX.Application
             public static string nextParmQuery(TALDETORSendOutboundProjInvoicePaymentStatusDataContract instance, string packedQuery, bool useCurrentValue)
             {
                 System.Collections.Generic.Stack<int> frame = instance.getCallStack("parmQuery");
-                System.Collections.Generic.Stack<int> currentFrame = frame;
                 if (((frame != null) 
                             && ((parmQueryList != null) 
-                            && (currentFrame.Count != 0))))
+                            && (frame.Count != 0))))
                 {
                     int internalCounter;
-                    if((internalCounter = currentFrame.Peek()) < parmQueryList.Count)
+                    if((internalCounter = frame.Peek()) < parmQueryList.Count)
                     {
                         while(internalCounter < parmQueryTypeList.Count && instance.GetType().IsClass && !instance.GetType().Equals(parmQueryTypeList[internalCounter]) && !instance.GetType().IsSubclassOf(parmQueryTypeList[internalCounter])) internalCounter++;
                         if(internalCounter < parmQueryList.Count)
                         {
-                            currentFrame.Pop();
-                            currentFrame.Push(internalCounter + 1);
+                            frame.Pop();
+                            frame.Push(internalCounter + 1);
                             return parmQueryList[internalCounter](instance, packedQuery);
                         }
                         else
                         {
-                            currentFrame.Pop();
-                            currentFrame.Push(internalCounter);
+                            frame.Pop();
+                            frame.Push(internalCounter);
                         }
                     }
                 }
@@ -417,26 +415,25 @@ namespace Dynamics.AX.Application
             public static void nextSetQuery(TALDETORSendOutboundProjInvoicePaymentStatusDataContract instance, Query query)
             {
                 System.Collections.Generic.Stack<int> frame = instance.getCallStack("setQuery");
-                System.Collections.Generic.Stack<int> currentFrame = frame;
                 if (((frame != null) 
                             && ((setQueryList != null) 
-                            && (currentFrame.Count != 0))))
+                            && (frame.Count != 0))))
                 {
                     int internalCounter;
-                    if((internalCounter = currentFrame.Peek()) < setQueryList.Count)
+                    if((internalCounter = frame.Peek()) < setQueryList.Count)
                     {
                         while(internalCounter < setQueryTypeList.Count && instance.GetType().IsClass && !instance.GetType().Equals(setQueryTypeList[internalCounter]) && !instance.GetType().IsSubclassOf(setQueryTypeList[internalCounter])) internalCounter++;
                         if(internalCounter < setQueryList.Count)
                         {
-                            currentFrame.Pop();
-                            currentFrame.Push(internalCounter + 1);
+                            frame.Pop();
+                            frame.Push(internalCounter + 1);
                             setQueryList[internalCounter](instance, query);
                             return ;
                         }
                         else
                         {
-                            currentFrame.Pop();
-                            currentFrame.Push(internalCounter);
+                            frame.Pop();
+                            frame.Push(internalCounter);
                         }
                     }
                 }

@@ -48,17 +48,16 @@ namespace Dynamics.AX.Application {
             if ((TALDETORSendOutboundProjInvoicePaymentStatusService.TALDETORSendOutboundProjInvoicePaymentStatusServiceCoCHelper.processList.Count > 0))
             {
                 System.Collections.Generic.Stack<int> __pdata_this_nestLevel_ = (__pdata_this_nestLevelStacks("process"));
-                System.Collections.Generic.Stack<int> __Stack = __pdata_this_nestLevel_;
 
                 try
                 {
-                    __Stack.Push(0);
+                    __pdata_this_nestLevel_.Push(0);
                     TALDETORSendOutboundProjInvoicePaymentStatusService.TALDETORSendOutboundProjInvoicePaymentStatusServiceCoCHelper.process(this, _contract);
                 }
                 finally
                 {
-                    __Stack.Pop();
-                    if (__Stack.Count <= 0)
+                    __pdata_this_nestLevel_.Pop();
+                    if (__pdata_this_nestLevel_.Count <= 0)
                     {
                         __removeNestLevelStack("process");
                     }
@@ -172,17 +171,16 @@ namespace Dynamics.AX.Application {
             if ((TALDETORSendOutboundProjInvoicePaymentStatusService.TALDETORSendOutboundProjInvoicePaymentStatusServiceCoCHelper.processManuallyList.Count > 0))
             {
                 System.Collections.Generic.Stack<int> __pdata_this_nestLevel_ = (__pdata_this_nestLevelStacks("processManually"));
-                System.Collections.Generic.Stack<int> __Stack = __pdata_this_nestLevel_;
 
                 try
                 {
-                    __Stack.Push(0);
+                    __pdata_this_nestLevel_.Push(0);
                     TALDETORSendOutboundProjInvoicePaymentStatusService.TALDETORSendOutboundProjInvoicePaymentStatusServiceCoCHelper.processManually(this, _contract);
                 }
                 finally
                 {
-                    __Stack.Pop();
-                    if (__Stack.Count <= 0)
+                    __pdata_this_nestLevel_.Pop();
+                    if (__pdata_this_nestLevel_.Count <= 0)
                     {
                         __removeNestLevelStack("processManually");
                     }
@@ -279,17 +277,16 @@ namespace Dynamics.AX.Application {
             if ((TALDETORSendOutboundProjInvoicePaymentStatusService.TALDETORSendOutboundProjInvoicePaymentStatusServiceCoCHelper.processProjInvoiceList.Count > 0))
             {
                 System.Collections.Generic.Stack<int> __pdata_this_nestLevel_ = (__pdata_this_nestLevelStacks("processProjInvoice"));
-                System.Collections.Generic.Stack<int> __Stack = __pdata_this_nestLevel_;
 
                 try
                 {
-                    __Stack.Push(0);
+                    __pdata_this_nestLevel_.Push(0);
                     return TALDETORSendOutboundProjInvoicePaymentStatusService.TALDETORSendOutboundProjInvoicePaymentStatusServiceCoCHelper.processProjInvoice(this, _projInvoiceJour);
                 }
                 finally
                 {
-                    __Stack.Pop();
-                    if (__Stack.Count <= 0)
+                    __pdata_this_nestLevel_.Pop();
+                    if (__pdata_this_nestLevel_.Count <= 0)
                     {
                         __removeNestLevelStack("processProjInvoice");
                     }
@@ -393,11 +390,10 @@ namespace Dynamics.AX.Application {
             public static void process(TALDETORSendOutboundProjInvoicePaymentStatusService instance, TALDETORSendOutboundProjInvoicePaymentStatusDataContract _contract)
             {
                 System.Collections.Generic.Stack<int> nextNestLevelContext = instance.__pdata_this_nestLevelStacks("process");
-                System.Collections.Generic.Stack<int> __Stack = nextNestLevelContext;
 
-                if ((nextNestLevelContext != null && processList != null && __Stack.Count != 0))
+                if ((nextNestLevelContext != null && processList != null && nextNestLevelContext.Count != 0))
                 {
-                    int revisedIndex = __Stack.Peek();
+                    int revisedIndex = nextNestLevelContext.Peek();
                     if (revisedIndex < processList.Count)
                     {
                         for (; revisedIndex < processTypeList.Count; revisedIndex++)
@@ -411,8 +407,8 @@ namespace Dynamics.AX.Application {
 
                         if (revisedIndex >= processList.Count)
                         {
-                            __Stack.Pop();
-                            __Stack.Push(revisedIndex);
+                            nextNestLevelContext.Pop();
+                            nextNestLevelContext.Push(revisedIndex);
                         }
                         else
                         {
@@ -420,8 +416,8 @@ namespace Dynamics.AX.Application {
                             d = processList[revisedIndex];
                             TALDETORSendOutboundProjInvoicePaymentStatusService _instance = instance;
                             TALDETORSendOutboundProjInvoicePaymentStatusDataContract d_arg0 = _contract;
-                            __Stack.Pop();
-                            __Stack.Push(revisedIndex + 1);
+                            nextNestLevelContext.Pop();
+                            nextNestLevelContext.Push(revisedIndex + 1);
 
                             d.Invoke(_instance, d_arg0);
                             return;
@@ -437,11 +433,10 @@ namespace Dynamics.AX.Application {
             public static void processManually(TALDETORSendOutboundProjInvoicePaymentStatusService instance, TALDETORSendManualOutboundProjInvoicePaymentStatusDataContract _contract)
             {
                 System.Collections.Generic.Stack<int> nextNestLevelContext = instance.__pdata_this_nestLevelStacks("processManually");
-                System.Collections.Generic.Stack<int> __Stack = nextNestLevelContext;
 
-                if ((nextNestLevelContext != null && processManuallyList != null && __Stack.Count != 0))
+                if ((nextNestLevelContext != null && processManuallyList != null && nextNestLevelContext.Count != 0))
                 {
-                    int revisedIndex = __Stack.Peek();
+                    int revisedIndex = nextNestLevelContext.Peek();
                     if (revisedIndex < processManuallyList.Count)
                     {
                         for (; revisedIndex < processManuallyTypeList.Count; revisedIndex++)
@@ -455,8 +450,8 @@ namespace Dynamics.AX.Application {
 
                         if (revisedIndex >= processManuallyList.Count)
                         {
-                            __Stack.Pop();
-                            __Stack.Push(revisedIndex);
+                            nextNestLevelContext.Pop();
+                            nextNestLevelContext.Push(revisedIndex);
                         }
                         else
                         {
@@ -464,8 +459,8 @@ namespace Dynamics.AX.Application {
                             d = processManuallyList[revisedIndex];
                             TALDETORSendOutboundProjInvoicePaymentStatusService _instance = instance;
                             TALDETORSendManualOutboundProjInvoicePaymentStatusDataContract d_arg0 = _contract;
-                            __Stack.Pop();
-                            __Stack.Push(revisedIndex + 1);
+                            nextNestLevelContext.Pop();
+                            nextNestLevelContext.Push(revisedIndex + 1);
 
                             d.Invoke(_instance, d_arg0);
                             return;
@@ -481,11 +476,10 @@ namespace Dynamics.AX.Application {
             public static bool processProjInvoice(TALDETORSendOutboundProjInvoicePaymentStatusService instance, ProjInvoiceJour _projInvoiceJour)
             {
                 System.Collections.Generic.Stack<int> nextNestLevelContext = instance.__pdata_this_nestLevelStacks("processProjInvoice");
-                System.Collections.Generic.Stack<int> __Stack = nextNestLevelContext;
 
-                if ((nextNestLevelContext != null && processProjInvoiceList != null && __Stack.Count != 0))
+                if ((nextNestLevelContext != null && processProjInvoiceList != null && nextNestLevelContext.Count != 0))
                 {
-                    int revisedIndex = __Stack.Peek();
+                    int revisedIndex = nextNestLevelContext.Peek();
                     if (revisedIndex < processProjInvoiceList.Count)
                     {
                         for (; revisedIndex < processProjInvoiceTypeList.Count; revisedIndex++)
@@ -499,8 +493,8 @@ namespace Dynamics.AX.Application {
 
                         if (revisedIndex >= processProjInvoiceList.Count)
                         {
-                            __Stack.Pop();
-                            __Stack.Push(revisedIndex);
+                            nextNestLevelContext.Pop();
+                            nextNestLevelContext.Push(revisedIndex);
                         }
                         else
                         {
@@ -508,8 +502,8 @@ namespace Dynamics.AX.Application {
                             d = processProjInvoiceList[revisedIndex];
                             TALDETORSendOutboundProjInvoicePaymentStatusService _instance = instance;
                             ProjInvoiceJour d_arg0 = _projInvoiceJour;
-                            __Stack.Pop();
-                            __Stack.Push(revisedIndex + 1);
+                            nextNestLevelContext.Pop();
+                            nextNestLevelContext.Push(revisedIndex + 1);
 
                             return d.Invoke(_instance, d_arg0);
                         }

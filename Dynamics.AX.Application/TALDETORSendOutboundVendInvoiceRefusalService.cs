@@ -133,18 +133,16 @@ namespace Dynamics.AX.Application
 					{
 						if (!map.exists(((string)vendInvoiceInfoTable.getFieldValue("TALDETORSupplierId"))))
 						{
-							Microsoft.Dynamics.Ax.Xpp.Map obj2 = map;
 							if (map == null)
 							{
 								throw new NullReferenceException();
 							}
-							Map_Extension.add(obj2, (string)vendInvoiceInfoTable.getFieldValue("TALDETORSupplierId"), new Microsoft.Dynamics.Ax.Xpp.List(Types.String));
-							Microsoft.Dynamics.Ax.Xpp.Map obj3 = map2;
+							Map_Extension.add(map, (string)vendInvoiceInfoTable.getFieldValue("TALDETORSupplierId"), new Microsoft.Dynamics.Ax.Xpp.List(Types.String));
 							if (map2 == null)
 							{
 								throw new NullReferenceException();
 							}
-							Map_Extension.add(obj3, (string)vendInvoiceInfoTable.getFieldValue("TALDETORSupplierId"), text3);
+							Map_Extension.add(map2, (string)vendInvoiceInfoTable.getFieldValue("TALDETORSupplierId"), text3);
 						}
 						list3 = (Microsoft.Dynamics.Ax.Xpp.List)map.lookup((string)vendInvoiceInfoTable.getFieldValue("TALDETORSupplierId"));
 						list3.addEnd((object)(string)vendInvoiceInfoTable.getFieldValue("TALDETORDocumentID"));
@@ -285,10 +283,9 @@ namespace Dynamics.AX.Application
 			public static void Invoke_process(TALDETORSendOutboundVendInvoiceRefusalService instance, TALDETORSendOutboundVendInvoiceRefusalDataContract arg0)
 			{
 				Stack<int> stack = instance.__GetAlterStackForCoC("process");
-				Stack<int> stack2 = stack;
-				if (stack != null && processList != null && stack2.Count != 0)
+				if (stack != null && processList != null && stack.Count != 0)
 				{
-					int num = stack2.Peek();
+					int num = stack.Peek();
 					if (num < processList.Count)
 					{
 						while (num < processTypeList.Count)
@@ -304,14 +301,13 @@ namespace Dynamics.AX.Application
 							ProcessHandler handler = processList[num];
 							TALDETORSendOutboundVendInvoiceRefusalService p0 = instance;
 							TALDETORSendOutboundVendInvoiceRefusalDataContract p = arg0;
-							Stack<int> obj = stack2;
-							obj.Pop();
-							obj.Push(num + 1);
+							stack.Pop();
+							stack.Push(num + 1);
 							handler(p0, p);
 							return;
 						}
-						stack2.Pop();
-						stack2.Push(num);
+						stack.Pop();
+						stack.Push(num);
 					}
 				}
 				instance.processCore(arg0);

@@ -982,8 +982,7 @@ namespace Dynamics.AX.Application
                         reader = new StreamReader(httpWebResponse.GetResponseStream());
                         string response = reader.ReadToEnd();
                         httpWebResponse.Close();
-                        string xppRetVal = response;
-                        return xppRetVal;
+                        return response;
                     }
                     catch (System.Net.WebException e)
                     {
@@ -1046,9 +1045,8 @@ namespace Dynamics.AX.Application
                     Stream requestStream = httpWebRequest.GetRequestStream();
                     requestStream.Write(bytes, 0, bytes.Length);
                 }
-                HttpWebRequest xppRetVal = httpWebRequest;
                 
-                return xppRetVal;
+                return httpWebRequest;
             }
             finally
             {
@@ -1206,9 +1204,8 @@ namespace Dynamics.AX.Application
                         actionUrl = PlusHelper.Plus(actionUrl, PredefinedFunctions.strfmt(@"%1=%2", parametersEnum.currentKey(), parametersEnum.currentValue()));
                     }
                 }
-                string xppRetVal = actionUrl;
                 
-                return xppRetVal;
+                return actionUrl;
             }
             finally
             {

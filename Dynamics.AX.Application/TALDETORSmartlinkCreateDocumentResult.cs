@@ -501,11 +501,10 @@ namespace Dynamics.AX.Application
             public static string nextParmDocumentId(TALDETORSmartlinkCreateDocumentResult instance, string arg0, bool useDefault)
             {
                 Stack<int> tmpCallstack = instance.getCallStack("parmDocumentId");
-                Stack<int> methodcalled = tmpCallstack;
-                if (tmpCallstack != null && parmDocumentIdList != null && methodcalled.Count != 0)
+                if (tmpCallstack != null && parmDocumentIdList != null && tmpCallstack.Count != 0)
                 {
                     int handlerindex;
-                    if ((handlerindex = methodcalled.Peek()) < parmDocumentIdList.Count)
+                    if ((handlerindex = tmpCallstack.Peek()) < parmDocumentIdList.Count)
                     {
                         while (handlerindex < parmDocumentIdTypeList.Count
                             && !(instance.GetType().Equals(parmDocumentIdTypeList[handlerindex]) || instance.GetType().IsSubclassOf(parmDocumentIdTypeList[handlerindex])))
@@ -515,16 +514,16 @@ namespace Dynamics.AX.Application
                         
                         if (handlerindex >= parmDocumentIdList.Count)
                         {
-                            methodcalled.Pop();
-                            methodcalled.Push(handlerindex);
+                            tmpCallstack.Pop();
+                            tmpCallstack.Push(handlerindex);
                         }
                         else
                         {
                             parmDocumentIdDelegate tmpVar = parmDocumentIdList[handlerindex];
                             TALDETORSmartlinkCreateDocumentResult tmpVar0Param0 = instance;
                             string tmpVar0Param1 = arg0;
-                            methodcalled.Pop();
-                            methodcalled.Push(handlerindex + 1);
+                            tmpCallstack.Pop();
+                            tmpCallstack.Push(handlerindex + 1);
                             return tmpVar(tmpVar0Param0, tmpVar0Param1);
                         }
                     }
@@ -537,11 +536,10 @@ namespace Dynamics.AX.Application
             public static string nextParmDocumentStatus(TALDETORSmartlinkCreateDocumentResult instance, string arg0, bool useDefault)
             {
                 Stack<int> tmpCallstack = instance.getCallStack("parmDocumentStatus");
-                Stack<int> methodcalled = tmpCallstack;
-                if (tmpCallstack != null && parmDocumentStatusList != null && methodcalled.Count != 0)
+                if (tmpCallstack != null && parmDocumentStatusList != null && tmpCallstack.Count != 0)
                 {
                     int handlerindex;
-                    if ((handlerindex = methodcalled.Peek()) < parmDocumentStatusList.Count)
+                    if ((handlerindex = tmpCallstack.Peek()) < parmDocumentStatusList.Count)
                     {
                         while (handlerindex < parmDocumentStatusTypeList.Count
                             && !(instance.GetType().Equals(parmDocumentStatusTypeList[handlerindex]) || instance.GetType().IsSubclassOf(parmDocumentStatusTypeList[handlerindex])))
@@ -551,16 +549,16 @@ namespace Dynamics.AX.Application
                         
                         if (handlerindex >= parmDocumentStatusList.Count)
                         {
-                            methodcalled.Pop();
-                            methodcalled.Push(handlerindex);
+                            tmpCallstack.Pop();
+                            tmpCallstack.Push(handlerindex);
                         }
                         else
                         {
                             parmDocumentStatusDelegate tmpVar = parmDocumentStatusList[handlerindex];
                             TALDETORSmartlinkCreateDocumentResult tmpVar0Param0 = instance;
                             string tmpVar0Param1 = arg0;
-                            methodcalled.Pop();
-                            methodcalled.Push(handlerindex + 1);
+                            tmpCallstack.Pop();
+                            tmpCallstack.Push(handlerindex + 1);
                             return tmpVar(tmpVar0Param0, tmpVar0Param1);
                         }
                     }
@@ -573,11 +571,10 @@ namespace Dynamics.AX.Application
             public static utcdatetime nextParmCreatedDateTime(TALDETORSmartlinkCreateDocumentResult instance, utcdatetime arg0, bool useDefault)
             {
                 Stack<int> tmpCallstack = instance.getCallStack("parmCreatedDateTime");
-                Stack<int> methodcalled = tmpCallstack;
-                if (tmpCallstack != null && parmCreatedDateTimeList != null && methodcalled.Count != 0)
+                if (tmpCallstack != null && parmCreatedDateTimeList != null && tmpCallstack.Count != 0)
                 {
                     int handlerindex;
-                    if ((handlerindex = methodcalled.Peek()) < parmCreatedDateTimeList.Count)
+                    if ((handlerindex = tmpCallstack.Peek()) < parmCreatedDateTimeList.Count)
                     {
                         while (handlerindex < parmCreatedDateTimeTypeList.Count
                             && !(instance.GetType().Equals(parmCreatedDateTimeTypeList[handlerindex]) || instance.GetType().IsSubclassOf(parmCreatedDateTimeTypeList[handlerindex])))
@@ -587,16 +584,16 @@ namespace Dynamics.AX.Application
                         
                         if (handlerindex >= parmCreatedDateTimeList.Count)
                         {
-                            methodcalled.Pop();
-                            methodcalled.Push(handlerindex);
+                            tmpCallstack.Pop();
+                            tmpCallstack.Push(handlerindex);
                         }
                         else
                         {
                             parmCreatedDateTimeDelegate tmpVar = parmCreatedDateTimeList[handlerindex];
                             TALDETORSmartlinkCreateDocumentResult tmpVar0Param0 = instance;
                             utcdatetime tmpVar0Param1 = arg0;
-                            methodcalled.Pop();
-                            methodcalled.Push(handlerindex + 1);
+                            tmpCallstack.Pop();
+                            tmpCallstack.Push(handlerindex + 1);
                             return tmpVar(tmpVar0Param0, tmpVar0Param1);
                         }
                     }

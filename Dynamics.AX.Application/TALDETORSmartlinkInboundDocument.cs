@@ -650,11 +650,10 @@ namespace Dynamics.AX.Application
             public static string parmDocumentId(TALDETORSmartlinkInboundDocument instance, string arg0, bool useDefault)
             {
                 System.Collections.Generic.Stack<int> xppTraceStack = instance.__CoCStackForMethod("parmDocumentId");
-                System.Collections.Generic.Stack<int> xppStack = xppTraceStack;
-                if (null != xppTraceStack && null != parmDocumentIdList && xppStack.Count > 0) 
+                if (null != xppTraceStack && null != parmDocumentIdList && xppTraceStack.Count > 0) 
                 {
                     int i;
-                    if ((i = xppStack.Peek()) < parmDocumentIdList.Count) 
+                    if ((i = xppTraceStack.Peek()) < parmDocumentIdList.Count) 
                     {
                         while(i < parmDocumentIdTypeList.Count && !instance.GetType().Equals(parmDocumentIdTypeList[i])  && !instance.GetType().IsSubclassOf(parmDocumentIdTypeList[i])) 
                         {
@@ -662,15 +661,15 @@ namespace Dynamics.AX.Application
                         }
                         if (i < parmDocumentIdList.Count) 
                         {
-                            xppStack.Pop();
-                            xppStack.Push(i + 1);
+                            xppTraceStack.Pop();
+                            xppTraceStack.Push(i + 1);
                             TALDETORSmartlinkInboundDocument.parmDocumentIdDelegate dlgt = parmDocumentIdList[i];
                             TALDETORSmartlinkInboundDocument instance_ = instance;
                             string arg0_ = arg0;
                             return dlgt(instance_, arg0_);
                         }
-                        xppStack.Pop();
-                        xppStack.Push(i);
+                        xppTraceStack.Pop();
+                        xppTraceStack.Push(i);
                     }
                 }
                 return instance.__parmDocumentId(arg0, useDefault);
@@ -682,11 +681,10 @@ namespace Dynamics.AX.Application
             public static string parmTransMissionId(TALDETORSmartlinkInboundDocument instance, string arg0, bool useDefault)
             {
                 System.Collections.Generic.Stack<int> xppTraceStack = instance.__CoCStackForMethod("parmTransMissionId");
-                System.Collections.Generic.Stack<int> xppStack = xppTraceStack;
-                if (null != xppTraceStack && null != parmTransMissionIdList && xppStack.Count > 0) 
+                if (null != xppTraceStack && null != parmTransMissionIdList && xppTraceStack.Count > 0) 
                 {
                     int i;
-                    if ((i = xppStack.Peek()) < parmTransMissionIdList.Count) 
+                    if ((i = xppTraceStack.Peek()) < parmTransMissionIdList.Count) 
                     {
                         while(i < parmTransMissionIdTypeList.Count && !instance.GetType().Equals(parmTransMissionIdTypeList[i])  && !instance.GetType().IsSubclassOf(parmTransMissionIdTypeList[i])) 
                         {
@@ -694,15 +692,15 @@ namespace Dynamics.AX.Application
                         }
                         if (i < parmTransMissionIdList.Count) 
                         {
-                            xppStack.Pop();
-                            xppStack.Push(i + 1);
+                            xppTraceStack.Pop();
+                            xppTraceStack.Push(i + 1);
                             TALDETORSmartlinkInboundDocument.parmTransMissionIdDelegate dlgt = parmTransMissionIdList[i];
                             TALDETORSmartlinkInboundDocument instance_ = instance;
                             string arg0_ = arg0;
                             return dlgt(instance_, arg0_);
                         }
-                        xppStack.Pop();
-                        xppStack.Push(i);
+                        xppTraceStack.Pop();
+                        xppTraceStack.Push(i);
                     }
                 }
                 return instance.__parmTransMissionId(arg0, useDefault);
@@ -714,11 +712,10 @@ namespace Dynamics.AX.Application
             public static Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime parmCreatedDateTime(TALDETORSmartlinkInboundDocument instance, Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime arg0, bool useDefault)
             {
                 System.Collections.Generic.Stack<int> xppTraceStack = instance.__CoCStackForMethod("parmCreatedDateTime");
-                System.Collections.Generic.Stack<int> xppStack = xppTraceStack;
-                if (null != xppTraceStack && null != parmCreatedDateTimeList && xppStack.Count > 0) 
+                if (null != xppTraceStack && null != parmCreatedDateTimeList && xppTraceStack.Count > 0) 
                 {
                     int i;
-                    if ((i = xppStack.Peek()) < parmCreatedDateTimeList.Count) 
+                    if ((i = xppTraceStack.Peek()) < parmCreatedDateTimeList.Count) 
                     {
                         while(i < parmCreatedDateTimeTypeList.Count && !instance.GetType().Equals(parmCreatedDateTimeTypeList[i])  && !instance.GetType().IsSubclassOf(parmCreatedDateTimeTypeList[i])) 
                         {
@@ -726,15 +723,15 @@ namespace Dynamics.AX.Application
                         }
                         if (i < parmCreatedDateTimeList.Count) 
                         {
-                            xppStack.Pop();
-                            xppStack.Push(i + 1);
+                            xppTraceStack.Pop();
+                            xppTraceStack.Push(i + 1);
                             TALDETORSmartlinkInboundDocument.parmCreatedDateTimeDelegate dlgt = parmCreatedDateTimeList[i];
                             TALDETORSmartlinkInboundDocument instance_ = instance;
                             Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime arg0_ = arg0;
                             return dlgt(instance_, arg0_);
                         }
-                        xppStack.Pop();
-                        xppStack.Push(i);
+                        xppTraceStack.Pop();
+                        xppTraceStack.Push(i);
                     }
                 }
                 return instance.__parmCreatedDateTime(arg0, useDefault);
@@ -746,11 +743,10 @@ namespace Dynamics.AX.Application
             public static string parmDocumentNumber(TALDETORSmartlinkInboundDocument instance, string arg0, bool useDefault)
             {
                 System.Collections.Generic.Stack<int> xppTraceStack = instance.__CoCStackForMethod("parmDocumentNumber");
-                System.Collections.Generic.Stack<int> xppStack = xppTraceStack;
-                if (null != xppTraceStack && null != parmDocumentNumberList && xppStack.Count > 0) 
+                if (null != xppTraceStack && null != parmDocumentNumberList && xppTraceStack.Count > 0) 
                 {
                     int i;
-                    if ((i = xppStack.Peek()) < parmDocumentNumberList.Count) 
+                    if ((i = xppTraceStack.Peek()) < parmDocumentNumberList.Count) 
                     {
                         while(i < parmDocumentNumberTypeList.Count && !instance.GetType().Equals(parmDocumentNumberTypeList[i])  && !instance.GetType().IsSubclassOf(parmDocumentNumberTypeList[i])) 
                         {
@@ -758,15 +754,15 @@ namespace Dynamics.AX.Application
                         }
                         if (i < parmDocumentNumberList.Count) 
                         {
-                            xppStack.Pop();
-                            xppStack.Push(i + 1);
+                            xppTraceStack.Pop();
+                            xppTraceStack.Push(i + 1);
                             TALDETORSmartlinkInboundDocument.parmDocumentNumberDelegate dlgt = parmDocumentNumberList[i];
                             TALDETORSmartlinkInboundDocument instance_ = instance;
                             string arg0_ = arg0;
                             return dlgt(instance_, arg0_);
                         }
-                        xppStack.Pop();
-                        xppStack.Push(i);
+                        xppTraceStack.Pop();
+                        xppTraceStack.Push(i);
                     }
                 }
                 return instance.__parmDocumentNumber(arg0, useDefault);
@@ -778,11 +774,10 @@ namespace Dynamics.AX.Application
             public static string parmSupplierId(TALDETORSmartlinkInboundDocument instance, string arg0, bool useDefault)
             {
                 System.Collections.Generic.Stack<int> xppTraceStack = instance.__CoCStackForMethod("parmSupplierId");
-                System.Collections.Generic.Stack<int> xppStack = xppTraceStack;
-                if (null != xppTraceStack && null != parmSupplierIdList && xppStack.Count > 0) 
+                if (null != xppTraceStack && null != parmSupplierIdList && xppTraceStack.Count > 0) 
                 {
                     int i;
-                    if ((i = xppStack.Peek()) < parmSupplierIdList.Count) 
+                    if ((i = xppTraceStack.Peek()) < parmSupplierIdList.Count) 
                     {
                         while(i < parmSupplierIdTypeList.Count && !instance.GetType().Equals(parmSupplierIdTypeList[i])  && !instance.GetType().IsSubclassOf(parmSupplierIdTypeList[i])) 
                         {
@@ -790,15 +785,15 @@ namespace Dynamics.AX.Application
                         }
                         if (i < parmSupplierIdList.Count) 
                         {
-                            xppStack.Pop();
-                            xppStack.Push(i + 1);
+                            xppTraceStack.Pop();
+                            xppTraceStack.Push(i + 1);
                             TALDETORSmartlinkInboundDocument.parmSupplierIdDelegate dlgt = parmSupplierIdList[i];
                             TALDETORSmartlinkInboundDocument instance_ = instance;
                             string arg0_ = arg0;
                             return dlgt(instance_, arg0_);
                         }
-                        xppStack.Pop();
-                        xppStack.Push(i);
+                        xppTraceStack.Pop();
+                        xppTraceStack.Push(i);
                     }
                 }
                 return instance.__parmSupplierId(arg0, useDefault);
@@ -810,11 +805,10 @@ namespace Dynamics.AX.Application
             public static string parmSupplierName(TALDETORSmartlinkInboundDocument instance, string arg0, bool useDefault)
             {
                 System.Collections.Generic.Stack<int> xppTraceStack = instance.__CoCStackForMethod("parmSupplierName");
-                System.Collections.Generic.Stack<int> xppStack = xppTraceStack;
-                if (null != xppTraceStack && null != parmSupplierNameList && xppStack.Count > 0) 
+                if (null != xppTraceStack && null != parmSupplierNameList && xppTraceStack.Count > 0) 
                 {
                     int i;
-                    if ((i = xppStack.Peek()) < parmSupplierNameList.Count) 
+                    if ((i = xppTraceStack.Peek()) < parmSupplierNameList.Count) 
                     {
                         while(i < parmSupplierNameTypeList.Count && !instance.GetType().Equals(parmSupplierNameTypeList[i])  && !instance.GetType().IsSubclassOf(parmSupplierNameTypeList[i])) 
                         {
@@ -822,15 +816,15 @@ namespace Dynamics.AX.Application
                         }
                         if (i < parmSupplierNameList.Count) 
                         {
-                            xppStack.Pop();
-                            xppStack.Push(i + 1);
+                            xppTraceStack.Pop();
+                            xppTraceStack.Push(i + 1);
                             TALDETORSmartlinkInboundDocument.parmSupplierNameDelegate dlgt = parmSupplierNameList[i];
                             TALDETORSmartlinkInboundDocument instance_ = instance;
                             string arg0_ = arg0;
                             return dlgt(instance_, arg0_);
                         }
-                        xppStack.Pop();
-                        xppStack.Push(i);
+                        xppTraceStack.Pop();
+                        xppTraceStack.Push(i);
                     }
                 }
                 return instance.__parmSupplierName(arg0, useDefault);

@@ -266,20 +266,18 @@ namespace Dynamics.AX.Application
                 // The top of the stack is the index of the next wrapper to run for the current
                 // call.
                 System.Collections.Generic.Stack<int> xwm_instanceStack = TALDETORVendorInvoiceSetNotProcessed.getMainCallStack();
-                System.Collections.Generic.Stack<int> xwm_currentStack = xwm_instanceStack;
-                if (xwm_instanceStack != null && mainList != null && xwm_currentStack.Count != 0)
+                if (xwm_instanceStack != null && mainList != null && xwm_instanceStack.Count != 0)
                 {
                     int xwm_i;
                     // Before invoking a wrapper, the stored index is moved past it, so its next
                     // call goes on to the following wrapper. Once the list is used up, or with no
                     // stack, mainBody runs.
-                    if ((xwm_i = xwm_currentStack.Peek()) < mainList.Count)
+                    if ((xwm_i = xwm_instanceStack.Peek()) < mainList.Count)
                     {
                         TALDETORVendorInvoiceSetNotProcessed.MainHandler xwm_method = mainList[xwm_i];
                         Args xwm_parameter0 = arg0;
-                        System.Collections.Generic.Stack<int> xwm_stack3 = xwm_currentStack;
-                        xwm_stack3.Pop();
-                        xwm_stack3.Push(xwm_i + 1);
+                        xwm_instanceStack.Pop();
+                        xwm_instanceStack.Push(xwm_i + 1);
                         xwm_method(xwm_parameter0);
                     }
                     else
