@@ -107,7 +107,7 @@ namespace Dynamics.AX.Application
         
         public DLWPCEInvoicePaymentMethod orig()
         {
-            Common origCommon = (Common)(base.orig());
+            Common origCommon = base.orig();
             DLWPCEInvoicePaymentMethod ret;
             if ((origCommon.GetType() != typeof(Common)))
             {
@@ -285,7 +285,7 @@ namespace Dynamics.AX.Application
                     , 1, "ixsalio");
                 if (DLWPCEInvoicePaymentMethod.findPreHandler is not null || DLWPCEInvoicePaymentMethod.findPostHandler is not null)
                 {
-                    _fn_a4 = new XppPrePostArgs((object)null);
+                    _fn_a4 = new XppPrePostArgs(null);
                     if (DLWPCEInvoicePaymentMethod.findPreHandler is not null)
                     {
                         _fn_a4.addArg("_paymentMethod", EdtHelper.GetEdtStringTruncated(_paymentMethod, "DLWPCEInvoicePaymentMethodType"
@@ -306,7 +306,7 @@ namespace Dynamics.AX.Application
 
                 paymentMethod.Find(paymentMethod.__tablehandle());
                 paymentMethod.FirstOnly();
-                PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)paymentMethod, DLWPCEInvoicePaymentMethod.__k_PaymentMethod_ID), (exprNode)new valueNode(_paymentMethod), Operator.Equal), paymentMethod);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(paymentMethod, DLWPCEInvoicePaymentMethod.__k_PaymentMethod_ID), new valueNode(_paymentMethod), Operator.Equal), paymentMethod);
                 paymentMethod.EndFind();
                 DLWPCEInvoicePaymentMethod ret = paymentMethod;
 
@@ -381,7 +381,7 @@ namespace Dynamics.AX.Application
         #region "Debugger support"
 
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
-        internal object __Extensions { get => ((object)(ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(DLWPCEInvoicePaymentMethod), this))); }
+        internal object __Extensions { get => ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(DLWPCEInvoicePaymentMethod), this); }
         
         #endregion   
         

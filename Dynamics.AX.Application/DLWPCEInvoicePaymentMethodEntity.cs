@@ -310,8 +310,8 @@ namespace Dynamics.AX.Application
                 // The payment method is validated with different flags from the description. Each
                 // result is combined with ret instead of returning early, so both fields and the
                 // extensions always run and all errors are reported together.
-                ret = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, _dataSourceCtx.getCompany(), "", (object[])ContainerHelper.connull, _entity, DLWPCEInvoicePaymentMethodEntity.PaymentMethodFieldId, "DLWPCEInvoicePaymentMethodEntity.PaymentMethod", _paymentMethod, DLWPCEInvoicePaymentMethod.__k_PaymentMethod_ID, false, true, true, FieldMappingMode) ? false : ret;
-                ret = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, _dataSourceCtx.getCompany(), "", (object[])ContainerHelper.connull, _entity, DLWPCEInvoicePaymentMethodEntity.DescriptionFieldId, "DLWPCEInvoicePaymentMethodEntity.Description", _paymentMethod, DLWPCEInvoicePaymentMethod.__k_Description_ID, false, false, true, FieldMappingMode) ? false : ret;
+                ret = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, _dataSourceCtx.getCompany(), "", ContainerHelper.connull, _entity, DLWPCEInvoicePaymentMethodEntity.PaymentMethodFieldId, "DLWPCEInvoicePaymentMethodEntity.PaymentMethod", _paymentMethod, DLWPCEInvoicePaymentMethod.__k_PaymentMethod_ID, false, true, true, FieldMappingMode) ? false : ret;
+                ret = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, _dataSourceCtx.getCompany(), "", ContainerHelper.connull, _entity, DLWPCEInvoicePaymentMethodEntity.DescriptionFieldId, "DLWPCEInvoicePaymentMethodEntity.Description", _paymentMethod, DLWPCEInvoicePaymentMethod.__k_Description_ID, false, false, true, FieldMappingMode) ? false : ret;
                 ret = !validateDataSourceExtensions(_entityCtx, _entity, _dataSourceCtx, _paymentMethod) ? false : ret;
                 return ret;
             }
@@ -377,8 +377,8 @@ namespace Dynamics.AX.Application
                 match.ForUpdate();
                 match.FirstOnly();
                 PredefinedFunctions.Where(
-                    (exprNode)PredefinedFunctions.newBinNode(
-                        (exprNode)PredefinedFunctions.newFieldExpr(match, DLWPCEInvoicePaymentMethod.__k_PaymentMethod_ID),
+                    PredefinedFunctions.newBinNode(
+                        PredefinedFunctions.newFieldExpr(match, DLWPCEInvoicePaymentMethod.__k_PaymentMethod_ID),
                         new valueNode(_paymentMethod.PaymentMethod),
                         EqualsOperator),
                     match);

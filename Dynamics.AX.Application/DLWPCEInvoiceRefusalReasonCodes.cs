@@ -325,7 +325,7 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXPeppolConnector\\AxTable_DLWPCEInvoiceRefusalReasonCodes.xpp", "Dynamics.AX.Application.DLWPCEInvoiceRefusalReasonCodes::find", 17);
-                exitScope = ManagedSessionState.EnterPublisherScope("table:DLWPCEInvoiceRefusalReasonCodes.find", (long)1, "ixsalio");
+                exitScope = ManagedSessionState.EnterPublisherScope("table:DLWPCEInvoiceRefusalReasonCodes.find", 1, "ixsalio");
                 XppPrePostArgs xArgs = default(XppPrePostArgs);
                 if (findPre != null || findPost != null)
                 {
@@ -362,7 +362,7 @@ namespace Dynamics.AX.Application
                     xArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xArgs.setReturnValue(_buffer);
                     findPost(xArgs);
-                    Common returned = CastHelper.ObjectToCommon(xArgs.getReturnValue()) as Common;
+                    Common returned = CastHelper.ObjectToCommon(xArgs.getReturnValue());
                     if (returned != null && returned.GetType() != typeof(Common))
                     {
                         _buffer = (DLWPCEInvoiceRefusalReasonCodes)returned.GetMapTable();
@@ -381,7 +381,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXPeppolConnector\\AxTable_DLWPCEInvoiceRefusalReasonCodes.xpp", "Dynamics.AX.Application.DLWPCEInvoiceRefusalReasonCodes::find", 17);
                 if (exitScope)
                 {
-                    ManagedSessionState.LeavePublisherScope("table:DLWPCEInvoiceRefusalReasonCodes.find", (long)1, "ixsalio");
+                    ManagedSessionState.LeavePublisherScope("table:DLWPCEInvoiceRefusalReasonCodes.find", 1, "ixsalio");
                 }
             }
         }
@@ -416,13 +416,13 @@ namespace Dynamics.AX.Application
         [SpecialName]
         public static Stack<int> delegateTracking_find()
         {
-            return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DLWPCEInvoiceRefusalReasonCodes).TypeHandle.Value, 1));
+            return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(DLWPCEInvoiceRefusalReasonCodes).TypeHandle.Value, 1));
         }
 
         [SpecialName]
         public static void delegateTracking_findSet(Stack<int> stack)
         {
-            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DLWPCEInvoiceRefusalReasonCodes).TypeHandle.Value, 1), stack);
+            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(DLWPCEInvoiceRefusalReasonCodes).TypeHandle.Value, 1), stack);
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
@@ -501,7 +501,7 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object _p = debuggedObject.GetDebuggerDisplay("CommentMandatory"); return _p != null ? (NoYes?)(NoYes)(int)_p : null;
+                    object _p = debuggedObject.GetDebuggerDisplay("CommentMandatory"); return _p != null ? (NoYes)(int)_p : null;
                 }
                 set
                 {

@@ -200,7 +200,7 @@ namespace Dynamics.AX.Application
 
 
                 trackFieldExternallySet(false);
-                DataEntityRuntimeContext xppRtCtx = (DataEntityRuntimeContext)((DataEntityRuntimeContext)new DataEntityRuntimeContext(DataEntityDatabaseOperation.Insert, this, (DataEntityPersister)(DLWPCEInvoiceRefusalReasonCodesEntity.__Persister__)((DLWPCEInvoiceRefusalReasonCodesEntity.__Persister__)new DLWPCEInvoiceRefusalReasonCodesEntity.__Persister__().VerifyKernelClass())).VerifyKernelClass());
+                DataEntityRuntimeContext xppRtCtx = (DataEntityRuntimeContext)new DataEntityRuntimeContext(DataEntityDatabaseOperation.Insert, this, (DLWPCEInvoiceRefusalReasonCodesEntity.__Persister__)new DLWPCEInvoiceRefusalReasonCodesEntity.__Persister__().VerifyKernelClass()).VerifyKernelClass();
                 xppRtCtx.setCustomProperty("__HasDimensionDataSources__", false);
                 xppRtCtx.setCustomProperty("__NeedsCountryRegionCode__", true);
                 persistEntity(xppRtCtx);
@@ -223,7 +223,7 @@ namespace Dynamics.AX.Application
 
 
                 trackFieldExternallySet(false);
-                DataEntityRuntimeContext xppRtCtx = (DataEntityRuntimeContext)((DataEntityRuntimeContext)new DataEntityRuntimeContext(DataEntityDatabaseOperation.Update, this, (DataEntityPersister)(DLWPCEInvoiceRefusalReasonCodesEntity.__Persister__)((DLWPCEInvoiceRefusalReasonCodesEntity.__Persister__)new DLWPCEInvoiceRefusalReasonCodesEntity.__Persister__().VerifyKernelClass())).VerifyKernelClass());
+                DataEntityRuntimeContext xppRtCtx = (DataEntityRuntimeContext)new DataEntityRuntimeContext(DataEntityDatabaseOperation.Update, this, (DLWPCEInvoiceRefusalReasonCodesEntity.__Persister__)new DLWPCEInvoiceRefusalReasonCodesEntity.__Persister__().VerifyKernelClass()).VerifyKernelClass();
                 xppRtCtx.setCustomProperty("__HasDimensionDataSources__", false);
                 xppRtCtx.setCustomProperty("__NeedsCountryRegionCode__", true);
                 persistEntity(xppRtCtx);
@@ -245,7 +245,7 @@ namespace Dynamics.AX.Application
                 _lockEnter = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:DLWPCEInvoiceRefusalReasonCodesEntity.__doDelete", 1, "ixsalio");
 
 
-                DataEntityRuntimeContext xppRtCtx = (DataEntityRuntimeContext)((DataEntityRuntimeContext)new DataEntityRuntimeContext(DataEntityDatabaseOperation.Delete, this, (DataEntityPersister)(DLWPCEInvoiceRefusalReasonCodesEntity.__Persister__)((DLWPCEInvoiceRefusalReasonCodesEntity.__Persister__)new DLWPCEInvoiceRefusalReasonCodesEntity.__Persister__().VerifyKernelClass())).VerifyKernelClass());
+                DataEntityRuntimeContext xppRtCtx = (DataEntityRuntimeContext)new DataEntityRuntimeContext(DataEntityDatabaseOperation.Delete, this, (DLWPCEInvoiceRefusalReasonCodesEntity.__Persister__)new DLWPCEInvoiceRefusalReasonCodesEntity.__Persister__().VerifyKernelClass()).VerifyKernelClass();
                 xppRtCtx.setCustomProperty("__HasDimensionDataSources__", false);
                 xppRtCtx.setCustomProperty("__NeedsCountryRegionCode__", true);
                 persistEntity(xppRtCtx);
@@ -536,7 +536,7 @@ namespace Dynamics.AX.Application
                     {
                         return true;
                     }
-                    ret = isAnyMappedDataSourceExtensionFieldSet((Common)_dLWPCEInvoiceRefusalReasonCodesEntity, @"DLWPCEInvoiceRefusalReasonCodes", disabledConfigKey);
+                    ret = isAnyMappedDataSourceExtensionFieldSet(_dLWPCEInvoiceRefusalReasonCodesEntity, @"DLWPCEInvoiceRefusalReasonCodes", disabledConfigKey);
                     return ret;
                 }
                 finally
@@ -577,9 +577,9 @@ namespace Dynamics.AX.Application
             {
                 bool _ret = true;
 
-                _ret = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, _dataSourceCtx.getCompany(), "", (object[])ContainerHelper.connull, _dLWPCEInvoiceRefusalReasonCodesEntity, DLWPCEInvoiceRefusalReasonCodesEntity.__k_ReasonCode_ID, @"DLWPCEInvoiceRefusalReasonCodesEntity.ReasonCode", _dLWPCEInvoiceRefusalReasonCodes, DLWPCEInvoiceRefusalReasonCodes.__k_ReasonCode_ID, false, true, true, 1) ? false : _ret;
-                _ret = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, _dataSourceCtx.getCompany(), "", (object[])ContainerHelper.connull, _dLWPCEInvoiceRefusalReasonCodesEntity, DLWPCEInvoiceRefusalReasonCodesEntity.__k_Description_ID, @"DLWPCEInvoiceRefusalReasonCodesEntity.Description", _dLWPCEInvoiceRefusalReasonCodes, DLWPCEInvoiceRefusalReasonCodes.__k_Description_ID, false, false, true, 1) ? false : _ret;
-                _ret = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, _dataSourceCtx.getCompany(), "", (object[])ContainerHelper.connull, _dLWPCEInvoiceRefusalReasonCodesEntity, DLWPCEInvoiceRefusalReasonCodesEntity.__k_CommentMandatory_ID, @"DLWPCEInvoiceRefusalReasonCodesEntity.CommentMandatory", _dLWPCEInvoiceRefusalReasonCodes, DLWPCEInvoiceRefusalReasonCodes.__k_CommentMandatory_ID, false, false, true, 1) ? false : _ret;
+                _ret = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, _dataSourceCtx.getCompany(), "", ContainerHelper.connull, _dLWPCEInvoiceRefusalReasonCodesEntity, DLWPCEInvoiceRefusalReasonCodesEntity.__k_ReasonCode_ID, @"DLWPCEInvoiceRefusalReasonCodesEntity.ReasonCode", _dLWPCEInvoiceRefusalReasonCodes, DLWPCEInvoiceRefusalReasonCodes.__k_ReasonCode_ID, false, true, true, 1) ? false : _ret;
+                _ret = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, _dataSourceCtx.getCompany(), "", ContainerHelper.connull, _dLWPCEInvoiceRefusalReasonCodesEntity, DLWPCEInvoiceRefusalReasonCodesEntity.__k_Description_ID, @"DLWPCEInvoiceRefusalReasonCodesEntity.Description", _dLWPCEInvoiceRefusalReasonCodes, DLWPCEInvoiceRefusalReasonCodes.__k_Description_ID, false, false, true, 1) ? false : _ret;
+                _ret = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, _dataSourceCtx.getCompany(), "", ContainerHelper.connull, _dLWPCEInvoiceRefusalReasonCodesEntity, DLWPCEInvoiceRefusalReasonCodesEntity.__k_CommentMandatory_ID, @"DLWPCEInvoiceRefusalReasonCodesEntity.CommentMandatory", _dLWPCEInvoiceRefusalReasonCodes, DLWPCEInvoiceRefusalReasonCodes.__k_CommentMandatory_ID, false, false, true, 1) ? false : _ret;
                 _ret = !validateDataSourceExtensions(_entityCtx, _dLWPCEInvoiceRefusalReasonCodesEntity, _dataSourceCtx, _dLWPCEInvoiceRefusalReasonCodes) ? false : _ret;
                 return _ret;
             }

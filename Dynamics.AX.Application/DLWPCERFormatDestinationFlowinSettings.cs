@@ -328,7 +328,7 @@ namespace Dynamics.AX.Application
                 // carries the container so a pre handler can replace it before unpacking.
                 if (preHandlerCreate != null || postHandlerCreate != null)
                 {
-                    args = new XppPrePostArgs((object)null);
+                    args = new XppPrePostArgs(null);
                     if (preHandlerCreate != null)
                     {
                         args.addArg("_packedClass", _packedClass);

@@ -254,25 +254,25 @@ namespace Dynamics.AX.Application
 		[CompilerGenerated]
 		public static Stack<int> getPostInitExecutionState()
 		{
-			return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DLWPCERFormatDestinationSettingsFormEvents).TypeHandle.Value, 1));
+			return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(DLWPCERFormatDestinationSettingsFormEvents).TypeHandle.Value, 1));
 		}
 
 		[CompilerGenerated]
 		public static void setPostInitExecutionState(Stack<int> value)
 		{
-			XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DLWPCERFormatDestinationSettingsFormEvents).TypeHandle.Value, 1), value);
+			XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(DLWPCERFormatDestinationSettingsFormEvents).TypeHandle.Value, 1), value);
 		}
 		public delegate void PreCloseOkDelegate(XppPrePostArgs _args);
 		[CompilerGenerated]
 		public static Stack<int> getPreCloseOkExecutionState()
 		{
-			return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DLWPCERFormatDestinationSettingsFormEvents).TypeHandle.Value, 2));
+			return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(DLWPCERFormatDestinationSettingsFormEvents).TypeHandle.Value, 2));
 		}
 
 		[CompilerGenerated]
 		public static void setPreCloseOkExecutionState(Stack<int> value)
 		{
-			XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DLWPCERFormatDestinationSettingsFormEvents).TypeHandle.Value, 2), value);
+			XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(DLWPCERFormatDestinationSettingsFormEvents).TypeHandle.Value, 2), value);
 		}
 
 		[DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]

@@ -79,7 +79,7 @@ namespace Dynamics.AX.Application
                 set.add("CustInvoiceJournal");
                 set.add("ProjInvoiceListPage");
                 set.add("ProjInvoiceJournal");
-                Args _Args = (Args)((ObjectRun)_this.formRun()).args();
+                Args _Args = (Args)_this.formRun().args();
                 bool _boolean;
                 // With no caller, no name lookup is made, and the filter is skipped.
                 if (!TrueFalseHelper.TrueFalse(_Args.caller()))

@@ -74,7 +74,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 Dynamics.AX.Application.Forms.OMLegalEntity.OMLegalEntityCoCHelper.init(_this);
-                FormDataSource TALDETORMultiVATSuppliers_ds = ((FormDataSource)((xFormRun)_this).dataSource(@"TALDETORMultiVATSuppliers"));
+                FormDataSource TALDETORMultiVATSuppliers_ds = _this.dataSource(@"TALDETORMultiVATSuppliers");
                 TALDETORMultiVATSuppliers_ds.allowEdit(true);
                 if (( DLWPCOMLegalEntityForm_Extension.init_PrePostUnWindHandler != null))
                 {
@@ -108,9 +108,9 @@ namespace Dynamics.AX.Application
                     }
                 }
                 Dynamics.AX.Application.Forms.OMLegalEntity.OMLegalEntityCoCHelper.updateElements(_this);
-                FormDataSource TALDETORMultiVATSuppliers_ds = ((FormDataSource)((xFormRun)_this).dataSource(@"TALDETORMultiVATSuppliers"));
+                FormDataSource TALDETORMultiVATSuppliers_ds = _this.dataSource(@"TALDETORMultiVATSuppliers");
                 TALDETORMultiVATSuppliers_ds.allowEdit(true);
-                FormGridControl TALDETORMultiVATSupplier = (FormGridControl)((xFormRun)_this).design().controlName(@"TALDETORMultiVATSupplier");
+                FormGridControl TALDETORMultiVATSupplier = (FormGridControl)_this.design().controlName(@"TALDETORMultiVATSupplier");
                 TALDETORMultiVATSupplier.allowEdit(true);
                 if (( DLWPCOMLegalEntityForm_Extension.updateElements_PrePostUnWindHandler != null))
                 {

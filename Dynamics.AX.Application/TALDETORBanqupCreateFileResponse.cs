@@ -127,7 +127,7 @@ namespace Dynamics.AX.Application
         System.Diagnostics.DebuggerHidden(),
         Dynamics.AX.Application.Attributes.DataMemberAttribute("id")
         ]
-        public virtual string parmFileId([System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.InAttribute()] string _documentId,[System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.DefaultParameterValueAttribute((object) (bool) true)] bool _useCurrentValue)
+        public virtual string parmFileId([System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.InAttribute()] string _documentId,[System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _useCurrentValue)
         {
             // With _useCurrentValue true, which is the default, the passed value is replaced by
             // the stored one, so the call reads the field without changing it. Pass false to store
@@ -168,7 +168,7 @@ namespace Dynamics.AX.Application
         System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
         Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()
         ]
-        public string parmFileIdImpl([System.Runtime.InteropServices.InAttribute()] string _documentId,[System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.DefaultParameterValueAttribute((object) (bool) true)] bool _useCurrentValue)
+        public string parmFileIdImpl([System.Runtime.InteropServices.InAttribute()] string _documentId,[System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _useCurrentValue)
         {
             // Stays null unless a pre or post handler is set. The post block below only runs when
             // a post handler exists, and then this object was created.
@@ -233,7 +233,7 @@ namespace Dynamics.AX.Application
         System.Diagnostics.DebuggerHidden(),
         Dynamics.AX.Application.Attributes.DataMemberAttribute("filename")
         ]
-        public virtual string parmFileName([System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.InAttribute()] string _filename,[System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.DefaultParameterValueAttribute((object) (bool) true)] bool _useCurrentValue)
+        public virtual string parmFileName([System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.InAttribute()] string _filename,[System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _useCurrentValue)
         {
             // Same read/write rule as parmFileId: the default true returns the stored filename,
             // and false stores _filename.
@@ -271,7 +271,7 @@ namespace Dynamics.AX.Application
         System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
         Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()
         ]
-        public string parmFileNameImpl([System.Runtime.InteropServices.InAttribute()] string _filename,[System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.DefaultParameterValueAttribute((object) (bool) true)] bool _useCurrentValue)
+        public string parmFileNameImpl([System.Runtime.InteropServices.InAttribute()] string _filename,[System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _useCurrentValue)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             bool _isFirst = default(bool);
@@ -330,7 +330,7 @@ namespace Dynamics.AX.Application
         System.Diagnostics.DebuggerHidden(),
         Dynamics.AX.Application.Attributes.DataMemberAttribute("uploadurl")
         ]
-        public virtual string parmUploadURL([System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.InAttribute()] string _uploadUrl,[System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.DefaultParameterValueAttribute((object) (bool) true)] bool _useCurrentValue)
+        public virtual string parmUploadURL([System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.InAttribute()] string _uploadUrl,[System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _useCurrentValue)
         {
             // The default true makes this a getter. Pass false to store _uploadUrl, which is sent
             // and read as JSON field "uploadurl".
@@ -367,7 +367,7 @@ namespace Dynamics.AX.Application
         System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
         Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()
         ]
-        public string parmUploadURLImpl([System.Runtime.InteropServices.InAttribute()] string _uploadUrl,[System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.DefaultParameterValueAttribute((object) (bool) true)] bool _useCurrentValue)
+        public string parmUploadURLImpl([System.Runtime.InteropServices.InAttribute()] string _uploadUrl,[System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _useCurrentValue)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             bool _isFirst = default(bool);
@@ -424,7 +424,7 @@ namespace Dynamics.AX.Application
         System.Diagnostics.DebuggerHidden(),
         Dynamics.AX.Application.Attributes.DataMemberAttribute("createdate")
         ]
-        public virtual utcdatetime parmCreatedDateTime([System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.InAttribute()] utcdatetime _createdDateTime,[System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.DefaultParameterValueAttribute((object) (bool) true)] bool _useCurrentValue)
+        public virtual utcdatetime parmCreatedDateTime([System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.InAttribute()] utcdatetime _createdDateTime,[System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _useCurrentValue)
         {
             // The default true makes this a getter. Pass false to store _createdDateTime.
             if (_useCurrentValue)
@@ -460,7 +460,7 @@ namespace Dynamics.AX.Application
         System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
         Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()
         ]
-        public utcdatetime parmCreatedDateTimeImpl([System.Runtime.InteropServices.InAttribute()] utcdatetime _createdDateTime,[System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.DefaultParameterValueAttribute((object) (bool) true)] bool _useCurrentValue)
+        public utcdatetime parmCreatedDateTimeImpl([System.Runtime.InteropServices.InAttribute()] utcdatetime _createdDateTime,[System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _useCurrentValue)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             bool _isFirst = default(bool);

@@ -194,7 +194,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORBanqupDocumentRepresentation.xpp", "Dynamics.AX.Application.TALDETORBanqupDocumentRepresentation::parmId", (uint)16);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORBanqupDocumentRepresentation.xpp", "Dynamics.AX.Application.TALDETORBanqupDocumentRepresentation::parmId", 16);
                 // The scope is left in finally only if this call reports that it entered one. Both
                 // the Enter and Leave calls must keep the same name and arguments.
                 callEventHandler = ManagedSessionState.EnterPublisherScope("class:TALDETORBanqupDocumentRepresentation.parmId", 1, "ixsalio");
@@ -239,7 +239,7 @@ namespace Dynamics.AX.Application
             {
                 // The exit trace runs on every path, including exceptions, so it pairs with the
                 // enter trace above.
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORBanqupDocumentRepresentation.xpp", "Dynamics.AX.Application.TALDETORBanqupDocumentRepresentation::parmId", (uint)16);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORBanqupDocumentRepresentation.xpp", "Dynamics.AX.Application.TALDETORBanqupDocumentRepresentation::parmId", 16);
 
                 if (callEventHandler)
                 {
@@ -294,7 +294,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORBanqupDocumentRepresentation.xpp", "Dynamics.AX.Application.TALDETORBanqupDocumentRepresentation::parmStatus", (uint)23);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORBanqupDocumentRepresentation.xpp", "Dynamics.AX.Application.TALDETORBanqupDocumentRepresentation::parmStatus", 23);
                 callEventHandler = ManagedSessionState.EnterPublisherScope("class:TALDETORBanqupDocumentRepresentation.parmStatus", 1, "ixsalio");
 
                 if (XppClassPreParmStatus != null || XppClassPostParmStatus != null)
@@ -327,7 +327,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORBanqupDocumentRepresentation.xpp", "Dynamics.AX.Application.TALDETORBanqupDocumentRepresentation::parmStatus", (uint)23);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORBanqupDocumentRepresentation.xpp", "Dynamics.AX.Application.TALDETORBanqupDocumentRepresentation::parmStatus", 23);
 
                 if (callEventHandler)
                 {
@@ -382,7 +382,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORBanqupDocumentRepresentation.xpp", "Dynamics.AX.Application.TALDETORBanqupDocumentRepresentation::parmContentType", (uint)30);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORBanqupDocumentRepresentation.xpp", "Dynamics.AX.Application.TALDETORBanqupDocumentRepresentation::parmContentType", 30);
                 callEventHandler = ManagedSessionState.EnterPublisherScope("class:TALDETORBanqupDocumentRepresentation.parmContentType", 1, "ixsalio");
 
                 if (XppClassPreParmContentType != null || XppClassPostParmContentType != null)
@@ -415,7 +415,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORBanqupDocumentRepresentation.xpp", "Dynamics.AX.Application.TALDETORBanqupDocumentRepresentation::parmContentType", (uint)30);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORBanqupDocumentRepresentation.xpp", "Dynamics.AX.Application.TALDETORBanqupDocumentRepresentation::parmContentType", 30);
 
                 if (callEventHandler)
                 {
@@ -470,7 +470,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORBanqupDocumentRepresentation.xpp", "Dynamics.AX.Application.TALDETORBanqupDocumentRepresentation::parmFileName", (uint)37);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORBanqupDocumentRepresentation.xpp", "Dynamics.AX.Application.TALDETORBanqupDocumentRepresentation::parmFileName", 37);
                 callEventHandler = ManagedSessionState.EnterPublisherScope("class:TALDETORBanqupDocumentRepresentation.parmFileName", 1, "ixsalio");
 
                 if (XppClassPreParmFileName != null || XppClassPostParmFileName != null)
@@ -503,7 +503,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORBanqupDocumentRepresentation.xpp", "Dynamics.AX.Application.TALDETORBanqupDocumentRepresentation::parmFileName", (uint)37);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORBanqupDocumentRepresentation.xpp", "Dynamics.AX.Application.TALDETORBanqupDocumentRepresentation::parmFileName", 37);
 
                 if (callEventHandler)
                 {
@@ -559,7 +559,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORBanqupDocumentRepresentation.xpp", "Dynamics.AX.Application.TALDETORBanqupDocumentRepresentation::parmCreatedDateTime", (uint)44);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORBanqupDocumentRepresentation.xpp", "Dynamics.AX.Application.TALDETORBanqupDocumentRepresentation::parmCreatedDateTime", 44);
                 callEventHandler = ManagedSessionState.EnterPublisherScope("class:TALDETORBanqupDocumentRepresentation.parmCreatedDateTime", 1, "ixsalio");
 
                 if (XppClassPreParmCreatedDateTime != null || XppClassPostParmCreatedDateTime != null)
@@ -592,7 +592,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORBanqupDocumentRepresentation.xpp", "Dynamics.AX.Application.TALDETORBanqupDocumentRepresentation::parmCreatedDateTime", (uint)44);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORBanqupDocumentRepresentation.xpp", "Dynamics.AX.Application.TALDETORBanqupDocumentRepresentation::parmCreatedDateTime", 44);
 
                 if (callEventHandler)
                 {
@@ -648,7 +648,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORBanqupDocumentRepresentation.xpp", "Dynamics.AX.Application.TALDETORBanqupDocumentRepresentation::parmUpdatedDateTime", (uint)51);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORBanqupDocumentRepresentation.xpp", "Dynamics.AX.Application.TALDETORBanqupDocumentRepresentation::parmUpdatedDateTime", 51);
                 callEventHandler = ManagedSessionState.EnterPublisherScope("class:TALDETORBanqupDocumentRepresentation.parmUpdatedDateTime", 1, "ixsalio");
 
                 if (XppClassPreParmUpdatedDateTime != null || XppClassPostParmUpdatedDateTime != null)
@@ -681,7 +681,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORBanqupDocumentRepresentation.xpp", "Dynamics.AX.Application.TALDETORBanqupDocumentRepresentation::parmUpdatedDateTime", (uint)51);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORBanqupDocumentRepresentation.xpp", "Dynamics.AX.Application.TALDETORBanqupDocumentRepresentation::parmUpdatedDateTime", 51);
 
                 if (callEventHandler)
                 {

@@ -101,7 +101,7 @@ public partial class TALDETORBanqupGlobalIdentifiers : XppObjectBase
                 xppPrePostArgs = new XppPrePostArgs(this);
                 if (TALDETORBanqupGlobalIdentifiers.Dynamics_AX_Application_TALDETORBanqupGlobalIdentifiers_Pre_parmParticipantId != null)
                 {
-                    xppPrePostArgs.addArg(@"_participantId", (object)_participantId);
+                    xppPrePostArgs.addArg(@"_participantId", _participantId);
 
                     TALDETORBanqupGlobalIdentifiers.Dynamics_AX_Application_TALDETORBanqupGlobalIdentifiers_Pre_parmParticipantId.Invoke(xppPrePostArgs);
                     _participantId = CastHelper.ObjectToString(xppPrePostArgs.getArg(@"_participantId"));
@@ -113,9 +113,9 @@ public partial class TALDETORBanqupGlobalIdentifiers : XppObjectBase
 
             if (TALDETORBanqupGlobalIdentifiers.Dynamics_AX_Application_TALDETORBanqupGlobalIdentifiers_Post_parmParticipantId != null)
             {
-                xppPrePostArgs.setArg(@"_participantId", (object)_participantId);
+                xppPrePostArgs.setArg(@"_participantId", _participantId);
                 xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                xppPrePostArgs.setReturnValue((object)result);
+                xppPrePostArgs.setReturnValue(result);
 
                 TALDETORBanqupGlobalIdentifiers.Dynamics_AX_Application_TALDETORBanqupGlobalIdentifiers_Post_parmParticipantId.Invoke(xppPrePostArgs);
                 result = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());

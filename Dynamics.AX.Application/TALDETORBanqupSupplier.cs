@@ -102,7 +102,7 @@ public partial class TALDETORBanqupSupplier : XppObjectBase
                 xppPrePostArgs = new XppPrePostArgs(this);
                 if (TALDETORBanqupSupplier.Dynamics_AX_Application_TALDETORBanqupSupplier_Pre_parmLegalName != null)
                 {
-                    xppPrePostArgs.addArg(@"_legalName", (object)_legalName);
+                    xppPrePostArgs.addArg(@"_legalName", _legalName);
 
                     TALDETORBanqupSupplier.Dynamics_AX_Application_TALDETORBanqupSupplier_Pre_parmLegalName.Invoke(xppPrePostArgs);
                     _legalName = CastHelper.ObjectToString(xppPrePostArgs.getArg(@"_legalName"));
@@ -114,9 +114,9 @@ public partial class TALDETORBanqupSupplier : XppObjectBase
 
             if (TALDETORBanqupSupplier.Dynamics_AX_Application_TALDETORBanqupSupplier_Post_parmLegalName != null)
             {
-                xppPrePostArgs.setArg(@"_legalName", (object)_legalName);
+                xppPrePostArgs.setArg(@"_legalName", _legalName);
                 xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                xppPrePostArgs.setReturnValue((object)result);
+                xppPrePostArgs.setReturnValue(result);
 
                 TALDETORBanqupSupplier.Dynamics_AX_Application_TALDETORBanqupSupplier_Post_parmLegalName.Invoke(xppPrePostArgs);
                 result = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
@@ -185,7 +185,7 @@ public partial class TALDETORBanqupSupplier : XppObjectBase
                 xppPrePostArgs = new XppPrePostArgs(this);
                 if (TALDETORBanqupSupplier.Dynamics_AX_Application_TALDETORBanqupSupplier_Pre_parmGlobalIdentifiers != null)
                 {
-                    xppPrePostArgs.addArg(@"_globalIdentifiers", (object)_globalIdentifiers);
+                    xppPrePostArgs.addArg(@"_globalIdentifiers", _globalIdentifiers);
 
                     TALDETORBanqupSupplier.Dynamics_AX_Application_TALDETORBanqupSupplier_Pre_parmGlobalIdentifiers.Invoke(xppPrePostArgs);
                     _globalIdentifiers = (TALDETORBanqupGlobalIdentifiers)(xppPrePostArgs.getArg(@"_globalIdentifiers"));
@@ -197,9 +197,9 @@ public partial class TALDETORBanqupSupplier : XppObjectBase
 
             if (TALDETORBanqupSupplier.Dynamics_AX_Application_TALDETORBanqupSupplier_Post_parmGlobalIdentifiers != null)
             {
-                xppPrePostArgs.setArg(@"_globalIdentifiers", (object)_globalIdentifiers);
+                xppPrePostArgs.setArg(@"_globalIdentifiers", _globalIdentifiers);
                 xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                xppPrePostArgs.setReturnValue((object)result);
+                xppPrePostArgs.setReturnValue(result);
 
                 TALDETORBanqupSupplier.Dynamics_AX_Application_TALDETORBanqupSupplier_Post_parmGlobalIdentifiers.Invoke(xppPrePostArgs);
                 result = (TALDETORBanqupGlobalIdentifiers)(xppPrePostArgs.getReturnValue());

@@ -11,16 +11,16 @@ namespace Dynamics.AX.Application
 		{
 			try
 			{
-				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORClearPeppolSupplierID.xpp", @"Dynamics.AX.Application.TALDETORClearPeppolSupplierID::clearCustInvoiceSupplierId", (System.UInt32)(175));
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORClearPeppolSupplierID.xpp", @"Dynamics.AX.Application.TALDETORClearPeppolSupplierID::clearCustInvoiceSupplierId", 175);
 				Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttsbegin();
-				var custInvoiceJour = CustInvoiceJour.findRecId(((Microsoft.Dynamics.Ax.Xpp.Common)_custInvoiceJour).RecId, true);
-				((Microsoft.Dynamics.Ax.Xpp.Common)custInvoiceJour).setFieldValue(@"TALDETORSupplierId", (System.Object)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullString());
-				((Microsoft.Dynamics.Ax.Xpp.Common)custInvoiceJour).doUpdate();
+				var custInvoiceJour = CustInvoiceJour.findRecId(_custInvoiceJour.RecId, true);
+                custInvoiceJour.setFieldValue(@"TALDETORSupplierId", Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullString());
+                custInvoiceJour.doUpdate();
 				Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttscommit();
 			}
 			finally
 			{
-				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORClearPeppolSupplierID.xpp", @"Dynamics.AX.Application.TALDETORClearPeppolSupplierID::clearCustInvoiceSupplierId", (System.UInt32)(175));
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORClearPeppolSupplierID.xpp", @"Dynamics.AX.Application.TALDETORClearPeppolSupplierID::clearCustInvoiceSupplierId", 175);
 			}
 		}
 
@@ -29,16 +29,16 @@ namespace Dynamics.AX.Application
 		{
 			try
 			{
-				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORClearPeppolSupplierID.xpp", @"Dynamics.AX.Application.TALDETORClearPeppolSupplierID::clearProjInvoiceSupplierId", (System.UInt32)(187));
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORClearPeppolSupplierID.xpp", @"Dynamics.AX.Application.TALDETORClearPeppolSupplierID::clearProjInvoiceSupplierId", 187);
 				Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttsbegin();
-				var projInvoiceJour = ProjInvoiceJour.findRecId(((Microsoft.Dynamics.Ax.Xpp.Common)_projInvoiceJour).RecId, true);
-				((Microsoft.Dynamics.Ax.Xpp.Common)projInvoiceJour).setFieldValue(@"TALDETORSupplierId", (System.Object)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullString());
-				((Microsoft.Dynamics.Ax.Xpp.Common)projInvoiceJour).doUpdate();
+				var projInvoiceJour = ProjInvoiceJour.findRecId(_projInvoiceJour.RecId, true);
+                projInvoiceJour.setFieldValue(@"TALDETORSupplierId", Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullString());
+                projInvoiceJour.doUpdate();
 				Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttscommit();
 			}
 			finally
 			{
-				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORClearPeppolSupplierID.xpp", @"Dynamics.AX.Application.TALDETORClearPeppolSupplierID::clearProjInvoiceSupplierId", (System.UInt32)(187));
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORClearPeppolSupplierID.xpp", @"Dynamics.AX.Application.TALDETORClearPeppolSupplierID::clearProjInvoiceSupplierId", 187);
 			}
 		}
 	}

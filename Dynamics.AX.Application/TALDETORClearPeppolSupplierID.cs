@@ -9,23 +9,23 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)(0))]
+	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(0)]
 	public partial class TALDETORClearPeppolSupplierID : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
 	{
-		[DebuggerBrowsable((System.Diagnostics.DebuggerBrowsableState)(System.Diagnostics.DebuggerBrowsableState.Never))]
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public static readonly int __k_TALDETORClearPeppolSupplierIDId;
 
 		private   FormDataSource fds;
 		public static  Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate preMainHandler;
 		public static  Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate postMainHandler;
-		[DebuggerBrowsable((System.Diagnostics.DebuggerBrowsableState)(System.Diagnostics.DebuggerBrowsableState.Never))]
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private  Dictionary<string, Stack<int>> callStacks;
 
 		public delegate void MainHandler(Args _args);
 
 		public class TALDETORClearPeppolSupplierIDCoCHelper
 		{
-			public static    System.Collections.Generic.List<TALDETORClearPeppolSupplierID.MainHandler> mainList = new System.Collections.Generic.List<TALDETORClearPeppolSupplierID.MainHandler>((System.Int32)(4));
+			public static    System.Collections.Generic.List<TALDETORClearPeppolSupplierID.MainHandler> mainList = new System.Collections.Generic.List<TALDETORClearPeppolSupplierID.MainHandler>(4);
 			[DebuggerHidden()]
 			public static   void invokeNext(TALDETORClearPeppolSupplierID instance, Args arg0)
 			{
@@ -70,12 +70,12 @@ namespace Dynamics.AX.Application
 		{
 		}
 
-		[DebuggerBrowsable((System.Diagnostics.DebuggerBrowsableState)(System.Diagnostics.DebuggerBrowsableState.RootHidden))]
+		[DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
 		internal   System.Object __Extensions
 		{
 			get
 			{
-				return Microsoft.Dynamics.Ax.Xpp.ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(TALDETORClearPeppolSupplierID), (Microsoft.Dynamics.Ax.Xpp.XppObjectBase)this);
+				return Microsoft.Dynamics.Ax.Xpp.ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(TALDETORClearPeppolSupplierID), this);
 			}
 		}
 
@@ -115,15 +115,15 @@ namespace Dynamics.AX.Application
 		public static  void mainImplementation(
 			[In]  Args _args)
 		{
-			Boolean inPublisherScope = (Boolean)false;
+			Boolean inPublisherScope = false;
 			Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
 			try
 			{
-				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORClearPeppolSupplierID.xpp", @"Dynamics.AX.Application.TALDETORClearPeppolSupplierID::main", (System.UInt32)(20));
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORClearPeppolSupplierID.xpp", @"Dynamics.AX.Application.TALDETORClearPeppolSupplierID::main", 20);
 				inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:TALDETORClearPeppolSupplierID.main", 1, @"ixsalio");
 				if (preMainHandler != null || postMainHandler != null)
 				{
-					prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)null);
+					prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
 					if (preMainHandler != null)
 					{
 						prePostArgs.addArg(@"_args", _args);
@@ -132,17 +132,17 @@ namespace Dynamics.AX.Application
 					}
 				}
 				var taldeTorClearPeppolSupplierID = new TALDETORClearPeppolSupplierID();
-				if (((TrueFalseHelper.TrueFalse(_args) && TrueFalseHelper.TrueFalse(_args.record()))) && (((Int32)_args.record().TableId == (Int32)CustInvoiceJour.__k_CustInvoiceJourId) || ((Int32)_args.record().TableId == (Int32)ProjInvoiceJour.__k_ProjInvoiceJourId)))
+				if (((TrueFalseHelper.TrueFalse(_args) && TrueFalseHelper.TrueFalse(_args.record()))) && ((_args.record().TableId == CustInvoiceJour.__k_CustInvoiceJourId) || (_args.record().TableId == ProjInvoiceJour.__k_ProjInvoiceJourId)))
 				{
 					var id = FormDataUtil.getFormDataSource(_args.record());
-					taldeTorClearPeppolSupplierID.formDataSource((FormDataSource)id, false);
+					taldeTorClearPeppolSupplierID.formDataSource(id, false);
 					taldeTorClearPeppolSupplierID.run();
 				}
 				else
 				{
 					var labelArgs = new object[1];
 					var label = LabelHelper.GetLabel(@"SYS", @"@SYS27147");
-					labelArgs[0] = ((_Class)new _Class(PredefinedFunctions.classidget((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)taldeTorClearPeppolSupplierID, __k_TALDETORClearPeppolSupplierIDId)).VerifyKernelClass()).Name();
+					labelArgs[0] = ((_Class)new _Class(PredefinedFunctions.classidget(taldeTorClearPeppolSupplierID, __k_TALDETORClearPeppolSupplierIDId)).VerifyKernelClass()).Name();
 					throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw((Int32)Global.error(PredefinedFunctions.strfmt(label, labelArgs)));
 				}
 				if (postMainHandler != null)
@@ -154,21 +154,21 @@ namespace Dynamics.AX.Application
 			}
 			finally
 			{
-				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORClearPeppolSupplierID.xpp", @"Dynamics.AX.Application.TALDETORClearPeppolSupplierID::main", (System.UInt32)(20));
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORClearPeppolSupplierID.xpp", @"Dynamics.AX.Application.TALDETORClearPeppolSupplierID::main", 20);
 				if (inPublisherScope)
 					Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:TALDETORClearPeppolSupplierID.main", 1, @"ixsalio");
 			}
 		}
 
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-		[System.ComponentModel.EditorBrowsable((System.ComponentModel.EditorBrowsableState)(System.ComponentModel.EditorBrowsableState.Never))]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		private   FormDataSource formDataSource(
 			[In]  FormDataSource _inboundDocument_ds,
 			[In]  [Optional]  [System.Runtime.InteropServices.DefaultParameterValue(true)]  Boolean useDefault)
 		{
 			try
 			{
-				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORClearPeppolSupplierID.xpp", @"Dynamics.AX.Application.TALDETORClearPeppolSupplierID::formDataSource", (System.UInt32)(27));
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORClearPeppolSupplierID.xpp", @"Dynamics.AX.Application.TALDETORClearPeppolSupplierID::formDataSource", 27);
 				if (useDefault) _inboundDocument_ds = this.fds;
 
 				this.fds = _inboundDocument_ds;
@@ -176,7 +176,7 @@ namespace Dynamics.AX.Application
 			}
 			finally
 			{
-				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORClearPeppolSupplierID.xpp", @"Dynamics.AX.Application.TALDETORClearPeppolSupplierID::formDataSource", (System.UInt32)(27));
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORClearPeppolSupplierID.xpp", @"Dynamics.AX.Application.TALDETORClearPeppolSupplierID::formDataSource", 27);
 			}
 		}
 
@@ -184,20 +184,20 @@ namespace Dynamics.AX.Application
 		{
 			try
 			{
-				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORClearPeppolSupplierID.xpp", @"Dynamics.AX.Application.TALDETORClearPeppolSupplierID::run", (System.UInt32)(40));
-				Int32 tableId = (Int32)fds.table();
-				if (tableId == ((Int32)CustInvoiceJour.__k_CustInvoiceJourId))
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORClearPeppolSupplierID.xpp", @"Dynamics.AX.Application.TALDETORClearPeppolSupplierID::run", 40);
+				Int32 tableId = fds.table();
+				if (tableId == CustInvoiceJour.__k_CustInvoiceJourId)
 				{
 					this.clearCustInvoicejour();
 				}
-				else if (tableId == ((Int32)ProjInvoiceJour.__k_ProjInvoiceJourId))
+				else if (tableId == ProjInvoiceJour.__k_ProjInvoiceJourId)
 				{
 					this.clearProjInvoicejour();
 				}
 			}
 			finally
 			{
-				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORClearPeppolSupplierID.xpp", @"Dynamics.AX.Application.TALDETORClearPeppolSupplierID::run", (System.UInt32)(40));
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORClearPeppolSupplierID.xpp", @"Dynamics.AX.Application.TALDETORClearPeppolSupplierID::run", 40);
 			}
 		}
 
@@ -205,7 +205,7 @@ namespace Dynamics.AX.Application
 		{
 			try
 			{
-				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORClearPeppolSupplierID.xpp", @"Dynamics.AX.Application.TALDETORClearPeppolSupplierID::clearCustInvoicejour", (System.UInt32)(59));
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORClearPeppolSupplierID.xpp", @"Dynamics.AX.Application.TALDETORClearPeppolSupplierID::clearCustInvoicejour", 59);
 				var inboundDocument = new CustInvoiceJour();
 				var multiSelectionHelper = MultiSelectionHelper.construct();
 				multiSelectionHelper.parmDatasource(fds);
@@ -217,7 +217,7 @@ namespace Dynamics.AX.Application
 				else
 				{
 					inboundDocument = new CustInvoiceJour();
-					((Microsoft.Dynamics.Ax.Xpp.Common)inboundDocument).SetNullCursor();
+                    inboundDocument.SetNullCursor();
 				}
 				while (TrueFalseHelper.TrueFalse(inboundDocument))
 				{
@@ -233,13 +233,13 @@ namespace Dynamics.AX.Application
 					else
 					{
 						inboundDocument = new CustInvoiceJour();
-						((Microsoft.Dynamics.Ax.Xpp.Common)inboundDocument).SetNullCursor();
+                        inboundDocument.SetNullCursor();
 					}
 				}
 			}
 			finally
 			{
-				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORClearPeppolSupplierID.xpp", @"Dynamics.AX.Application.TALDETORClearPeppolSupplierID::clearCustInvoicejour", (System.UInt32)(59));
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORClearPeppolSupplierID.xpp", @"Dynamics.AX.Application.TALDETORClearPeppolSupplierID::clearCustInvoicejour", 59);
 			}
 		}
 
@@ -247,7 +247,7 @@ namespace Dynamics.AX.Application
 		{
 			try
 			{
-				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORClearPeppolSupplierID.xpp", @"Dynamics.AX.Application.TALDETORClearPeppolSupplierID::clearProjInvoicejour", (System.UInt32)(117));
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORClearPeppolSupplierID.xpp", @"Dynamics.AX.Application.TALDETORClearPeppolSupplierID::clearProjInvoicejour", 117);
 				var inboundDocument = new ProjInvoiceJour();
 				var multiSelectionHelper = MultiSelectionHelper.construct();
 				multiSelectionHelper.parmDatasource(fds);
@@ -259,7 +259,7 @@ namespace Dynamics.AX.Application
 				else
 				{
 					inboundDocument = new ProjInvoiceJour();
-					((Microsoft.Dynamics.Ax.Xpp.Common)inboundDocument).SetNullCursor();
+                    inboundDocument.SetNullCursor();
 				}
 				while (TrueFalseHelper.TrueFalse(inboundDocument))
 				{
@@ -275,13 +275,13 @@ namespace Dynamics.AX.Application
 					else
 					{
 						inboundDocument = new ProjInvoiceJour();
-						((Microsoft.Dynamics.Ax.Xpp.Common)inboundDocument).SetNullCursor();
+                        inboundDocument.SetNullCursor();
 					}
 				}
 			}
 			finally
 			{
-				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORClearPeppolSupplierID.xpp", @"Dynamics.AX.Application.TALDETORClearPeppolSupplierID::clearProjInvoicejour", (System.UInt32)(117));
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORClearPeppolSupplierID.xpp", @"Dynamics.AX.Application.TALDETORClearPeppolSupplierID::clearProjInvoicejour", 117);
 			}
 		}
 
@@ -294,7 +294,7 @@ namespace Dynamics.AX.Application
 			{
 				return stack;
 			}
-			stack = (Stack<int>)new Stack<int>();
+			stack = new Stack<int>();
 			this.callStacks.Add(key, stack);
 			return stack;
 		}
@@ -308,14 +308,14 @@ namespace Dynamics.AX.Application
 		[System.Runtime.CompilerServices.SpecialName()]
 		public static   Stack<int> getMainCallStack()
 		{
-			return (Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((System.Int64)typeof(TALDETORClearPeppolSupplierID).TypeHandle.Value, 1));
+			return (Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TALDETORClearPeppolSupplierID).TypeHandle.Value, 1));
 		}
 
 		[System.Runtime.CompilerServices.SpecialName()]
 		public static   void setMainCallStack(
 			Stack<int> stack)
 		{
-			Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((System.Int64)typeof(TALDETORClearPeppolSupplierID).TypeHandle.Value, 1), stack);
+			Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TALDETORClearPeppolSupplierID).TypeHandle.Value, 1), stack);
 		}
 	}
 }

@@ -611,8 +611,8 @@ namespace Dynamics.AX.Application
             
                 if (TALDETORConnection.@__XppSource_XppEventHandler_findPost != null)
                 {
-                    preParams.setArg("_connectionId", (object)_connectionId);
-                    preParams.setArg("_forUpdate", (object)_forUpdate);
+                    preParams.setArg("_connectionId", _connectionId);
+                    preParams.setArg("_forUpdate", _forUpdate);
                     preParams.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     preParams.setReturnValue(__taldetorConnection);
                     TALDETORConnection.@__XppSource_XppEventHandler_findPost(preParams);
@@ -807,12 +807,12 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerNonUserCode()]
             get
             {
-                return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORConnection).TypeHandle.Value, 1));
+                return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TALDETORConnection).TypeHandle.Value, 1));
             }
             [System.Diagnostics.DebuggerNonUserCode()]
             set
             {
-                Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORConnection).TypeHandle.Value, 1), value);
+                Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TALDETORConnection).TypeHandle.Value, 1), value);
             }
         }
         
@@ -865,7 +865,7 @@ namespace Dynamics.AX.Application
                 get
                 {
                     var value = this.debuggedObject.GetDebuggerDisplay("ConnectorType");
-                    var result = value != null ? (System.Nullable<TALDETORConnectorTypes>)((TALDETORConnectorTypes)(int)value) : default(System.Nullable<TALDETORConnectorTypes>);
+                    var result = value != null ? (TALDETORConnectorTypes)(int)value : default(System.Nullable<TALDETORConnectorTypes>);
                     return result;
                 }
                 set
@@ -1047,7 +1047,7 @@ namespace Dynamics.AX.Application
                 get
                 {
                     var value = this.debuggedObject.GetDebuggerDisplay("SmartLinkAuthenticationType");
-                    var result = value != null ? (System.Nullable<TALDETORAuthenticationTypes>)((TALDETORAuthenticationTypes)(int)value) : default(System.Nullable<TALDETORAuthenticationTypes>);
+                    var result = value != null ? (TALDETORAuthenticationTypes)(int)value : default(System.Nullable<TALDETORAuthenticationTypes>);
                     return result;
                 }
                 set

@@ -41,8 +41,8 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         protected static bool __k_staticFieldsInitialized {
-            get => CastHelper.ToBoolean(XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORConstants).TypeHandle.Value, 1)));
-            set { XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORConstants).TypeHandle.Value, 1), value); }
+            get => CastHelper.ToBoolean(XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORConstants).TypeHandle.Value, 1)));
+            set { XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORConstants).TypeHandle.Value, 1), value); }
         }
         public override int handle() { return __k_TALDETORConstantsId; } [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]internal object __Extensions { get { return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(TALDETORConstants), this); } }public class TALDETORConstantsCoCHelper
         {

@@ -2,7 +2,7 @@ namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
 
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)0)]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(0)]
     [Dynamics.AX.Application.Attributes.ExtensionOf(@"CustInvoiceJour")]
     public sealed class TALDETORCustInvoiceJourTable_Extension : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
@@ -77,20 +77,20 @@ namespace Dynamics.AX.Application
                         __xppAdviceArgs.addArg("_printCopyOriginal", _printCopyOriginal);
                         __xppAdviceArgs.addArg("_showWarning", _showWarning);
                         Dynamics.AX.Application.TALDETORCustInvoiceJourTable_Extension.sendElectronicallyPreHandler(__xppAdviceArgs);
-                        _printCopyOriginal = (PrintCopyOriginal)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt((object)__xppAdviceArgs.getArg("_printCopyOriginal"));
-                        _showWarning = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean((object)__xppAdviceArgs.getArg("_showWarning"));
+                        _printCopyOriginal = (PrintCopyOriginal)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(__xppAdviceArgs.getArg("_printCopyOriginal"));
+                        _showWarning = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(__xppAdviceArgs.getArg("_showWarning"));
                     }
                 }
                 // Invoices that may not be sent as XML skip the stamping but still go through the
                 // rest of the send chain below.
-                if (Microsoft.Dynamics.Ax.Xpp.CastHelper.CastCommon<CustVendInvoiceJour>((Microsoft.Dynamics.Ax.Xpp.Common)_custInvoiceJour, (Microsoft.Dynamics.Ax.Xpp.CommonCastMode)1, (Microsoft.Dynamics.Ax.Xpp.CommonCastContext)0).canXMLBeSent())
+                if (Microsoft.Dynamics.Ax.Xpp.CastHelper.CastCommon<CustVendInvoiceJour>(_custInvoiceJour, (Microsoft.Dynamics.Ax.Xpp.CommonCastMode)1, 0).canXMLBeSent())
                 {
                     CompanyInfo companyInfo = CompanyInfo.find();
                     // This is the same record buffer as the parameter, not a copy, so the update
                     // below also changes the caller's record.
                     CustInvoiceJour custInvoiceJour = _custInvoiceJour;
                     bool condition;
-                    if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((string)((Microsoft.Dynamics.Ax.Xpp.Common)_custInvoiceJour).getFieldValue(@"TALDETORSupplierId")))
+                    if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((string)_custInvoiceJour.getFieldValue(@"TALDETORSupplierId")))
                     {
                         condition = false;
                     }
@@ -100,7 +100,7 @@ namespace Dynamics.AX.Application
                         {
                             throw new System.NullReferenceException();
                         }
-                        condition = TALDETORCompanyInfoTable_Extension.TALDETORPeppolSupplierEnabled((CompanyInfo)((Microsoft.Dynamics.Ax.Xpp.Common)companyInfo).GetConcreteTable());
+                        condition = TALDETORCompanyInfoTable_Extension.TALDETORPeppolSupplierEnabled((CompanyInfo)companyInfo.GetConcreteTable());
                     }
                     // The identifier is stamped only when the invoice may be sent as XML, has no
                     // supplier identifier yet and the company has Peppol supplier handling
@@ -108,7 +108,7 @@ namespace Dynamics.AX.Application
                     // the same invoice again keeps its first value.
                     if (condition)
                     {
-                        ((Microsoft.Dynamics.Ax.Xpp.Common)custInvoiceJour).selectForUpdate(true);
+                        custInvoiceJour.selectForUpdate(true);
                         // The select-for-update flag, the write and the commit go together.
                         // Without the transaction the update is rejected, and without the flag the
                         // buffer cannot be updated.
@@ -119,8 +119,8 @@ namespace Dynamics.AX.Application
                         {
                             throw new System.NullReferenceException();
                         }
-                        ((Microsoft.Dynamics.Ax.Xpp.Common)custInvoiceJour).setFieldValue(fieldName, Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(TALDETORGetSupplierId(expression1), @"TALDETORSupplierId"));
-                        ((Microsoft.Dynamics.Ax.Xpp.Common)custInvoiceJour).doUpdate();
+                        custInvoiceJour.setFieldValue(fieldName, Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(TALDETORGetSupplierId(expression1), @"TALDETORSupplierId"));
+                        custInvoiceJour.doUpdate();
                         Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttscommit();
                     }
                 }
@@ -174,7 +174,7 @@ namespace Dynamics.AX.Application
                 // With multiple supplier identifiers on, the identifier depends on the tax
                 // registration of the invoice's tax transaction. Otherwise one company-wide
                 // identifier applies.
-                if (((Microsoft.Dynamics.Ax.Xpp.NoYes)((Microsoft.Dynamics.Ax.Xpp.Common)companyInfo).getFieldValue(@"TALDETORMultiplePeppolSupplierIDs")) != Microsoft.Dynamics.Ax.Xpp.NoYes.No)
+                if (((Microsoft.Dynamics.Ax.Xpp.NoYes)companyInfo.getFieldValue(@"TALDETORMultiplePeppolSupplierIDs")) != Microsoft.Dynamics.Ax.Xpp.NoYes.No)
                 {
                     // Only the tax transaction found by the invoice's voucher and invoice date is
                     // used. If several registrations occur on one voucher, only the one this find
@@ -191,7 +191,7 @@ namespace Dynamics.AX.Application
                 }
                 else
                 {
-                    retValAsString = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated((string)((Microsoft.Dynamics.Ax.Xpp.Common)companyInfo).getFieldValue(@"TALDETORSupplierId"), @"TALDETORSupplierId");
+                    retValAsString = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated((string)companyInfo.getFieldValue(@"TALDETORSupplierId"), @"TALDETORSupplierId");
                 }
                 retVal = retValAsString;
                 if (Dynamics.AX.Application.TALDETORCustInvoiceJourTable_Extension.getSupplierIdPostHandler != null)
@@ -238,17 +238,17 @@ namespace Dynamics.AX.Application
                     }
                 }
                 custTrans = new CustTrans();
-                ((Microsoft.Dynamics.Ax.Xpp.Common)custTrans).Find(custTrans.__tablehandle());
+                custTrans.Find(custTrans.__tablehandle());
                 Microsoft.Dynamics.Ax.Xpp.FieldList fl = new Microsoft.Dynamics.Ax.Xpp.FieldList();
                 int _fieldIdstmp1 = CustTrans.__k_SettleAmountCur_ID;
                 // The aggregation makes SettleAmountCur hold the combined value over all customer
                 // transactions of this invoice and customer account, not the value of one row. For
                 // example, two partial settlements of 60 and 40 give 100.
                 fl.Add(_fieldIdstmp1, 119);
-                ((Microsoft.Dynamics.Ax.Xpp.Common)custTrans).AggregationList(fl);
-                Microsoft.Dynamics.Ax.Xpp.binNode query = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)custTrans, CustTrans.__k_Invoice_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(_custInvoiceJour.InvoiceId), XppOperator.EqualOperator);
-                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)query, (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)custTrans, CustTrans.__k_AccountNum_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(_custInvoiceJour.OrderAccount), XppOperator.EqualOperator), XppOperator.AndOperator), (Microsoft.Dynamics.Ax.Xpp.Common)custTrans);
-                ((Microsoft.Dynamics.Ax.Xpp.Common)custTrans).EndFind();
+                custTrans.AggregationList(fl);
+                Microsoft.Dynamics.Ax.Xpp.binNode query = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(custTrans, CustTrans.__k_Invoice_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_custInvoiceJour.InvoiceId), XppOperator.EqualOperator);
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(query, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(custTrans, CustTrans.__k_AccountNum_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_custInvoiceJour.OrderAccount), XppOperator.EqualOperator), XppOperator.AndOperator), custTrans);
+                custTrans.EndFind();
                 retVal = custTrans.SettleAmountCur;
                 if (Dynamics.AX.Application.TALDETORCustInvoiceJourTable_Extension.getPaymentAmountPostHandler != null)
                 {
@@ -294,16 +294,16 @@ namespace Dynamics.AX.Application
                     }
                 }
                 custTrans = new CustTrans();
-                ((Microsoft.Dynamics.Ax.Xpp.Common)custTrans).Find(custTrans.__tablehandle());
-                ((Microsoft.Dynamics.Ax.Xpp.Common)custTrans).FirstOnly();
-                Microsoft.Dynamics.Ax.Xpp.binNode query = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)custTrans, CustTrans.__k_Invoice_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(_custInvoiceJour.InvoiceId), XppOperator.EqualOperator);
-                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)query, (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)custTrans, CustTrans.__k_AccountNum_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(_custInvoiceJour.OrderAccount), XppOperator.EqualOperator), XppOperator.AndOperator), (Microsoft.Dynamics.Ax.Xpp.Common)custTrans);
+                custTrans.Find(custTrans.__tablehandle());
+                custTrans.FirstOnly();
+                Microsoft.Dynamics.Ax.Xpp.binNode query = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(custTrans, CustTrans.__k_Invoice_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_custInvoiceJour.InvoiceId), XppOperator.EqualOperator);
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(query, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(custTrans, CustTrans.__k_AccountNum_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_custInvoiceJour.OrderAccount), XppOperator.EqualOperator), XppOperator.AndOperator), custTrans);
                 System.Collections.Generic.Dictionary<Microsoft.Dynamics.Ax.Xpp.Common, Microsoft.Dynamics.Ax.Xpp.FieldList> fieldQ = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetFieldQCollection();
-                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddFieldQ(fieldQ, (Microsoft.Dynamics.Ax.Xpp.Common)custTrans, custTrans.__tablehandle(), CustTrans.__k_Closed_ID, 0, 0);
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddFieldQ(fieldQ, custTrans, custTrans.__tablehandle(), CustTrans.__k_Closed_ID, 0, 0);
                 // The rows are ordered by Closed and only the first is read, so the order decides
                 // which settlement date is returned when several transactions match.
                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.OrderQ(fieldQ);
-                ((Microsoft.Dynamics.Ax.Xpp.Common)custTrans).EndFind();
+                custTrans.EndFind();
                 // When no transaction matches, the buffer stays empty and the date is empty.
                 // TALDETORPaymentStatusCanBeSent treats that as not settled.
                 retVal = custTrans.Closed;
@@ -352,20 +352,20 @@ namespace Dynamics.AX.Application
                 }
                 custTrans = new CustTrans();
                 CustTable custTable = new CustTable();
-                ((Microsoft.Dynamics.Ax.Xpp.Common)custTrans).Find(custTrans.__tablehandle());
-                ((Microsoft.Dynamics.Ax.Xpp.Common)custTrans).FirstOnly();
-                Microsoft.Dynamics.Ax.Xpp.binNode query = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)custTrans, CustTrans.__k_Invoice_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(_custInvoiceJour.InvoiceId), XppOperator.EqualOperator);
-                Microsoft.Dynamics.Ax.Xpp.binNode _parms1 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)query, (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)custTrans, CustTrans.__k_AccountNum_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(_custInvoiceJour.OrderAccount), XppOperator.EqualOperator), XppOperator.AndOperator);
+                custTrans.Find(custTrans.__tablehandle());
+                custTrans.FirstOnly();
+                Microsoft.Dynamics.Ax.Xpp.binNode query = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(custTrans, CustTrans.__k_Invoice_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_custInvoiceJour.InvoiceId), XppOperator.EqualOperator);
+                Microsoft.Dynamics.Ax.Xpp.binNode _parms1 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(query, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(custTrans, CustTrans.__k_AccountNum_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_custInvoiceJour.OrderAccount), XppOperator.EqualOperator), XppOperator.AndOperator);
                 // Only a transaction with a payment method set on it is accepted here. Rows
                 // without one are ignored, and the search falls through to the customer's
                 // defaults.
-                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)_parms1, (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)custTrans, CustTrans.__k_PaymMethod_ID), XppOperator.AndOperator), (Microsoft.Dynamics.Ax.Xpp.Common)custTrans);
-                ((Microsoft.Dynamics.Ax.Xpp.Common)custTrans).EndFind();
-                if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)custTrans) && !string.IsNullOrEmpty(custTrans.PaymMode))
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(_parms1, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(custTrans, CustTrans.__k_PaymMethod_ID), XppOperator.AndOperator), custTrans);
+                custTrans.EndFind();
+                if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(custTrans) && !string.IsNullOrEmpty(custTrans.PaymMode))
                 {
                     // When a transaction with a payment mode is found, that mode alone decides the result, with
                     // no fallback, even if that mode has no e-invoice payment method type.
-                    retVal = (string)((Microsoft.Dynamics.Ax.Xpp.Common)CustPaymModeTable.find(custTrans.PaymMode)).getFieldValue("DLWPCEInvoicePaymentMethodType");
+                    retVal = (string)CustPaymModeTable.find(custTrans.PaymMode).getFieldValue("DLWPCEInvoicePaymentMethodType");
                 }
                 else
                 {
@@ -373,9 +373,9 @@ namespace Dynamics.AX.Application
                     // The customer's payment mode is used only if it is set and maps to a
                     // non-empty e-invoice payment method type. Otherwise the Peppol parameter
                     // default applies, so a customer without a mode still gets a method.
-                    if ((!string.IsNullOrEmpty(custTable.PaymMode)) ? (!string.IsNullOrEmpty((string)((Microsoft.Dynamics.Ax.Xpp.Common)CustPaymModeTable.find(custTable.PaymMode)).getFieldValue("DLWPCEInvoicePaymentMethodType"))) : false)
+                    if ((!string.IsNullOrEmpty(custTable.PaymMode)) ? (!string.IsNullOrEmpty((string)CustPaymModeTable.find(custTable.PaymMode).getFieldValue("DLWPCEInvoicePaymentMethodType"))) : false)
                     {
-                        retVal = (string)((Microsoft.Dynamics.Ax.Xpp.Common)CustPaymModeTable.find(custTable.PaymMode)).getFieldValue("DLWPCEInvoicePaymentMethodType");
+                        retVal = (string)CustPaymModeTable.find(custTable.PaymMode).getFieldValue("DLWPCEInvoicePaymentMethodType");
                     }
                     else
                     {
@@ -426,17 +426,17 @@ namespace Dynamics.AX.Application
                     }
                 }
                 custTrans = new CustTrans();
-                ((Microsoft.Dynamics.Ax.Xpp.Common)custTrans).Find(custTrans.__tablehandle());
-                ((Microsoft.Dynamics.Ax.Xpp.Common)custTrans).FirstOnly();
-                Microsoft.Dynamics.Ax.Xpp.binNode query = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)custTrans, CustTrans.__k_Invoice_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(_custInvoiceJour.InvoiceId), XppOperator.EqualOperator);
-                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)query, (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)custTrans, CustTrans.__k_AccountNum_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(_custInvoiceJour.OrderAccount), XppOperator.EqualOperator), XppOperator.AndOperator), (Microsoft.Dynamics.Ax.Xpp.Common)custTrans);
+                custTrans.Find(custTrans.__tablehandle());
+                custTrans.FirstOnly();
+                Microsoft.Dynamics.Ax.Xpp.binNode query = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(custTrans, CustTrans.__k_Invoice_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_custInvoiceJour.InvoiceId), XppOperator.EqualOperator);
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(query, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(custTrans, CustTrans.__k_AccountNum_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_custInvoiceJour.OrderAccount), XppOperator.EqualOperator), XppOperator.AndOperator), custTrans);
                 System.Collections.Generic.Dictionary<Microsoft.Dynamics.Ax.Xpp.Common, Microsoft.Dynamics.Ax.Xpp.FieldList> fieldQ = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetFieldQCollection();
-                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddFieldQ(fieldQ, (Microsoft.Dynamics.Ax.Xpp.Common)custTrans, custTrans.__tablehandle(), CustTrans.__k_Closed_ID, 0, 0);
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddFieldQ(fieldQ, custTrans, custTrans.__tablehandle(), CustTrans.__k_Closed_ID, 0, 0);
                 // This uses the same filter and Closed ordering as TALDETORGetClosedDate, so the
                 // reference and the reported date come from the same transaction row. Keep the two
                 // queries in step.
                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.OrderQ(fieldQ);
-                ((Microsoft.Dynamics.Ax.Xpp.Common)custTrans).EndFind();
+                custTrans.EndFind();
                 // The last settlement voucher is reported as the payment reference. It is empty
                 // when no transaction matches.
                 retVal = custTrans.LastSettleVoucher;
@@ -485,7 +485,7 @@ namespace Dynamics.AX.Application
                 bool result = true;
                 // An invoice qualifies only if it has a document id and its document status has
                 // the type Sent. A missing id fails without looking up the status.
-                if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((string)((Microsoft.Dynamics.Ax.Xpp.Common)_custInvoiceJour).getFieldValue("TALDETORDocumentID")) ? !(TALDETORDocumentStatus.find((string)((Microsoft.Dynamics.Ax.Xpp.Common)_custInvoiceJour).getFieldValue("TALDETORDocumentStatus")).StatusType == Dynamics.AX.Application.ExtensibleEnumValues.TALDETORInboundDocumentStatusTypes_Values.Sent) : true)
+                if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((string)_custInvoiceJour.getFieldValue("TALDETORDocumentID")) ? !(TALDETORDocumentStatus.find((string)_custInvoiceJour.getFieldValue("TALDETORDocumentStatus")).StatusType == Dynamics.AX.Application.ExtensibleEnumValues.TALDETORInboundDocumentStatusTypes_Values.Sent) : true)
                 {
                     object[] _array1tmp1 = new object[1];
                     string _stringtmp1 = Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel(@"TALDETOR", @"TALDETORDocumentNotElegibleForPayment");
@@ -506,7 +506,7 @@ namespace Dynamics.AX.Application
                 }
                 // A payment status already recorded as Ok blocks sending it again, so the same
                 // status is not reported twice.
-                if ((DLWPCEInvoicePaymentStatusTypes)((Microsoft.Dynamics.Ax.Xpp.Common)_custInvoiceJour).getFieldValue("DLWPCEInvoicePaymentStatusType") == Dynamics.AX.Application.ExtensibleEnumValues.DLWPCEInvoicePaymentStatusTypes_Values.Ok)
+                if ((DLWPCEInvoicePaymentStatusTypes)_custInvoiceJour.getFieldValue("DLWPCEInvoicePaymentStatusType") == Dynamics.AX.Application.ExtensibleEnumValues.DLWPCEInvoicePaymentStatusTypes_Values.Ok)
                 {
                     object[] _array1tmp3 = new object[1];
                     string _stringtmp3 = Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel(@"TALDETOR", @"TALDETORDocumentPaymentStatusAlreadySent");

@@ -262,7 +262,7 @@ namespace Dynamics.AX.Application
                 CustTable _CustTable = new CustTable();
                 Query _q = null;
                 searchController = construct();
-                if ((((xArgs)_args).dataset() == CustTable.__k_CustTableId) && TrueFalseHelper.TrueFalse(_args.@record()))
+                if ((_args.dataset() == CustTable.__k_CustTableId) && TrueFalseHelper.TrueFalse(_args.@record()))
                 {
                     Common common = _args.@record();
                     CustTable _rec;
@@ -337,25 +337,25 @@ namespace Dynamics.AX.Application
         [SpecialName]
         public static Stack<int> getConstructChainStack()
         {
-            return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORCustomerSearchController).TypeHandle.Value, 1));
+            return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORCustomerSearchController).TypeHandle.Value, 1));
         }
 
         [SpecialName]
         public static void setConstructChainStack(Stack<int> @value)
         {
-            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORCustomerSearchController).TypeHandle.Value, 1), @value);
+            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORCustomerSearchController).TypeHandle.Value, 1), @value);
         }
 
         [SpecialName]
         public static Stack<int> getMainChainStack()
         {
-            return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORCustomerSearchController).TypeHandle.Value, 2));
+            return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORCustomerSearchController).TypeHandle.Value, 2));
         }
 
         [SpecialName]
         public static void setMainChainStack(Stack<int> @value)
         {
-            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORCustomerSearchController).TypeHandle.Value, 2), @value);
+            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORCustomerSearchController).TypeHandle.Value, 2), @value);
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]

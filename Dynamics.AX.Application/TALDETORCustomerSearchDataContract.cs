@@ -10,7 +10,7 @@ using Microsoft.Dynamics.AX.XppExecutionTraces;
 using Dynamics.AX.Application.Attributes;
 namespace Dynamics.AX.Application
 {
-	[CompilerTypeAttribute((CompilerElementType)0)]
+	[CompilerTypeAttribute(0)]
 	[System.Runtime.Serialization.DataContractAttribute]
 	[Dynamics.AX.Application.Attributes.DataContractAttribute]
 	public partial class TALDETORCustomerSearchDataContract : XppObjectBase
@@ -110,7 +110,7 @@ namespace Dynamics.AX.Application
 						getQueryPreHandler(xppPrePostArgs);
 					}
 				}
-				Query result = (Query)new Query(SysOperationHelper.base64Decode(packedQuery)).VerifyKernelClass();
+				Query result = new Query(SysOperationHelper.base64Decode(packedQuery)).VerifyKernelClass();
 				if (getQueryPostHandler != null)
 				{
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);

@@ -182,11 +182,11 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORCustomerSearchLog).TypeHandle.Value, 1));
+                return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORCustomerSearchLog).TypeHandle.Value, 1));
             }
             set
             {
-                XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORCustomerSearchLog).TypeHandle.Value, 1), value);
+                XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORCustomerSearchLog).TypeHandle.Value, 1), value);
             }
         }
 
@@ -345,7 +345,7 @@ namespace Dynamics.AX.Application
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     TALDETORCustomerSearchLog.findLastForCustPostHandler(prePostArgs);
-                    Common returnedRecord = CastHelper.ObjectToCommon(prePostArgs.getReturnValue()) as Common;
+                    Common returnedRecord = CastHelper.ObjectToCommon(prePostArgs.getReturnValue());
                     if (returnedRecord != null && returnedRecord.GetType() != typeof(Common))
                     {
                         result = (TALDETORCustomerSearchLog)returnedRecord.GetMapTable();
@@ -437,7 +437,7 @@ namespace Dynamics.AX.Application
                 get
                 {
                     object value = debuggedObject.GetDebuggerDisplay("Match");
-                    return value != null ? (NoYes?)(NoYes)(int)value : null;
+                    return value != null ? (NoYes)(int)value : null;
                 }
                 set
                 {
@@ -449,7 +449,7 @@ namespace Dynamics.AX.Application
                 get
                 {
                     object value = debuggedObject.GetDebuggerDisplay("EInvoiceAttachment");
-                    return value != null ? (NoYes?)(NoYes)(int)value : null;
+                    return value != null ? (NoYes)(int)value : null;
                 }
                 set
                 {

@@ -48,8 +48,8 @@ namespace Dynamics.AX.Application
         
         private void __InitFields()
         {
-            this.scheme = (System.String)PredefinedFunctions.GetNullString();
-            this.value = (System.String)PredefinedFunctions.GetNullString();
+            this.scheme = PredefinedFunctions.GetNullString();
+            this.value = PredefinedFunctions.GetNullString();
         }
 
         public override int handle()
@@ -122,7 +122,7 @@ namespace Dynamics.AX.Application
                 {
                     xppPrePostArgs.setArg("_scheme", _scheme);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    xppPrePostArgs.setReturnValue((Object)parmSchemeResult);
+                    xppPrePostArgs.setReturnValue(parmSchemeResult);
                     parmSchemeDelegate(xppPrePostArgs);
                     parmSchemeResult = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
@@ -202,7 +202,7 @@ namespace Dynamics.AX.Application
                 {
                     xppPrePostArgs.setArg("_value", _value);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    xppPrePostArgs.setReturnValue((Object)parmValueResult);
+                    xppPrePostArgs.setReturnValue(parmValueResult);
                     parmValueDelegate(xppPrePostArgs);
                     parmValueResult = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }

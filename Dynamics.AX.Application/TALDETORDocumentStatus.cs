@@ -420,7 +420,7 @@ namespace Dynamics.AX.Application
                     _event.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     _event.setReturnValue(result);
                     TALDETORDocumentStatus.findPost(_event);
-                    Microsoft.Dynamics.Ax.Xpp.Common returnedRecord = CastHelper.ObjectToCommon(_event.getReturnValue()) as Microsoft.Dynamics.Ax.Xpp.Common;
+                    Microsoft.Dynamics.Ax.Xpp.Common returnedRecord = CastHelper.ObjectToCommon(_event.getReturnValue());
                     if (returnedRecord != null && returnedRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                     {
                         result = (TALDETORDocumentStatus)returnedRecord.GetMapTable();
@@ -470,37 +470,37 @@ namespace Dynamics.AX.Application
         [System.Runtime.CompilerServices.SpecialName]
         public static Stack<int> delegateTracking_create()
         {
-            return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORDocumentStatus).TypeHandle.Value, 1));
+            return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORDocumentStatus).TypeHandle.Value, 1));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
         public static void delegateTracking_createSet(Stack<int> stack)
         {
-            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORDocumentStatus).TypeHandle.Value, 1), stack);
+            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORDocumentStatus).TypeHandle.Value, 1), stack);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
         public static Stack<int> delegateTracking_exist()
         {
-            return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORDocumentStatus).TypeHandle.Value, 2));
+            return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORDocumentStatus).TypeHandle.Value, 2));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
         public static void delegateTracking_existSet(Stack<int> stack)
         {
-            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORDocumentStatus).TypeHandle.Value, 2), stack);
+            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORDocumentStatus).TypeHandle.Value, 2), stack);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
         public static Stack<int> delegateTracking_find()
         {
-            return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORDocumentStatus).TypeHandle.Value, 3));
+            return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORDocumentStatus).TypeHandle.Value, 3));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
         public static void delegateTracking_findSet(Stack<int> stack)
         {
-            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORDocumentStatus).TypeHandle.Value, 3), stack);
+            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORDocumentStatus).TypeHandle.Value, 3), stack);
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]

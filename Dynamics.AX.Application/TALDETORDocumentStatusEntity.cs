@@ -241,7 +241,7 @@ namespace Dynamics.AX.Application
       {
         get
         {
-          return Microsoft.Dynamics.Ax.Xpp.ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(global::Dynamics.AX.Application.TALDETORDocumentStatusEntity), (object)this);
+          return Microsoft.Dynamics.Ax.Xpp.ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(global::Dynamics.AX.Application.TALDETORDocumentStatusEntity), this);
         }
       }
 
@@ -848,7 +848,7 @@ namespace Dynamics.AX.Application
         {
           get
           {
-            return Microsoft.Dynamics.Ax.Xpp.ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(global::Dynamics.AX.Application.TALDETORDocumentStatusEntity.__Persister__), (object)this);
+            return Microsoft.Dynamics.Ax.Xpp.ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(global::Dynamics.AX.Application.TALDETORDocumentStatusEntity.__Persister__), this);
           }
         }
       }

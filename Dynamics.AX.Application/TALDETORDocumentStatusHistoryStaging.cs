@@ -30,7 +30,7 @@ namespace Dynamics.AX.Application
                 }
                 set
                 {
-                    debuggedObject.SetNullableFieldValue("DefinitionGroup", (object) value);
+                    debuggedObject.SetNullableFieldValue("DefinitionGroup", value);
                 }
             }
 
@@ -42,7 +42,7 @@ namespace Dynamics.AX.Application
                 }
                 set
                 {
-                    debuggedObject.SetNullableFieldValue("ExecutionId", (object) value);
+                    debuggedObject.SetNullableFieldValue("ExecutionId", value);
                 }
             }
 
@@ -55,7 +55,7 @@ namespace Dynamics.AX.Application
                 }
                 set
                 {
-                    debuggedObject.SetNullableFieldValue("IsSelected", (object) value);
+                    debuggedObject.SetNullableFieldValue("IsSelected", value);
                 }
             }
 
@@ -68,7 +68,7 @@ namespace Dynamics.AX.Application
                 }
                 set
                 {
-                    debuggedObject.SetNullableFieldValue("TransferStatus", (object) value);
+                    debuggedObject.SetNullableFieldValue("TransferStatus", value);
                 }
             }
 
@@ -80,7 +80,7 @@ namespace Dynamics.AX.Application
                 }
                 set
                 {
-                    debuggedObject.SetNullableFieldValue("DocumentID", (object) value);
+                    debuggedObject.SetNullableFieldValue("DocumentID", value);
                 }
             }
 
@@ -92,7 +92,7 @@ namespace Dynamics.AX.Application
                 }
                 set
                 {
-                    debuggedObject.SetNullableFieldValue("DocumentStatusCode", (object) value);
+                    debuggedObject.SetNullableFieldValue("DocumentStatusCode", value);
                 }
             }
 
@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application
                 }
                 set
                 {
-                    debuggedObject.SetNullableFieldValue("StatusDateTime", (object) value);
+                    debuggedObject.SetNullableFieldValue("StatusDateTime", value);
                 }
             }
 
@@ -116,7 +116,7 @@ namespace Dynamics.AX.Application
                 }
                 set
                 {
-                    debuggedObject.SetNullableFieldValue("DocumentRefTableId", (object) value);
+                    debuggedObject.SetNullableFieldValue("DocumentRefTableId", value);
                 }
             }
 
@@ -128,7 +128,7 @@ namespace Dynamics.AX.Application
                 }
                 set
                 {
-                    debuggedObject.SetNullableFieldValue("DocumentTransmissionID", (object) value);
+                    debuggedObject.SetNullableFieldValue("DocumentTransmissionID", value);
                 }
             }
 
@@ -140,7 +140,7 @@ namespace Dynamics.AX.Application
                 }
                 set
                 {
-                    debuggedObject.SetNullableFieldValue("ErrorMessage", (object) value);
+                    debuggedObject.SetNullableFieldValue("ErrorMessage", value);
                 }
             }
 
@@ -149,7 +149,7 @@ namespace Dynamics.AX.Application
                 get
                 {
                     TableSystemFields fields;
-                    fields = new TableSystemFields((Common) debuggedObject);
+                    fields = new TableSystemFields(debuggedObject);
                     return fields;
                 }
             }
@@ -159,7 +159,7 @@ namespace Dynamics.AX.Application
                 get
                 {
                     TableExtensionFields fields;
-                    fields = new TableExtensionFields((Common) debuggedObject);
+                    fields = new TableExtensionFields(debuggedObject);
                     return fields;
                 }
             }
@@ -256,7 +256,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.FieldSet((object)value, TALDETORDocumentStatusHistoryStaging.__k_DefinitionGroup_ID);
+                this.FieldSet(value, TALDETORDocumentStatusHistoryStaging.__k_DefinitionGroup_ID);
             }
         }
 
@@ -268,7 +268,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.FieldSet((object)value, TALDETORDocumentStatusHistoryStaging.__k_ExecutionId_ID);
+                this.FieldSet(value, TALDETORDocumentStatusHistoryStaging.__k_ExecutionId_ID);
             }
         }
 
@@ -280,7 +280,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.FieldSet((object)value, TALDETORDocumentStatusHistoryStaging.__k_IsSelected_ID);
+                this.FieldSet(value, TALDETORDocumentStatusHistoryStaging.__k_IsSelected_ID);
             }
         }
 
@@ -292,7 +292,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.FieldSet((object)value, TALDETORDocumentStatusHistoryStaging.__k_TransferStatus_ID);
+                this.FieldSet(value, TALDETORDocumentStatusHistoryStaging.__k_TransferStatus_ID);
             }
         }
 
@@ -304,7 +304,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.FieldSet((object)value, TALDETORDocumentStatusHistoryStaging.__k_DocumentID_ID);
+                this.FieldSet(value, TALDETORDocumentStatusHistoryStaging.__k_DocumentID_ID);
             }
         }
 
@@ -316,7 +316,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.FieldSet((object)value, TALDETORDocumentStatusHistoryStaging.__k_DocumentStatusCode_ID);
+                this.FieldSet(value, TALDETORDocumentStatusHistoryStaging.__k_DocumentStatusCode_ID);
             }
         }
 
@@ -328,7 +328,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.FieldSet((object)value, TALDETORDocumentStatusHistoryStaging.__k_StatusDateTime_ID);
+                this.FieldSet(value, TALDETORDocumentStatusHistoryStaging.__k_StatusDateTime_ID);
             }
         }
 
@@ -340,7 +340,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.FieldSet((object)value, TALDETORDocumentStatusHistoryStaging.__k_DocumentRefTableId_ID);
+                this.FieldSet(value, TALDETORDocumentStatusHistoryStaging.__k_DocumentRefTableId_ID);
             }
         }
 
@@ -352,7 +352,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.FieldSet((object)value, TALDETORDocumentStatusHistoryStaging.__k_DocumentTransmissionID_ID);
+                this.FieldSet(value, TALDETORDocumentStatusHistoryStaging.__k_DocumentTransmissionID_ID);
             }
         }
 
@@ -364,7 +364,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.FieldSet((object)value, TALDETORDocumentStatusHistoryStaging.__k_ErrorMessage_ID);
+                this.FieldSet(value, TALDETORDocumentStatusHistoryStaging.__k_ErrorMessage_ID);
             }
         }
 

@@ -170,7 +170,7 @@ namespace Dynamics.AX.Application
 
             if (o.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
             {
-                return ((Microsoft.Dynamics.Ax.Xpp.Common)o).GetMapTable() as TALDETORDocumentStatusStaging;
+                return o.GetMapTable() as TALDETORDocumentStatusStaging;
             }
             else
             {
@@ -186,7 +186,7 @@ namespace Dynamics.AX.Application
 
             if (o.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
             {
-                return ((Microsoft.Dynamics.Ax.Xpp.Common)o).GetMapTable() as TALDETORDocumentStatusStaging;
+                return o.GetMapTable() as TALDETORDocumentStatusStaging;
             }
             else
             {
@@ -202,7 +202,7 @@ namespace Dynamics.AX.Application
 
             if (_o.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
             {
-                return ((Microsoft.Dynamics.Ax.Xpp.Common)_o).GetMapTable() as TALDETORDocumentStatusStaging;
+                return _o.GetMapTable() as TALDETORDocumentStatusStaging;
             }
             else
             {
@@ -269,7 +269,7 @@ namespace Dynamics.AX.Application
                 {
                     object o = debuggedObject.GetDebuggerDisplay("IsSelected");
 
-                    return o == null ? (Microsoft.Dynamics.Ax.Xpp.NoYes?)null : (Microsoft.Dynamics.Ax.Xpp.NoYes?)(Microsoft.Dynamics.Ax.Xpp.NoYes)o;
+                    return o == null ? null : (Microsoft.Dynamics.Ax.Xpp.NoYes)o;
                 }
 
                 set
@@ -284,7 +284,7 @@ namespace Dynamics.AX.Application
                 {
                     object o = debuggedObject.GetDebuggerDisplay("TransferStatus");
 
-                    return o == null ? (DMFTransferStatus?)null : (DMFTransferStatus?)(DMFTransferStatus)o;
+                    return o == null ? null : (DMFTransferStatus)o;
                 }
 
                 set
@@ -312,7 +312,7 @@ namespace Dynamics.AX.Application
                 {
                     object o = debuggedObject.GetDebuggerDisplay("StatusType");
 
-                    return o == null ? (TALDETORInboundDocumentStatusTypes?)null : (TALDETORInboundDocumentStatusTypes?)(TALDETORInboundDocumentStatusTypes)o;
+                    return o == null ? null : (TALDETORInboundDocumentStatusTypes)o;
                 }
 
                 set

@@ -368,7 +368,7 @@ namespace Dynamics.AX.Application
                 getFileStream_OriginalPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:TALDETORGetInboundDocumentsService.getFileStream", 1, @"ixsalio");
                 MemoryStream buffer = null;
                 object[] fileResult = connector.getInboundUBL(supplierId, inboundDocument.DocumentID, getUBLDocumentType());
-                buffer = (MemoryStream)(object)PredefinedFunctions.qpeek(fileResult, 1);
+                buffer = (MemoryStream)PredefinedFunctions.qpeek(fileResult, 1);
                 fileName = EdtHelper.GetEdtStringTruncated(CastHelper.ObjectToString(PredefinedFunctions.qpeek(fileResult, 2)), "Filename");
                 if (EqualHelper.Equal(buffer.Length, 0))
                 {

@@ -171,10 +171,10 @@ namespace Dynamics.AX.Application
                 _fileName = EdtHelper.GetEdtStringTruncated(_fileName, "Filename");
                 peppolInvoiceTask.Wait();
                 var peppolInvoiceResult = peppolInvoiceTask.Result;
-                Guid idResult = ((Ibanity.Apis.Client.Utils.Identified<Guid>)peppolInvoiceResult).Id;
+                Guid idResult = peppolInvoiceResult.Id;
                 object[] array = new object[2];
 
-                string id3 = ((Ibanity.Apis.Client.Products.eInvoicing.Models.PeppolInvoice)peppolInvoiceResult).Status;
+                string id3 = peppolInvoiceResult.Status;
                 PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(id3), 1, array);
                 PredefinedFunctions.AddToContainer(idResult, 0, array);
                 result = array;
@@ -260,7 +260,7 @@ namespace Dynamics.AX.Application
                 _fileName = EdtHelper.GetEdtStringTruncated(_fileName, "Filename");
                 peppolCreditNoteTask.Wait();
                 var peppolCreditNoteResult = peppolCreditNoteTask.Result;
-                Guid idResult = ((Ibanity.Apis.Client.Utils.Identified<Guid>)peppolCreditNoteResult).Id;
+                Guid idResult = peppolCreditNoteResult.Id;
                 object[] array = new object[2];
                 string id3 = peppolCreditNoteResult.Status;
                 PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(id3), 1, array);
@@ -474,7 +474,7 @@ namespace Dynamics.AX.Application
                 {
                     Task<Ibanity.Apis.Client.Utils.EInvoicingCollection<Ibanity.Apis.Client.Products.eInvoicing.Models.PeppolInboundDocument>> peppolInvoiceTask = eInvoicingClient.PeppolInboundDocuments.List(accessToken, new Nullable<DateTimeOffset>(dateTimeOffset), new Nullable<Guid>(supplierId), new Nullable<long>(num),new Nullable<int>( num2), new CancellationToken?(getInboundCancelToken));
                     peppolInvoiceTask.Wait();
-                    List<Ibanity.Apis.Client.Products.eInvoicing.Models.PeppolInboundDocument> peppolInvoiceResult = ((Ibanity.Apis.Client.Utils.Collection<Ibanity.Apis.Client.Products.eInvoicing.Models.PeppolInboundDocument>)peppolInvoiceTask.Result).Items;
+                    List<Ibanity.Apis.Client.Products.eInvoicing.Models.PeppolInboundDocument> peppolInvoiceResult = peppolInvoiceTask.Result.Items;
                     num3 = 0;
                     bool result;
                     if (EqualHelper.Equal(peppolInvoiceResult, null))
@@ -496,7 +496,7 @@ namespace Dynamics.AX.Application
                             invoice =(Ibanity.Apis.Client.Products.eInvoicing.Models.PeppolInboundDocument)CLRInterop.MakeReflectionCall(tmpEnumerator, "get_Current", new object[0]);
                             createdAt = invoice.CreatedAt;
                             createdDateTimeUTC = Global.clrSystemDateTime2UtcDateTime(createdAt.DateTime);
-                            Guid id =((Ibanity.Apis.Client.Utils.Identified<Guid>)invoice).Id;
+                            Guid id = invoice.Id;
                             string transmissionId =  invoice.TransmissionId;
                             object[] array2 = new object[3];
                             PredefinedFunctions.AddToContainer(createdDateTimeUTC, 2, array2);
@@ -1063,8 +1063,8 @@ namespace Dynamics.AX.Application
                 builder = (Ibanity.Apis.Client.IbanityServiceBuilder) ((Ibanity.Apis.Client.IIbanityServiceOptionalPropertiesBuilder)builder).EnableRetries(connection.FlowinErrorRetryCount, new Nullable<TimeSpan>(TimeSpan.FromSeconds(connection.FlowinErrorRetrySeconds)));
                 builder = (Ibanity.Apis.Client.IbanityServiceBuilder) ((Ibanity.Apis.Client.IIbanityServiceMutualTlsBuilder)builder).AddClientCertificate(this.getClientCertificate());
 
-                this.ibanityService = (Ibanity.Apis.Client.IbanityService)((Ibanity.Apis.Client.IIbanityServiceOptionalPropertiesBuilder)builder).Build();
-                this.eInvoicingClient = (Ibanity.Apis.Client.Products.eInvoicing.EInvoicingClient)this.ibanityService.EInvoicing;
+                this.ibanityService = ((Ibanity.Apis.Client.IIbanityServiceOptionalPropertiesBuilder)builder).Build();
+                this.eInvoicingClient = ibanityService.EInvoicing;
             }
             finally
             {
@@ -1112,9 +1112,9 @@ namespace Dynamics.AX.Application
                     try
                     {
                         KeyVaultCertificateTable certTable = getKeyVaultCertificateTable(connection.FlowinClientCertificateKeyVaultName);
-                        if (TrueFalseHelper.TrueFalse(((Common)certTable).RecId))
+                        if (TrueFalseHelper.TrueFalse(certTable.RecId))
                         {
-                            certificate = KeyVaultCertificateHelper.getDigitalCertificate(((Common)certTable).RecId);
+                            certificate = KeyVaultCertificateHelper.getDigitalCertificate(certTable.RecId);
                         }
                     }
                     finally
@@ -1170,7 +1170,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXPeppolConnector\\AxClass_TALDETORIbanityConnector.xpp", "Dynamics.AX.Application.TALDETORIbanityConnector::getClientAccessToken", 320u);
                 CancellationToken readTransactionCancelToken = default(CancellationToken);
-                Task<Ibanity.Apis.Client.Http.ClientAccessToken> tokenTask = ((Ibanity.Apis.Client.Products.ProductClient<Ibanity.Apis.Client.Http.ITokenProviderWithoutCodeVerifier>) this.eInvoicingClient).ClientTokenService.GetToken(new CancellationToken?(readTransactionCancelToken));
+                Task<Ibanity.Apis.Client.Http.ClientAccessToken> tokenTask = eInvoicingClient.ClientTokenService.GetToken(new CancellationToken?(readTransactionCancelToken));
                 tokenTask.Wait();
                 Ibanity.Apis.Client.Http.ClientAccessToken accessToken = tokenTask.Result;
                 result =accessToken;

@@ -329,7 +329,7 @@ namespace Dynamics.AX.Application
                 get
                 {
                     object displayValue = this.debuggedObject.GetDebuggerDisplay("Processed");
-                    NoYes? nullable = ((displayValue != null) ? new NoYes? ((NoYes)((int)displayValue)) : ((NoYes?)null));
+                    NoYes? nullable = ((displayValue != null) ? new NoYes? ((NoYes)((int)displayValue)) : null);
                     return nullable;
                 }
                 set
@@ -343,7 +343,7 @@ namespace Dynamics.AX.Application
                 get
                 {
                     object displayValue = this.debuggedObject.GetDebuggerDisplay("Error");
-                    NoYes? nullable = ((displayValue != null) ? new NoYes? ((NoYes)((int)displayValue)) : ((NoYes?)null));
+                    NoYes? nullable = ((displayValue != null) ? new NoYes? ((NoYes)((int)displayValue)) : null);
                     return nullable;
                 }
                 set
@@ -417,7 +417,7 @@ namespace Dynamics.AX.Application
                 get
                 {
                     object displayValue = this.debuggedObject.GetDebuggerDisplay("ManuallyProcessed");
-                    NoYes? nullable = ((displayValue != null) ? new NoYes? ((NoYes)((int)displayValue)) : ((NoYes?)null));
+                    NoYes? nullable = ((displayValue != null) ? new NoYes? ((NoYes)((int)displayValue)) : null);
                     return nullable;
                 }
                 set
@@ -1170,7 +1170,7 @@ namespace Dynamics.AX.Application
                 }
                 if (taxRegistration != null)
                 {
-                    ((Common)taxRegistration).dispose();
+                    taxRegistration.dispose();
                 }
                 if (applicabilityRule != null)
                 {
@@ -1178,7 +1178,7 @@ namespace Dynamics.AX.Application
                 }
                 if (partyLocation != null)
                 {
-                    ((Common)partyLocation).dispose();
+                    partyLocation.dispose();
                 }
             }
             return boolean;
@@ -1373,49 +1373,49 @@ namespace Dynamics.AX.Application
         [SpecialName]
         public static Stack<int> getCheckNotExistIndexStack()
         {
-            return (Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)(IntPtr)typeof(TALDETORInboundDocument).TypeHandle.Value, 1));
+            return (Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TALDETORInboundDocument).TypeHandle.Value, 1));
         }
 
         [SpecialName]
         public static void setCheckNotExistIndexStack([In] Stack<int> _lastCalledIndexStack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)(IntPtr)typeof(TALDETORInboundDocument).TypeHandle.Value, 1), _lastCalledIndexStack);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TALDETORInboundDocument).TypeHandle.Value, 1), _lastCalledIndexStack);
         }
 
         [SpecialName]
         public static Stack<int> getExistIndexStack()
         {
-            return (Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)(IntPtr)typeof(TALDETORInboundDocument).TypeHandle.Value, 2));
+            return (Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TALDETORInboundDocument).TypeHandle.Value, 2));
         }
 
         [SpecialName]
         public static void setExistIndexStack([In] Stack<int> _lastCalledIndexStack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)(IntPtr)typeof(TALDETORInboundDocument).TypeHandle.Value, 2), _lastCalledIndexStack);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TALDETORInboundDocument).TypeHandle.Value, 2), _lastCalledIndexStack);
         }
 
         [SpecialName]
         public static Stack<int> getTxtExistIndexStack()
         {
-            return (Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)(IntPtr)typeof(TALDETORInboundDocument).TypeHandle.Value, 3));
+            return (Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TALDETORInboundDocument).TypeHandle.Value, 3));
         }
 
         [SpecialName]
         public static void setTxtExistIndexStack([In] Stack<int> _lastCalledIndexStack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)(IntPtr)typeof(TALDETORInboundDocument).TypeHandle.Value, 3), _lastCalledIndexStack);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TALDETORInboundDocument).TypeHandle.Value, 3), _lastCalledIndexStack);
         }
 
         [SpecialName]
         public static Stack<int> getFindRecIdIndexStack()
         {
-            return (Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)(IntPtr)typeof(TALDETORInboundDocument).TypeHandle.Value, 4));
+            return (Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TALDETORInboundDocument).TypeHandle.Value, 4));
         }
 
         [SpecialName]
         public static void setFindRecIdIndexStack([In] Stack<int> _lastCalledIndexStack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)(IntPtr)typeof(TALDETORInboundDocument).TypeHandle.Value, 4), _lastCalledIndexStack);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TALDETORInboundDocument).TypeHandle.Value, 4), _lastCalledIndexStack);
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]

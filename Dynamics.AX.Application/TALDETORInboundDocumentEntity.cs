@@ -293,17 +293,17 @@ namespace Dynamics.AX.Application
 
             try
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXPeppolConnector\\AxDataEntityView_TALDETORInboundDocumentEntity.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity::__doInsert", ((System.UInt32)13));
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXPeppolConnector\\AxDataEntityView_TALDETORInboundDocumentEntity.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity::__doInsert", 13);
                 leaveScope = ManagedSessionState.EnterPublisherScope("table:TALDETORInboundDocumentEntity.__doInsert", 1, "ixsalio");
                 this.trackFieldExternallySet(false);
-                DataEntityRuntimeContext entityCtx = (DataEntityRuntimeContext)((XppObjectBase)new DataEntityRuntimeContext(DataEntityDatabaseOperation.Insert, this, ((DataEntityPersister)((XppObjectBase)new TALDETORInboundDocumentEntity.__Persister__()).VerifyKernelClass()))).VerifyKernelClass();
+                DataEntityRuntimeContext entityCtx = (DataEntityRuntimeContext)new DataEntityRuntimeContext(DataEntityDatabaseOperation.Insert, this, ((DataEntityPersister)new TALDETORInboundDocumentEntity.__Persister__().VerifyKernelClass())).VerifyKernelClass();
                 entityCtx.setCustomProperty("__HasDimensionDataSources__", false);
                 entityCtx.setCustomProperty("__NeedsCountryRegionCode__", true);
                 this.persistEntity(entityCtx);
             }
             finally
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXPeppolConnector\\AxDataEntityView_TALDETORInboundDocumentEntity.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity::__doInsert", ((System.UInt32)13));
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXPeppolConnector\\AxDataEntityView_TALDETORInboundDocumentEntity.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity::__doInsert", 13);
                 if (leaveScope)
                     ManagedSessionState.LeavePublisherScope("table:TALDETORInboundDocumentEntity.__doInsert", 1, "ixsalio");
             }
@@ -316,17 +316,17 @@ namespace Dynamics.AX.Application
 
             try
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXPeppolConnector\\AxDataEntityView_TALDETORInboundDocumentEntity.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity::__doUpdate", ((System.UInt32)26));
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXPeppolConnector\\AxDataEntityView_TALDETORInboundDocumentEntity.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity::__doUpdate", 26);
                 leaveScope = ManagedSessionState.EnterPublisherScope("table:TALDETORInboundDocumentEntity.__doUpdate", 1, "ixsalio");
                 this.trackFieldExternallySet(false);
-                DataEntityRuntimeContext entityCtx = (DataEntityRuntimeContext)((XppObjectBase)new DataEntityRuntimeContext(DataEntityDatabaseOperation.Update, this, ((DataEntityPersister)((XppObjectBase)new TALDETORInboundDocumentEntity.__Persister__()).VerifyKernelClass()))).VerifyKernelClass();
+                DataEntityRuntimeContext entityCtx = (DataEntityRuntimeContext)new DataEntityRuntimeContext(DataEntityDatabaseOperation.Update, this, ((DataEntityPersister)new TALDETORInboundDocumentEntity.__Persister__().VerifyKernelClass())).VerifyKernelClass();
                 entityCtx.setCustomProperty("__HasDimensionDataSources__", false);
                 entityCtx.setCustomProperty("__NeedsCountryRegionCode__", true);
                 this.persistEntity(entityCtx);
             }
             finally
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXPeppolConnector\\AxDataEntityView_TALDETORInboundDocumentEntity.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity::__doUpdate", ((System.UInt32)26));
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXPeppolConnector\\AxDataEntityView_TALDETORInboundDocumentEntity.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity::__doUpdate", 26);
                 if (leaveScope)
                     ManagedSessionState.LeavePublisherScope("table:TALDETORInboundDocumentEntity.__doUpdate", 1, "ixsalio");
             }
@@ -339,16 +339,16 @@ namespace Dynamics.AX.Application
 
             try
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXPeppolConnector\\AxDataEntityView_TALDETORInboundDocumentEntity.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity::__doDelete", ((System.UInt32)36));
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXPeppolConnector\\AxDataEntityView_TALDETORInboundDocumentEntity.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity::__doDelete", 36);
                 leaveScope = ManagedSessionState.EnterPublisherScope("table:TALDETORInboundDocumentEntity.__doDelete", 1, "ixsalio");
-                DataEntityRuntimeContext entityCtx = (DataEntityRuntimeContext)((XppObjectBase)new DataEntityRuntimeContext(DataEntityDatabaseOperation.Delete, this, ((DataEntityPersister)((XppObjectBase)new TALDETORInboundDocumentEntity.__Persister__()).VerifyKernelClass()))).VerifyKernelClass();
+                DataEntityRuntimeContext entityCtx = (DataEntityRuntimeContext)new DataEntityRuntimeContext(DataEntityDatabaseOperation.Delete, this, ((DataEntityPersister)new TALDETORInboundDocumentEntity.__Persister__().VerifyKernelClass())).VerifyKernelClass();
                 entityCtx.setCustomProperty("__HasDimensionDataSources__", false);
                 entityCtx.setCustomProperty("__NeedsCountryRegionCode__", true);
                 this.persistEntity(entityCtx);
             }
             finally
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXPeppolConnector\\AxDataEntityView_TALDETORInboundDocumentEntity.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity::__doDelete", ((System.UInt32)36));
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXPeppolConnector\\AxDataEntityView_TALDETORInboundDocumentEntity.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity::__doDelete", 36);
                 if (leaveScope)
                     ManagedSessionState.LeavePublisherScope("table:TALDETORInboundDocumentEntity.__doDelete", 1, "ixsalio");
             }
@@ -361,13 +361,13 @@ namespace Dynamics.AX.Application
 
             try
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXPeppolConnector\\AxDataEntityView_TALDETORInboundDocumentEntity.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity::getDataEntityWritableDataSourceIds", ((System.UInt32)41));
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXPeppolConnector\\AxDataEntityView_TALDETORInboundDocumentEntity.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity::getDataEntityWritableDataSourceIds", 41);
                 leaveScope = ManagedSessionState.EnterPublisherScope("table:TALDETORInboundDocumentEntity.getDataEntityWritableDataSourceIds", 1, "ixsalio");
                 return "1";
             }
             finally
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXPeppolConnector\\AxDataEntityView_TALDETORInboundDocumentEntity.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity::getDataEntityWritableDataSourceIds", ((System.UInt32)41));
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXPeppolConnector\\AxDataEntityView_TALDETORInboundDocumentEntity.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity::getDataEntityWritableDataSourceIds", 41);
                 if (leaveScope)
                     ManagedSessionState.LeavePublisherScope("table:TALDETORInboundDocumentEntity.getDataEntityWritableDataSourceIds", 1, "ixsalio");
             }
@@ -436,7 +436,7 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::mapEntityToDataSources", ((System.UInt32)19));
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::mapEntityToDataSources", 19);
                     leaveScope = ManagedSessionState.EnterPublisherScope("class:__Persister__.mapEntityToDataSources", 1, "ixsalio");
                     this.validateFieldFailed = false;
                     this.mapEntityToDataSource(_entityCtx, _entityCtx.getRuntimeContextByName("TALDETORInboundDocument"));
@@ -446,7 +446,7 @@ namespace Dynamics.AX.Application
                 }
                 finally
                 {
-                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::mapEntityToDataSources", ((System.UInt32)19));
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::mapEntityToDataSources", 19);
                     if (leaveScope)
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.mapEntityToDataSources", 1, "ixsalio");
                 }
@@ -459,7 +459,7 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::saveDataSources", ((System.UInt32)45));
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::saveDataSources", 45);
                     leaveScope = ManagedSessionState.EnterPublisherScope("class:__Persister__.saveDataSources", 1, "ixsalio");
                     bool ret_val = true;
                     DataEntityDataSourceRuntimeContext dataSourceCtx;
@@ -475,7 +475,7 @@ namespace Dynamics.AX.Application
                 }
                 finally
                 {
-                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::saveDataSources", ((System.UInt32)45));
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::saveDataSources", 45);
                     if (leaveScope)
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.saveDataSources", 1, "ixsalio");
                 }
@@ -488,7 +488,7 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::deleteDataSources", ((System.UInt32)69));
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::deleteDataSources", 69);
                     leaveScope = ManagedSessionState.EnterPublisherScope("class:__Persister__.deleteDataSources", 1, "ixsalio");
                     bool ret_val = true;
                     DataEntityDataSourceRuntimeContext dataSourceCtx;
@@ -503,7 +503,7 @@ namespace Dynamics.AX.Application
                 }
                 finally
                 {
-                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::deleteDataSources", ((System.UInt32)69));
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::deleteDataSources", 69);
                     if (leaveScope)
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.deleteDataSources", 1, "ixsalio");
                 }
@@ -514,7 +514,7 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::mapToDataSource_DS1", ((System.UInt32)87));
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::mapToDataSource_DS1", 87);
                     this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _taldeTorInboundDocumentEntity, TALDETORInboundDocumentEntity.__k_DocumentID_ID, _taldeTorInboundDocument, TALDETORInboundDocument.__k_DocumentID_ID, 1);
                     this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _taldeTorInboundDocumentEntity, TALDETORInboundDocumentEntity.__k_PeppolCreatedDateTime_ID, _taldeTorInboundDocument, TALDETORInboundDocument.__k_PeppolCreatedDateTime_ID, 1);
                     this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _taldeTorInboundDocumentEntity, TALDETORInboundDocumentEntity.__k_ProcessedDateTime_ID, _taldeTorInboundDocument, TALDETORInboundDocument.__k_ProcessedDateTime_ID, 1);
@@ -532,7 +532,7 @@ namespace Dynamics.AX.Application
                 }
                 finally
                 {
-                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::mapToDataSource_DS1", ((System.UInt32)87));
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::mapToDataSource_DS1", 87);
                 }
             }
 
@@ -543,7 +543,7 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::doMapEntityToDataSource", ((System.UInt32)99));
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::doMapEntityToDataSource", 99);
                     leaveScope = ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapEntityToDataSource", 1, "ixsalio");
                     if (_dataSourceCtx.id() == 1)
                         this.mapToDataSource_DS1(_entityCtx, _dataSourceCtx, asInboundDocument(_dataSourceCtx.getBuffer()), asInboundDocumentEntity(_entityCtx.getEntityRecord()));
@@ -552,7 +552,7 @@ namespace Dynamics.AX.Application
                 }
                 finally
                 {
-                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::doMapEntityToDataSource", ((System.UInt32)99));
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::doMapEntityToDataSource", 99);
                     if (leaveScope)
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.doMapEntityToDataSource", 1, "ixsalio");
                 }
@@ -563,7 +563,7 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::mapFromDataSource_DS1", ((System.UInt32)117));
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::mapFromDataSource_DS1", 117);
                     this.mapDataSourceFieldToEntityField(_taldeTorInboundDocument, TALDETORInboundDocument.__k_DocumentID_ID, _taldeTorInboundDocumentEntity, TALDETORInboundDocumentEntity.__k_DocumentID_ID, false);
                     this.mapDataSourceFieldToEntityField(_taldeTorInboundDocument, TALDETORInboundDocument.__k_PeppolCreatedDateTime_ID, _taldeTorInboundDocumentEntity, TALDETORInboundDocumentEntity.__k_PeppolCreatedDateTime_ID, false);
                     this.mapDataSourceFieldToEntityField(_taldeTorInboundDocument, TALDETORInboundDocument.__k_ProcessedDateTime_ID, _taldeTorInboundDocumentEntity, TALDETORInboundDocumentEntity.__k_ProcessedDateTime_ID, false);
@@ -581,7 +581,7 @@ namespace Dynamics.AX.Application
                 }
                 finally
                 {
-                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::mapFromDataSource_DS1", ((System.UInt32)117));
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::mapFromDataSource_DS1", 117);
                 }
             }
 
@@ -592,7 +592,7 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::doMapDataSourceToEntity", ((System.UInt32)129));
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::doMapDataSourceToEntity", 129);
                     leaveScope = ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapDataSourceToEntity", 1, "ixsalio");
                     if (_dataSourceCtx.id() == 1)
                         this.mapFromDataSource_DS1(_dataSourceCtx, asInboundDocument(_dataSourceCtx.getBuffer()), asInboundDocumentEntity(_entityCtx.getEntityRecord()));
@@ -601,7 +601,7 @@ namespace Dynamics.AX.Application
                 }
                 finally
                 {
-                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::doMapDataSourceToEntity", ((System.UInt32)129));
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::doMapDataSourceToEntity", 129);
                     if (leaveScope)
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.doMapDataSourceToEntity", 1, "ixsalio");
                 }
@@ -614,7 +614,7 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::doFindDataSource", ((System.UInt32)143));
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::doFindDataSource", 143);
                     leaveScope = ManagedSessionState.EnterPublisherScope("class:__Persister__.doFindDataSource", 1, "ixsalio");
                     Common common;
                     if (_dataSourceCtx.id() == 1)
@@ -625,7 +625,7 @@ namespace Dynamics.AX.Application
                 }
                 finally
                 {
-                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::doFindDataSource", ((System.UInt32)143));
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::doFindDataSource", 143);
                     if (leaveScope)
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.doFindDataSource", 1, "ixsalio");
                 }
@@ -640,7 +640,7 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS1", ((System.UInt32)197));
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS1", 197);
                     leaveScope = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 1, "ixsalio");
                     if (useDefault)
                         disabledConfigKey = null;
@@ -710,7 +710,7 @@ namespace Dynamics.AX.Application
                 }
                 finally
                 {
-                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS1", ((System.UInt32)197));
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS1", 197);
                     if (leaveScope)
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 1, "ixsalio");
                 }
@@ -723,7 +723,7 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::isAnyMappedDataSourceFieldSet", ((System.UInt32)211));
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::isAnyMappedDataSourceFieldSet", 211);
                     leaveScope = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet", 1, "ixsalio");
                     bool ret_val = false;
                     if (_dataSourceCtx.id() == 1)
@@ -734,7 +734,7 @@ namespace Dynamics.AX.Application
                 }
                 finally
                 {
-                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::isAnyMappedDataSourceFieldSet", ((System.UInt32)211));
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::isAnyMappedDataSourceFieldSet", 211);
                     if (leaveScope)
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet", 1, "ixsalio");
                 }
@@ -745,26 +745,26 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::validateDataSource_DS1", ((System.UInt32)229));
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::validateDataSource_DS1", 229);
                     bool ret_val = true;
-                    ret_val = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", (object[])ContainerHelper.connull, _taldeTorInboundDocumentEntity, TALDETORInboundDocumentEntity.__k_DocumentID_ID, "TALDETORInboundDocumentEntity.DocumentID", _taldeTorInboundDocument, TALDETORInboundDocument.__k_DocumentID_ID, true, true, true, 1) ? ret_val : false;
-                    ret_val = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", (object[])ContainerHelper.connull, _taldeTorInboundDocumentEntity, TALDETORInboundDocumentEntity.__k_PeppolCreatedDateTime_ID, "TALDETORInboundDocumentEntity.PeppolCreatedDateTime", _taldeTorInboundDocument, TALDETORInboundDocument.__k_PeppolCreatedDateTime_ID, true, true, true, 1) ? ret_val : false;
-                    ret_val = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", (object[])ContainerHelper.connull, _taldeTorInboundDocumentEntity, TALDETORInboundDocumentEntity.__k_ProcessedDateTime_ID, "TALDETORInboundDocumentEntity.ProcessedDateTime", _taldeTorInboundDocument, TALDETORInboundDocument.__k_ProcessedDateTime_ID, true, true, true, 1) ? ret_val : false;
-                    ret_val = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", (object[])ContainerHelper.connull, _taldeTorInboundDocumentEntity, TALDETORInboundDocumentEntity.__k_Processed_ID, "TALDETORInboundDocumentEntity.Processed", _taldeTorInboundDocument, TALDETORInboundDocument.__k_Processed_ID, true, true, true, 1) ? ret_val : false;
-                    ret_val = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", (object[])ContainerHelper.connull, _taldeTorInboundDocumentEntity, TALDETORInboundDocumentEntity.__k_Error_ID, "TALDETORInboundDocumentEntity.Error", _taldeTorInboundDocument, TALDETORInboundDocument.__k_Error_ID, true, true, true, 1) ? ret_val : false;
-                    ret_val = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", (object[])ContainerHelper.connull, _taldeTorInboundDocumentEntity, TALDETORInboundDocumentEntity.__k_InfoLog_ID, "TALDETORInboundDocumentEntity.InfoLog", _taldeTorInboundDocument, TALDETORInboundDocument.__k_InfoLog_ID, false, false, true, 1) ? ret_val : false;
-                    ret_val = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", (object[])ContainerHelper.connull, _taldeTorInboundDocumentEntity, TALDETORInboundDocumentEntity.__k_DocumentTransmissionID_ID, "TALDETORInboundDocumentEntity.DocumentTransmissionID", _taldeTorInboundDocument, TALDETORInboundDocument.__k_DocumentTransmissionID_ID, true, true, true, 1) ? ret_val : false;
-                    ret_val = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", (object[])ContainerHelper.connull, _taldeTorInboundDocumentEntity, TALDETORInboundDocumentEntity.__k_DocumentReference_ID, "TALDETORInboundDocumentEntity.DocumentReference", _taldeTorInboundDocument, TALDETORInboundDocument.__k_DocumentReference_ID, true, true, true, 1) ? ret_val : false;
-                    ret_val = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", (object[])ContainerHelper.connull, _taldeTorInboundDocumentEntity, TALDETORInboundDocumentEntity.__k_SupplierIdentification_ID, "TALDETORInboundDocumentEntity.SupplierIdentification", _taldeTorInboundDocument, TALDETORInboundDocument.__k_SupplierIdentification_ID, true, true, true, 1) ? ret_val : false;
-                    ret_val = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", (object[])ContainerHelper.connull, _taldeTorInboundDocumentEntity, TALDETORInboundDocumentEntity.__k_SupplierName_ID, "TALDETORInboundDocumentEntity.SupplierName", _taldeTorInboundDocument, TALDETORInboundDocument.__k_SupplierName_ID, true, true, true, 1) ? ret_val : false;
-                    ret_val = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", (object[])ContainerHelper.connull, _taldeTorInboundDocumentEntity, TALDETORInboundDocumentEntity.__k_ManuallyProcessed_ID, "TALDETORInboundDocumentEntity.ManuallyProcessed", _taldeTorInboundDocument, TALDETORInboundDocument.__k_ManuallyProcessed_ID, true, true, true, 1) ? ret_val : false;
-                    ret_val = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", (object[])ContainerHelper.connull, _taldeTorInboundDocumentEntity, TALDETORInboundDocumentEntity.__k_SupplierId_ID, "TALDETORInboundDocumentEntity.SupplierId", _taldeTorInboundDocument, TALDETORInboundDocument.__k_SupplierId_ID, true, true, true, 1) ? ret_val : false;
+                    ret_val = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _taldeTorInboundDocumentEntity, TALDETORInboundDocumentEntity.__k_DocumentID_ID, "TALDETORInboundDocumentEntity.DocumentID", _taldeTorInboundDocument, TALDETORInboundDocument.__k_DocumentID_ID, true, true, true, 1) ? ret_val : false;
+                    ret_val = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _taldeTorInboundDocumentEntity, TALDETORInboundDocumentEntity.__k_PeppolCreatedDateTime_ID, "TALDETORInboundDocumentEntity.PeppolCreatedDateTime", _taldeTorInboundDocument, TALDETORInboundDocument.__k_PeppolCreatedDateTime_ID, true, true, true, 1) ? ret_val : false;
+                    ret_val = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _taldeTorInboundDocumentEntity, TALDETORInboundDocumentEntity.__k_ProcessedDateTime_ID, "TALDETORInboundDocumentEntity.ProcessedDateTime", _taldeTorInboundDocument, TALDETORInboundDocument.__k_ProcessedDateTime_ID, true, true, true, 1) ? ret_val : false;
+                    ret_val = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _taldeTorInboundDocumentEntity, TALDETORInboundDocumentEntity.__k_Processed_ID, "TALDETORInboundDocumentEntity.Processed", _taldeTorInboundDocument, TALDETORInboundDocument.__k_Processed_ID, true, true, true, 1) ? ret_val : false;
+                    ret_val = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _taldeTorInboundDocumentEntity, TALDETORInboundDocumentEntity.__k_Error_ID, "TALDETORInboundDocumentEntity.Error", _taldeTorInboundDocument, TALDETORInboundDocument.__k_Error_ID, true, true, true, 1) ? ret_val : false;
+                    ret_val = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _taldeTorInboundDocumentEntity, TALDETORInboundDocumentEntity.__k_InfoLog_ID, "TALDETORInboundDocumentEntity.InfoLog", _taldeTorInboundDocument, TALDETORInboundDocument.__k_InfoLog_ID, false, false, true, 1) ? ret_val : false;
+                    ret_val = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _taldeTorInboundDocumentEntity, TALDETORInboundDocumentEntity.__k_DocumentTransmissionID_ID, "TALDETORInboundDocumentEntity.DocumentTransmissionID", _taldeTorInboundDocument, TALDETORInboundDocument.__k_DocumentTransmissionID_ID, true, true, true, 1) ? ret_val : false;
+                    ret_val = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _taldeTorInboundDocumentEntity, TALDETORInboundDocumentEntity.__k_DocumentReference_ID, "TALDETORInboundDocumentEntity.DocumentReference", _taldeTorInboundDocument, TALDETORInboundDocument.__k_DocumentReference_ID, true, true, true, 1) ? ret_val : false;
+                    ret_val = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _taldeTorInboundDocumentEntity, TALDETORInboundDocumentEntity.__k_SupplierIdentification_ID, "TALDETORInboundDocumentEntity.SupplierIdentification", _taldeTorInboundDocument, TALDETORInboundDocument.__k_SupplierIdentification_ID, true, true, true, 1) ? ret_val : false;
+                    ret_val = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _taldeTorInboundDocumentEntity, TALDETORInboundDocumentEntity.__k_SupplierName_ID, "TALDETORInboundDocumentEntity.SupplierName", _taldeTorInboundDocument, TALDETORInboundDocument.__k_SupplierName_ID, true, true, true, 1) ? ret_val : false;
+                    ret_val = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _taldeTorInboundDocumentEntity, TALDETORInboundDocumentEntity.__k_ManuallyProcessed_ID, "TALDETORInboundDocumentEntity.ManuallyProcessed", _taldeTorInboundDocument, TALDETORInboundDocument.__k_ManuallyProcessed_ID, true, true, true, 1) ? ret_val : false;
+                    ret_val = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _taldeTorInboundDocumentEntity, TALDETORInboundDocumentEntity.__k_SupplierId_ID, "TALDETORInboundDocumentEntity.SupplierId", _taldeTorInboundDocument, TALDETORInboundDocument.__k_SupplierId_ID, true, true, true, 1) ? ret_val : false;
                     ret_val = this.validateDataSourceExtensions(_entityCtx, _taldeTorInboundDocumentEntity, _dataSourceCtx, _taldeTorInboundDocument) ? ret_val : false;
                     return ret_val;
                 }
                 finally
                 {
-                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::validateDataSource_DS1", ((System.UInt32)229));
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::validateDataSource_DS1", 229);
                 }
             }
 
@@ -775,7 +775,7 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::validateDataSource", ((System.UInt32)243));
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::validateDataSource", 243);
                     leaveScope = ManagedSessionState.EnterPublisherScope("class:__Persister__.validateDataSource", 1, "ixsalio");
                     return _dataSourceCtx.id() == 1
                  ? this.validateDataSource_DS1(_entityCtx, asInboundDocumentEntity(_entityCtx.getEntityRecord()), _dataSourceCtx, asInboundDocument(_dataSourceCtx.getBuffer()))
@@ -783,7 +783,7 @@ namespace Dynamics.AX.Application
                 }
                 finally
                 {
-                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::validateDataSource", ((System.UInt32)243));
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::validateDataSource", 243);
                     if (leaveScope)
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.validateDataSource", 1, "ixsalio");
                 }
@@ -794,7 +794,7 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::mapToMatchingRecord_DS1", ((System.UInt32)260));
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::mapToMatchingRecord_DS1", 260);
                     this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _taldeTorInboundDocument, TALDETORInboundDocument.__k_DocumentID_ID, _matchingRecord, TALDETORInboundDocument.__k_DocumentID_ID, 1);
                     this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _taldeTorInboundDocument, TALDETORInboundDocument.__k_PeppolCreatedDateTime_ID, _matchingRecord, TALDETORInboundDocument.__k_PeppolCreatedDateTime_ID, 1);
                     this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _taldeTorInboundDocument, TALDETORInboundDocument.__k_ProcessedDateTime_ID, _matchingRecord, TALDETORInboundDocument.__k_ProcessedDateTime_ID, 1);
@@ -811,7 +811,7 @@ namespace Dynamics.AX.Application
                 }
                 finally
                 {
-                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::mapToMatchingRecord_DS1", ((System.UInt32)260));
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::mapToMatchingRecord_DS1", 260);
                 }
             }
 
@@ -822,7 +822,7 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::mapDataSourceToMatchingRecord", ((System.UInt32)272));
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::mapDataSourceToMatchingRecord", 272);
                     leaveScope = ManagedSessionState.EnterPublisherScope("class:__Persister__.mapDataSourceToMatchingRecord", 1, "ixsalio");
                     if (_dataSourceCtx.id() == 1)
                     {
@@ -844,7 +844,7 @@ namespace Dynamics.AX.Application
                 }
                 finally
                 {
-                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::mapDataSourceToMatchingRecord", ((System.UInt32)272));
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::mapDataSourceToMatchingRecord", 272);
                     if (leaveScope)
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.mapDataSourceToMatchingRecord", 1, "ixsalio");
                 }
@@ -857,14 +857,14 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::validateConfigurationKeys", ((System.UInt32)281));
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::validateConfigurationKeys", 281);
                     leaveScope = ManagedSessionState.EnterPublisherScope("class:__Persister__.validateConfigurationKeys", 1, "ixsalio");
                     if (!Global.isConfigurationkeyEnabled(Global.configurationKeyName2Id("TALDETOR")))
                         throw XppExceptions.Throw((int)Global.error(PredefinedFunctions.strfmt(LabelHelper.GetLabel("ApplicationPlatform", "DataEntityConfigKeyDisabled"), new object[] { "TALDETOR" })));
                 }
                 finally
                 {
-                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::validateConfigurationKeys", ((System.UInt32)281));
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::validateConfigurationKeys", 281);
                     if (leaveScope)
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.validateConfigurationKeys", 1, "ixsalio");
                 }
@@ -877,14 +877,14 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::initializeDataSources", ((System.UInt32)286));
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::initializeDataSources", 286);
                     leaveScope = ManagedSessionState.EnterPublisherScope("class:__Persister__.initializeDataSources", 1, "ixsalio");
                     this.initializeDataSource(_entityCtx, "TALDETORInboundDocument", this.m_TALDETORInboundDocument, this.getDataSourceId("TALDETORInboundDocument"), this.getDataSourceRuntimeId("TALDETORInboundDocument"), false, false, false, false, false);
                     this.initializeDataSourcesExtensions(_entityCtx);
                 }
                 finally
                 {
-                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::initializeDataSources", ((System.UInt32)286));
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::initializeDataSources", 286);
                     if (leaveScope)
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.initializeDataSources", 1, "ixsalio");
                 }
@@ -897,7 +897,7 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::LookForUniqueKeyMatch_DS1", ((System.UInt32)305));
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::LookForUniqueKeyMatch_DS1", 305);
                     TALDETORInboundDocument __TALDETORInboundDocument = new TALDETORInboundDocument();
                     __TALDETORInboundDocument.SetNullCursor();
                     __TALDETORInboundDocument.Find(__TALDETORInboundDocument.__tablehandle());
@@ -915,7 +915,7 @@ namespace Dynamics.AX.Application
                 }
                 finally
                 {
-                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::LookForUniqueKeyMatch_DS1", ((System.UInt32)305));
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORInboundDocumentEntity+__Persister__.xpp", "Dynamics.AX.Application.TALDETORInboundDocumentEntity+__Persister__::LookForUniqueKeyMatch_DS1", 305);
                 }
             }
 
@@ -985,7 +985,7 @@ namespace Dynamics.AX.Application
                 get
                 {
                     object fieldValue = debuggedObject.GetDebuggerDisplay("Processed");
-                    return fieldValue != null ? (Microsoft.Dynamics.Ax.Xpp.NoYes?)(Microsoft.Dynamics.Ax.Xpp.NoYes)(int)fieldValue : null;
+                    return fieldValue != null ? (Microsoft.Dynamics.Ax.Xpp.NoYes)(int)fieldValue : null;
                 }
                 set
                 {
@@ -998,7 +998,7 @@ namespace Dynamics.AX.Application
                 get
                 {
                     object fieldValue = debuggedObject.GetDebuggerDisplay("Error");
-                    return fieldValue != null ? (Microsoft.Dynamics.Ax.Xpp.NoYes?)(Microsoft.Dynamics.Ax.Xpp.NoYes)(int)fieldValue : null;
+                    return fieldValue != null ? (Microsoft.Dynamics.Ax.Xpp.NoYes)(int)fieldValue : null;
                 }
                 set
                 {
@@ -1056,7 +1056,7 @@ namespace Dynamics.AX.Application
                 get
                 {
                     object fieldValue = debuggedObject.GetDebuggerDisplay("ManuallyProcessed");
-                    return fieldValue != null ? (Microsoft.Dynamics.Ax.Xpp.NoYes?)(Microsoft.Dynamics.Ax.Xpp.NoYes)(int)fieldValue : null;
+                    return fieldValue != null ? (Microsoft.Dynamics.Ax.Xpp.NoYes)(int)fieldValue : null;
                 }
                 set
                 {

@@ -364,11 +364,11 @@ namespace Dynamics.AX.Application
         /// </summary>
         public new Dynamics.AX.Application.TALDETORInboundDocumentStaging orig()
         {
-            Microsoft.Dynamics.Ax.Xpp.Common t = ((Microsoft.Dynamics.Ax.Xpp.Common)(base.orig()));
+            Microsoft.Dynamics.Ax.Xpp.Common t = base.orig();
             Dynamics.AX.Application.TALDETORInboundDocumentStaging res;
             // Only a plain Common counts as "no table". Any subtype is unwrapped through
             // GetMapTable and cast, so a buffer of another table would fail the cast here.
-            if ((((object)t).GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
+            if ((t.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
             {
                 res = ((Dynamics.AX.Application.TALDETORInboundDocumentStaging)(t.GetMapTable()));
             }
@@ -389,9 +389,9 @@ namespace Dynamics.AX.Application
         /// </summary>
         public new Dynamics.AX.Application.TALDETORInboundDocumentStaging data()
         {
-            Microsoft.Dynamics.Ax.Xpp.Common t = ((Microsoft.Dynamics.Ax.Xpp.Common)(base.data()));
+            Microsoft.Dynamics.Ax.Xpp.Common t = base.data();
             Dynamics.AX.Application.TALDETORInboundDocumentStaging res;
-            if ((((object)t).GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
+            if ((t.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
             {
                 res = ((Dynamics.AX.Application.TALDETORInboundDocumentStaging)(t.GetMapTable()));
             }
@@ -410,9 +410,9 @@ namespace Dynamics.AX.Application
         /// </summary>
         public new Dynamics.AX.Application.TALDETORInboundDocumentStaging data(Microsoft.Dynamics.Ax.Xpp.Common newVal)
         {
-            Microsoft.Dynamics.Ax.Xpp.Common t = ((Microsoft.Dynamics.Ax.Xpp.Common)(base.data(newVal)));
+            Microsoft.Dynamics.Ax.Xpp.Common t = base.data(newVal);
             Dynamics.AX.Application.TALDETORInboundDocumentStaging res;
-            if ((((object)t).GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
+            if ((t.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
             {
                 res = ((Dynamics.AX.Application.TALDETORInboundDocumentStaging)(t.GetMapTable()));
             }

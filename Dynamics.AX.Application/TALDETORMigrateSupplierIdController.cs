@@ -122,7 +122,7 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORMigrateSupplierIdController.xpp", @"Dynamics.AX.Application.TALDETORMigrateSupplierIdController::construct", 16u);
-                ___callPublisherExit = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:TALDETORMigrateSupplierIdController.construct", (int)1, @"ixsalio");
+                ___callPublisherExit = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:TALDETORMigrateSupplierIdController.construct", 1, @"ixsalio");
                 if ( TALDETORMigrateSupplierIdController.constructPreHandler != null || TALDETORMigrateSupplierIdController.constructPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs (null);
@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORMigrateSupplierIdController.xpp", @"Dynamics.AX.Application.TALDETORMigrateSupplierIdController::construct", 16u);
-                if (___callPublisherExit == true) { Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:TALDETORMigrateSupplierIdController.construct", (int)1, @"ixsalio"); }
+                if (___callPublisherExit == true) { Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:TALDETORMigrateSupplierIdController.construct", 1, @"ixsalio"); }
             }
         }
         [System.Diagnostics.DebuggerHidden()]
@@ -188,13 +188,13 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORMigrateSupplierIdController.xpp", @"Dynamics.AX.Application.TALDETORMigrateSupplierIdController::defaultCaption", 21u);
-                ___callPublisherExit = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:TALDETORMigrateSupplierIdController.defaultCaption", (int)1, @"ixsalio");
+                ___callPublisherExit = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:TALDETORMigrateSupplierIdController.defaultCaption", 1, @"ixsalio");
                 return Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel(@"TALDETOR", @"TALDETOR0227");
             }
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORMigrateSupplierIdController.xpp", @"Dynamics.AX.Application.TALDETORMigrateSupplierIdController::defaultCaption", 21u);
-                if (___callPublisherExit == true) { Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:TALDETORMigrateSupplierIdController.defaultCaption", (int)1, @"ixsalio"); }
+                if (___callPublisherExit == true) { Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:TALDETORMigrateSupplierIdController.defaultCaption", 1, @"ixsalio"); }
             }
         }
         [System.Diagnostics.DebuggerHidden()]
@@ -233,7 +233,7 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORMigrateSupplierIdController.xpp", @"Dynamics.AX.Application.TALDETORMigrateSupplierIdController::main", 28u);
-                ___callPublisherExit = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:TALDETORMigrateSupplierIdController.main", (int)1, @"ixsalio");
+                ___callPublisherExit = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:TALDETORMigrateSupplierIdController.main", 1, @"ixsalio");
                 if ( TALDETORMigrateSupplierIdController.mainPreHandler != null || TALDETORMigrateSupplierIdController.mainPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs (null);
@@ -259,7 +259,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORMigrateSupplierIdController.xpp", @"Dynamics.AX.Application.TALDETORMigrateSupplierIdController::main", 28u);
-                if (___callPublisherExit == true) { Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:TALDETORMigrateSupplierIdController.main", (int)1, @"ixsalio"); }
+                if (___callPublisherExit == true) { Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:TALDETORMigrateSupplierIdController.main", 1, @"ixsalio"); }
             }
         }
         private System.Collections.Generic.Stack<int> getCocStack(string _methodName)
@@ -283,24 +283,24 @@ namespace Dynamics.AX.Application
         [System.Runtime.CompilerServices.SpecialName]
         public static System.Collections.Generic.Stack<int> getConstructCocStack()
         {
-            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORMigrateSupplierIdController).TypeHandle.Value, 1));
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TALDETORMigrateSupplierIdController).TypeHandle.Value, 1));
         }
         
         [System.Runtime.CompilerServices.SpecialName]
         public static void setConstructCocStack(System.Collections.Generic.Stack<int> _p0)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORMigrateSupplierIdController).TypeHandle.Value, 1), _p0);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TALDETORMigrateSupplierIdController).TypeHandle.Value, 1), _p0);
         }
         [System.Runtime.CompilerServices.SpecialName]
         public static System.Collections.Generic.Stack<int> getMainCocStack()
         {
-            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORMigrateSupplierIdController).TypeHandle.Value, 2));
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TALDETORMigrateSupplierIdController).TypeHandle.Value, 2));
         }
         
         [System.Runtime.CompilerServices.SpecialName]
         public static void setMainCocStack(System.Collections.Generic.Stack<int> _p0)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORMigrateSupplierIdController).TypeHandle.Value, 2), _p0);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TALDETORMigrateSupplierIdController).TypeHandle.Value, 2), _p0);
         }
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.RootHidden)]
         internal object __Extensions

@@ -96,7 +96,7 @@ namespace Dynamics.AX.Application
                 prepostscope = ManagedSessionState.EnterPublisherScope("class:TALDETORMigrateSupplierIdDataContract.parmFromDate", 1, "ixsalio");
                 if ((parmFromDatePreHandler != null) || (parmFromDatePostHandler != null))
                 {
-                    args = new XppPrePostArgs(((object)this));
+                    args = new XppPrePostArgs(this);
                     if (parmFromDatePreHandler != null)
                     {
                         args.addArg("_fromDate", _fromDate);
@@ -164,7 +164,7 @@ namespace Dynamics.AX.Application
                 prepostscope = ManagedSessionState.EnterPublisherScope("class:TALDETORMigrateSupplierIdDataContract.validate", 1, "ixsalio");
                 if ((validatePreHandler != null) || (validatePostHandler != null))
                 {
-                    args = new XppPrePostArgs(((object)this));
+                    args = new XppPrePostArgs(this);
                     if (validatePreHandler != null)
                     {
                         validatePreHandler(args);

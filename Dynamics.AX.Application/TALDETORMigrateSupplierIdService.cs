@@ -114,9 +114,9 @@ namespace Dynamics.AX.Application
                         _contract = (TALDETORMigrateSupplierIdDataContract)__XppPrePostArgs.getArg("_contract");
                     }
                 }
-                if (!string.IsNullOrEmpty((string) ((Microsoft.Dynamics.Ax.Xpp.Common)CompanyInfo.find()).getFieldValue("TALDETORSupplierId")))
+                if (!string.IsNullOrEmpty((string)CompanyInfo.find().getFieldValue("TALDETORSupplierId")))
                 {
-                    this.supplierId = EdtHelper.GetEdtStringTruncated((string) ((Microsoft.Dynamics.Ax.Xpp.Common)CompanyInfo.find()).getFieldValue("TALDETORSupplierId"), "TALDETORSupplierId");
+                    this.supplierId = EdtHelper.GetEdtStringTruncated((string)CompanyInfo.find().getFieldValue("TALDETORSupplierId"), "TALDETORSupplierId");
                     this.migrateCustInvoiceJour(_contract.parmFromDate());
                     this.migrateProjInvoiceJour(_contract.parmFromDate());
                     this.migrateInboundDocument(_contract.parmFromDate());
@@ -149,20 +149,20 @@ namespace Dynamics.AX.Application
                 CustInvoiceJour cIJ = new CustInvoiceJour();
                 int num = 0;
                 __SetPrefixGuard.PushPrefix(LabelHelper.GetLabel("SYS", "@SYS1557"));
-                ((Microsoft.Dynamics.Ax.Xpp.Common)custInvoiceJour).Search(custInvoiceJour.__tablehandle());
-                fieldExpr @fieldExpr = PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)custInvoiceJour, CustInvoiceJour.__k_SentElectronically_ID);
-                binNode sentSinceNode = PredefinedFunctions.newBinNode((exprNode) @fieldExpr, (exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)custInvoiceJour, CustInvoiceJour.__k_InvoiceDate_ID), (exprNode) new valueNode(_fromDate), XppOperator.GreaterOrEqualOperator), XppOperator.AndOperator);
-                PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode((exprNode) sentSinceNode, (exprNode) PredefinedFunctions.newNotNode((exprNode) PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)custInvoiceJour, PredefinedFunctions.Fieldname2id(custInvoiceJour.__tablehandle(), "TALDETORSupplierId"))), XppOperator.AndOperator), (Microsoft.Dynamics.Ax.Xpp.Common)custInvoiceJour);
-                while (((Microsoft.Dynamics.Ax.Xpp.Common)custInvoiceJour).NextRec())
+                custInvoiceJour.Search(custInvoiceJour.__tablehandle());
+                fieldExpr @fieldExpr = PredefinedFunctions.newFieldExpr(custInvoiceJour, CustInvoiceJour.__k_SentElectronically_ID);
+                binNode sentSinceNode = PredefinedFunctions.newBinNode(@fieldExpr, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(custInvoiceJour, CustInvoiceJour.__k_InvoiceDate_ID), new valueNode(_fromDate), XppOperator.GreaterOrEqualOperator), XppOperator.AndOperator);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(sentSinceNode, PredefinedFunctions.newNotNode(PredefinedFunctions.newFieldExpr(custInvoiceJour, PredefinedFunctions.Fieldname2id(custInvoiceJour.__tablehandle(), "TALDETORSupplierId"))), XppOperator.AndOperator), custInvoiceJour);
+                while (custInvoiceJour.NextRec())
                 {
                     PredefinedFunctions.ttsbegin();
-                    cIJ = CustInvoiceJour.findRecId(((Microsoft.Dynamics.Ax.Xpp.Common)custInvoiceJour).RecId, true);
-                    ((Microsoft.Dynamics.Ax.Xpp.Common)cIJ).setFieldValue("TALDETORSupplierId", (object) EdtHelper.GetEdtStringTruncated(this.supplierId, "TALDETORSupplierId"));
-                    ((Microsoft.Dynamics.Ax.Xpp.Common)cIJ).doUpdate();
+                    cIJ = CustInvoiceJour.findRecId(custInvoiceJour.RecId, true);
+                    cIJ.setFieldValue("TALDETORSupplierId", EdtHelper.GetEdtStringTruncated(this.supplierId, "TALDETORSupplierId"));
+                    cIJ.doUpdate();
                     PredefinedFunctions.ttscommit();
                     num++;
                 }
-                object[] args = new object[1] { (object) num };
+                object[] args = new object[1] { num };
                 Global.info(PredefinedFunctions.strfmt(LabelHelper.GetLabel("TALDETOR", "TALDETOR0228"), args));
             }
             finally
@@ -171,7 +171,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXPeppolConnector\\AxClass_TALDETORMigrateSupplierIdService.xpp", "Dynamics.AX.Application.TALDETORMigrateSupplierIdService::migrateCustInvoiceJour", 42U);
                 if (custInvoiceJour != null)
                 {
-                    ((Microsoft.Dynamics.Ax.Xpp.Common)custInvoiceJour).dispose();
+                    custInvoiceJour.dispose();
                 }
             }
         }
@@ -187,20 +187,20 @@ namespace Dynamics.AX.Application
                 ProjInvoiceJour pIJ = new ProjInvoiceJour();
                 int num = 0;
                 __SetPrefixGuard.PushPrefix(LabelHelper.GetLabel("SYS", "@SYS10619"));
-                ((Microsoft.Dynamics.Ax.Xpp.Common)projInvoiceJour).Search(projInvoiceJour.__tablehandle());
-                fieldExpr @fieldExpr = PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)projInvoiceJour, ProjInvoiceJour.__k_SentElectronically_ID);
-                binNode sentSinceNode = PredefinedFunctions.newBinNode((exprNode) @fieldExpr, (exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)projInvoiceJour, ProjInvoiceJour.__k_InvoiceDate_ID), (exprNode) new valueNode(_fromDate), XppOperator.GreaterOrEqualOperator), XppOperator.AndOperator);
-                PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode((exprNode) sentSinceNode, (exprNode) PredefinedFunctions.newNotNode((exprNode) PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)projInvoiceJour, PredefinedFunctions.Fieldname2id(projInvoiceJour.__tablehandle(), "TALDETORSupplierId"))), XppOperator.AndOperator), (Microsoft.Dynamics.Ax.Xpp.Common)projInvoiceJour);
-                while (((Microsoft.Dynamics.Ax.Xpp.Common)projInvoiceJour).NextRec())
+                projInvoiceJour.Search(projInvoiceJour.__tablehandle());
+                fieldExpr @fieldExpr = PredefinedFunctions.newFieldExpr(projInvoiceJour, ProjInvoiceJour.__k_SentElectronically_ID);
+                binNode sentSinceNode = PredefinedFunctions.newBinNode(@fieldExpr, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(projInvoiceJour, ProjInvoiceJour.__k_InvoiceDate_ID), new valueNode(_fromDate), XppOperator.GreaterOrEqualOperator), XppOperator.AndOperator);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(sentSinceNode, PredefinedFunctions.newNotNode(PredefinedFunctions.newFieldExpr(projInvoiceJour, PredefinedFunctions.Fieldname2id(projInvoiceJour.__tablehandle(), "TALDETORSupplierId"))), XppOperator.AndOperator), projInvoiceJour);
+                while (projInvoiceJour.NextRec())
                 {
                     PredefinedFunctions.ttsbegin();
-                    pIJ = ProjInvoiceJour.findRecId(((Microsoft.Dynamics.Ax.Xpp.Common)projInvoiceJour).RecId, true);
-                    ((Microsoft.Dynamics.Ax.Xpp.Common)pIJ).setFieldValue("TALDETORSupplierId", (object) EdtHelper.GetEdtStringTruncated(this.supplierId, "TALDETORSupplierId"));
-                    ((Microsoft.Dynamics.Ax.Xpp.Common)pIJ).doUpdate();
+                    pIJ = ProjInvoiceJour.findRecId(projInvoiceJour.RecId, true);
+                    pIJ.setFieldValue("TALDETORSupplierId", EdtHelper.GetEdtStringTruncated(this.supplierId, "TALDETORSupplierId"));
+                    pIJ.doUpdate();
                     PredefinedFunctions.ttscommit();
                     num++;
                 }
-                object[] args = new object[1] { (object) num };
+                object[] args = new object[1] { num };
                 Global.info(PredefinedFunctions.strfmt(LabelHelper.GetLabel("TALDETOR", "TALDETOR0228"), args));
             }
             finally
@@ -209,7 +209,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXPeppolConnector\\AxClass_TALDETORMigrateSupplierIdService.xpp", "Dynamics.AX.Application.TALDETORMigrateSupplierIdService::migrateProjInvoiceJour", 67U);
                 if (projInvoiceJour != null)
                 {
-                    ((Microsoft.Dynamics.Ax.Xpp.Common)projInvoiceJour).dispose();
+                    projInvoiceJour.dispose();
                 }
             }
         }
@@ -227,8 +227,8 @@ namespace Dynamics.AX.Application
                 __SetPrefixGuard.PushPrefix(LabelHelper.GetLabel("SYS", "@SYS10619"));
                 utcdatetime fromDateTime = DateTimeUtil.newDateTime(_fromDate, 0);
                 taldeTorInboundDocument.Search(taldeTorInboundDocument.__tablehandle());
-                binNode createdSinceNode = PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)taldeTorInboundDocument, PredefinedFunctions.Fieldname2id(taldeTorInboundDocument.__tablehandle(), "CreatedDateTime")), (exprNode) new valueNode(fromDateTime), XppOperator.GreaterOrEqualOperator);
-                PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode((exprNode) createdSinceNode, (exprNode) PredefinedFunctions.newNotNode((exprNode) PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)taldeTorInboundDocument, TALDETORInboundDocument.__k_SupplierId_ID)), XppOperator.AndOperator), (Microsoft.Dynamics.Ax.Xpp.Common)taldeTorInboundDocument);
+                binNode createdSinceNode = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(taldeTorInboundDocument, PredefinedFunctions.Fieldname2id(taldeTorInboundDocument.__tablehandle(), "CreatedDateTime")), new valueNode(fromDateTime), XppOperator.GreaterOrEqualOperator);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(createdSinceNode, PredefinedFunctions.newNotNode(PredefinedFunctions.newFieldExpr(taldeTorInboundDocument, TALDETORInboundDocument.__k_SupplierId_ID)), XppOperator.AndOperator), taldeTorInboundDocument);
                 while (taldeTorInboundDocument.NextRec())
                 {
                     PredefinedFunctions.ttsbegin();
@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application
                     PredefinedFunctions.ttscommit();
                     num++;
                 }
-                object[] args = new object[1] { (object) num };
+                object[] args = new object[1] { num };
                 Global.info(PredefinedFunctions.strfmt(LabelHelper.GetLabel("TALDETOR", "TALDETOR0109"), args));
             }
             finally

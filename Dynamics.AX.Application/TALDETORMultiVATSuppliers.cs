@@ -301,7 +301,7 @@ System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.N
 				xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 				xppPrePostArgs.setReturnValue(ret);
 				postFindByTaxRegistrationId(xppPrePostArgs);
-				Microsoft.Dynamics.Ax.Xpp.Common returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(xppPrePostArgs.getReturnValue()) as Microsoft.Dynamics.Ax.Xpp.Common;
+				Microsoft.Dynamics.Ax.Xpp.Common returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(xppPrePostArgs.getReturnValue());
 				if (returnValue != null && returnValue.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
 				{
 					ret = (TALDETORMultiVATSuppliers)returnValue.GetMapTable();
@@ -409,7 +409,7 @@ System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.N
 				xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 				xppPrePostArgs.setReturnValue(ret);
 				postFindBySupplierId(xppPrePostArgs);
-				Microsoft.Dynamics.Ax.Xpp.Common returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(xppPrePostArgs.getReturnValue()) as Microsoft.Dynamics.Ax.Xpp.Common;
+				Microsoft.Dynamics.Ax.Xpp.Common returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(xppPrePostArgs.getReturnValue());
 				if (returnValue != null && returnValue.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
 				{
 					ret = (TALDETORMultiVATSuppliers)returnValue.GetMapTable();
@@ -463,11 +463,11 @@ System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.N
 	{
         get
         {
-			return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORMultiVATSuppliers).TypeHandle.Value, 1));
+			return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TALDETORMultiVATSuppliers).TypeHandle.Value, 1));
 		} 
 		set
         {
-			Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORMultiVATSuppliers).TypeHandle.Value, 1), value);
+			Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TALDETORMultiVATSuppliers).TypeHandle.Value, 1), value);
 		}
     }
 
@@ -475,11 +475,11 @@ System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.N
 	{
         get
         {
-			return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORMultiVATSuppliers).TypeHandle.Value, 2));
+			return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TALDETORMultiVATSuppliers).TypeHandle.Value, 2));
 		} 
 		set
         {
-			Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORMultiVATSuppliers).TypeHandle.Value, 2), value);
+			Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TALDETORMultiVATSuppliers).TypeHandle.Value, 2), value);
 		}
     }
 [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.RootHidden)]

@@ -173,7 +173,7 @@ namespace Dynamics.AX.Application
                 get
                 {
                     Microsoft.Dynamics.Ax.Xpp.TableSystemFields tableSystemFields = new TableSystemFields(debuggedObject);
-                    return ((object)(tableSystemFields));
+                    return tableSystemFields;
                 }
             }
 
@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application
                 get
                 {
                     Microsoft.Dynamics.Ax.Xpp.TableExtensionFields tableExtensionFields = new TableExtensionFields(debuggedObject);
-                    return ((object)(tableExtensionFields));
+                    return tableExtensionFields;
                 }
             }
         }
@@ -207,7 +207,7 @@ namespace Dynamics.AX.Application
 
         public override Microsoft.Dynamics.Ax.Xpp.Common makeRecord()
         {
-            return ((Microsoft.Dynamics.Ax.Xpp.Common)(new TALDETORMultiVATSuppliersEntity()));
+            return new TALDETORMultiVATSuppliersEntity();
         }
         
         public override int __tablehandle()
@@ -750,12 +750,12 @@ publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPubli
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/BRALERIXPeppolConnector/bin/GeneratedXppSource/DataEntityView_TALDETORMultiVATSuppliersEntity+__Persister__.xpp", @"Dynamics.AX.Application.TALDETORMultiVATSuppliersEntity+__Persister__::validateDataSource_DS1", 173);
                     bool success = true;
-                    success = validateMappedDataSourceField(_entityCtx, _dataSourceCtx, _dataSourceCtx.getCompany(), @"", (object[])Microsoft.Dynamics.Ax.Xpp.ContainerHelper.connull, _TALDETORMultiVATSuppliersEntity, TALDETORMultiVATSuppliersEntity.__k_DataArea_ID, @"TALDETORMultiVATSuppliersEntity.DataArea", _TALDETORMultiVATSuppliers, TALDETORMultiVATSuppliers.__k_DataArea_ID, false, true, true, DataEntityMappingScenario.Persisting) && success;
-                    success = validateMappedDataSourceField(_entityCtx, _dataSourceCtx, _dataSourceCtx.getCompany(), @"", (object[])Microsoft.Dynamics.Ax.Xpp.ContainerHelper.connull, _TALDETORMultiVATSuppliersEntity, TALDETORMultiVATSuppliersEntity.__k_RegistrationNumber_ID, @"TALDETORMultiVATSuppliersEntity.RegistrationNumber", _TALDETORMultiVATSuppliers, TALDETORMultiVATSuppliers.__k_RegistrationNumber_ID, false, true, true, DataEntityMappingScenario.Persisting) && success;
-                    success = validateMappedDataSourceField(_entityCtx, _dataSourceCtx, _dataSourceCtx.getCompany(), @"", (object[])Microsoft.Dynamics.Ax.Xpp.ContainerHelper.connull, _TALDETORMultiVATSuppliersEntity, TALDETORMultiVATSuppliersEntity.__k_SupplierId_ID, @"TALDETORMultiVATSuppliersEntity.SupplierId", _TALDETORMultiVATSuppliers, TALDETORMultiVATSuppliers.__k_SupplierId_ID, false, true, true, DataEntityMappingScenario.Persisting) && success;
+                    success = validateMappedDataSourceField(_entityCtx, _dataSourceCtx, _dataSourceCtx.getCompany(), @"", ContainerHelper.connull, _TALDETORMultiVATSuppliersEntity, TALDETORMultiVATSuppliersEntity.__k_DataArea_ID, @"TALDETORMultiVATSuppliersEntity.DataArea", _TALDETORMultiVATSuppliers, TALDETORMultiVATSuppliers.__k_DataArea_ID, false, true, true, DataEntityMappingScenario.Persisting) && success;
+                    success = validateMappedDataSourceField(_entityCtx, _dataSourceCtx, _dataSourceCtx.getCompany(), @"", ContainerHelper.connull, _TALDETORMultiVATSuppliersEntity, TALDETORMultiVATSuppliersEntity.__k_RegistrationNumber_ID, @"TALDETORMultiVATSuppliersEntity.RegistrationNumber", _TALDETORMultiVATSuppliers, TALDETORMultiVATSuppliers.__k_RegistrationNumber_ID, false, true, true, DataEntityMappingScenario.Persisting) && success;
+                    success = validateMappedDataSourceField(_entityCtx, _dataSourceCtx, _dataSourceCtx.getCompany(), @"", ContainerHelper.connull, _TALDETORMultiVATSuppliersEntity, TALDETORMultiVATSuppliersEntity.__k_SupplierId_ID, @"TALDETORMultiVATSuppliersEntity.SupplierId", _TALDETORMultiVATSuppliers, TALDETORMultiVATSuppliers.__k_SupplierId_ID, false, true, true, DataEntityMappingScenario.Persisting) && success;
                     // ConnectionId is validated with a different flag from the other three fields.
                     // That difference must be kept if the validation calls are edited.
-                    success = validateMappedDataSourceField(_entityCtx, _dataSourceCtx, _dataSourceCtx.getCompany(), @"", (object[])Microsoft.Dynamics.Ax.Xpp.ContainerHelper.connull, _TALDETORMultiVATSuppliersEntity, TALDETORMultiVATSuppliersEntity.__k_ConnectionId_ID, @"TALDETORMultiVATSuppliersEntity.ConnectionId", _TALDETORMultiVATSuppliers, TALDETORMultiVATSuppliers.__k_ConnectionId_ID, false, false, true, DataEntityMappingScenario.Persisting) && success;
+                    success = validateMappedDataSourceField(_entityCtx, _dataSourceCtx, _dataSourceCtx.getCompany(), @"", ContainerHelper.connull, _TALDETORMultiVATSuppliersEntity, TALDETORMultiVATSuppliersEntity.__k_ConnectionId_ID, @"TALDETORMultiVATSuppliersEntity.ConnectionId", _TALDETORMultiVATSuppliers, TALDETORMultiVATSuppliers.__k_ConnectionId_ID, false, false, true, DataEntityMappingScenario.Persisting) && success;
                     success = validateDataSourceExtensions(_entityCtx, _TALDETORMultiVATSuppliersEntity, _dataSourceCtx, _TALDETORMultiVATSuppliers) && success;
                     return (success);
                 }

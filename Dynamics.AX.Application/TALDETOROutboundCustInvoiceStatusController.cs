@@ -374,7 +374,7 @@ namespace Dynamics.AX.Application
             {
                 var callerCallStack = TALDETOROutboundCustInvoiceStatusController.getConstructCallStack();
                 Stack<int> coCList;
-                if ((object)callerCallStack != null && (object)(coCList = callerCallStack) != null && TALDETOROutboundCustInvoiceStatusController.TALDETOROutboundCustInvoiceStatusControllerCoCHelper.constructList != null && coCList.Count > 0)
+                if (callerCallStack != null && (coCList = callerCallStack) != null && TALDETOROutboundCustInvoiceStatusController.TALDETOROutboundCustInvoiceStatusControllerCoCHelper.constructList != null && coCList.Count > 0)
                 {
                     int callerId;
                     // Each chain of command link gets the next free slot: the index on top of the
@@ -401,7 +401,7 @@ namespace Dynamics.AX.Application
             {
                 var callerCallStack = instance.getCallStack("defaultCaption");
                 Stack<int> coCList;
-                if ((object)callerCallStack != null && (object)(coCList = callerCallStack) != null && TALDETOROutboundCustInvoiceStatusController.TALDETOROutboundCustInvoiceStatusControllerCoCHelper.defaultCaptionList != null && coCList.Count > 0)
+                if (callerCallStack != null && (coCList = callerCallStack) != null && TALDETOROutboundCustInvoiceStatusController.TALDETOROutboundCustInvoiceStatusControllerCoCHelper.defaultCaptionList != null && coCList.Count > 0)
                 {
                     int callerId;
                     if ((callerId = coCList.Peek()) < TALDETOROutboundCustInvoiceStatusController.TALDETOROutboundCustInvoiceStatusControllerCoCHelper.defaultCaptionList.Count)
@@ -445,7 +445,7 @@ namespace Dynamics.AX.Application
             {
                 var callerCallStack = TALDETOROutboundCustInvoiceStatusController.getMainCallStack();
                 Stack<int> coCList;
-                if ((object)callerCallStack != null && (object)(coCList = callerCallStack) != null && TALDETOROutboundCustInvoiceStatusController.TALDETOROutboundCustInvoiceStatusControllerCoCHelper.mainList != null && coCList.Count > 0)
+                if (callerCallStack != null && (coCList = callerCallStack) != null && TALDETOROutboundCustInvoiceStatusController.TALDETOROutboundCustInvoiceStatusControllerCoCHelper.mainList != null && coCList.Count > 0)
                 {
                     int callerId;
                     if ((callerId = coCList.Peek()) < TALDETOROutboundCustInvoiceStatusController.TALDETOROutboundCustInvoiceStatusControllerCoCHelper.mainList.Count)

@@ -108,7 +108,7 @@ namespace Dynamics.AX.Application
                 // packedQuery holds the base64 text written by setQueryCore. When nothing has been
                 // set it is still the null string from __InitFields, and the decode and Query
                 // construction get that value.
-                returnValue = (Query)new Query(SysOperationHelper.base64Decode(this.packedQuery)).VerifyKernelClass();
+                returnValue = new Query(SysOperationHelper.base64Decode(this.packedQuery)).VerifyKernelClass();
 
                 if (postGetQuery != null)
                 {

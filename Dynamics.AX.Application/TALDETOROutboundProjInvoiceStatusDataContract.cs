@@ -97,7 +97,7 @@ namespace Dynamics.AX.Application
                         getQueryPreHandler(args);
                     }
                 }
-                returnValue = (Query) new Query(SysOperationHelper.base64Decode(this.packedQuery)).VerifyKernelClass();
+                returnValue = new Query(SysOperationHelper.base64Decode(this.packedQuery)).VerifyKernelClass();
                 if (getQueryPostHandler != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
@@ -232,7 +232,7 @@ namespace Dynamics.AX.Application
                         _query = (Query) args.getArg("_query");
                     }
                 }
-                this.packedQuery = SysOperationHelper.base64Encode((object[]) _query.pack());
+                this.packedQuery = SysOperationHelper.base64Encode(_query.pack());
                 if (setQueryPostHandler != null)
                 {
                     args.setArg("_query", _query);

@@ -159,18 +159,18 @@ namespace Dynamics.AX.Application
                 else
                 {
                     tmpVar2 = new ProjInvoiceJour();
-                    ((Common)tmpVar2).SetNullCursor();
+                    tmpVar2.SetNullCursor();
                 }
                 this_s___ = this;
                 this_s___.projInvoiceJour = tmpVar2;
                 Global.info(PredefinedFunctions.strfmt(LabelHelper.GetLabel(@"TALDETOR", @"TALDETOR00047"), new object[] { projInvoiceJour.ProjInvoiceId }));
                 isCreditNote = TALDETORProjInvoiceJourTable_extension.DLWPCisCreditNote(projInvoiceJour);
-                documentId = EdtHelper.GetEdtStringTruncated((string)((Common)projInvoiceJour).getFieldValue(@"TALDETORDocumentID"), "TALDETORDocumentID");
+                documentId = EdtHelper.GetEdtStringTruncated((string)projInvoiceJour.getFieldValue(@"TALDETORDocumentID"), "TALDETORDocumentID");
                 setSupplierId();
                 if (!String.IsNullOrEmpty(supplierId))
                 {
                     CompanyInfo companyInfo = CompanyInfo.find();
-                    connectionId = EdtHelper.GetEdtStringTruncated(TALDETORCompanyInfoTable_Extension.TALDETORGetConnectionId((CompanyInfo)((Common)companyInfo).GetConcreteTable(), (string)((Common)projInvoiceJour).getFieldValue(@"TALDETORSupplierId")), "TALDETORConnectionId");
+                    connectionId = EdtHelper.GetEdtStringTruncated(TALDETORCompanyInfoTable_Extension.TALDETORGetConnectionId((CompanyInfo)companyInfo.GetConcreteTable(), (string)projInvoiceJour.getFieldValue(@"TALDETORSupplierId")), "TALDETORConnectionId");
                     if (!TrueFalseHelper.TrueFalse(connectionId))
                     {
                         Global.warning(PredefinedFunctions.strfmt(LabelHelper.GetLabel(@"TALDETOR", @"TALDETOR0216"), new object[] { projInvoiceJour.ProjInvoiceId }));
@@ -191,11 +191,11 @@ namespace Dynamics.AX.Application
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETOROutboundProjInvoiceStatusService.xpp", @"Dynamics.AX.Application.TALDETOROutboundProjInvoiceStatusService::setSupplierId", 38);
-                if (!TrueFalseHelper.TrueFalse((string)((Common)projInvoiceJour).getFieldValue(@"TALDETORSupplierId")))
+                if (!TrueFalseHelper.TrueFalse((string)projInvoiceJour.getFieldValue(@"TALDETORSupplierId")))
                 {
                     updateSupplierId();
                 }
-                supplierId = (string)((Common)projInvoiceJour).getFieldValue(@"TALDETORSupplierId");
+                supplierId = (string)projInvoiceJour.getFieldValue(@"TALDETORSupplierId");
             }
             finally
             {
@@ -213,7 +213,7 @@ namespace Dynamics.AX.Application
                 {
                     projInvoiceJour.selectForUpdate(true);
                     PredefinedFunctions.ttsbegin();
-                    ((Common)projInvoiceJour).setFieldValue(@"TALDETORSupplierId", EdtHelper.GetEdtStringTruncated(journalSupplierId, "TALDETORSupplierId"));
+                    projInvoiceJour.setFieldValue(@"TALDETORSupplierId", EdtHelper.GetEdtStringTruncated(journalSupplierId, "TALDETORSupplierId"));
                     projInvoiceJour.update();
                     PredefinedFunctions.ttscommit();
                 }
@@ -261,12 +261,12 @@ namespace Dynamics.AX.Application
                 __publisherScope = ManagedSessionState.EnterPublisherScope("class:TALDETOROutboundProjInvoiceStatusService.updateJournal", 1, "contoso");
                 TALDETORDocumentStatus.createIfNotExists(statusCode);
                 projInvoiceJour.selectForUpdate(true);
-                ((Common)projInvoiceJour).setFieldValue(@"TALDETORDocumentStatus", EdtHelper.GetEdtStringTruncated(statusCode, "TALDETORDocumentStatusCode"));
-                ((Common)projInvoiceJour).setFieldValue(@"TALDETORDocumentTransmissionID", EdtHelper.GetEdtStringTruncated(transmissionId, "TALDETORDocumentTransmissionID"));
-                ((Common)projInvoiceJour).setFieldValue(@"TALDETORErrorMessage", EdtHelper.GetEdtStringTruncated(errorMessage, "TALDETORErrorMessage"));
+                projInvoiceJour.setFieldValue(@"TALDETORDocumentStatus", EdtHelper.GetEdtStringTruncated(statusCode, "TALDETORDocumentStatusCode"));
+                projInvoiceJour.setFieldValue(@"TALDETORDocumentTransmissionID", EdtHelper.GetEdtStringTruncated(transmissionId, "TALDETORDocumentTransmissionID"));
+                projInvoiceJour.setFieldValue(@"TALDETORErrorMessage", EdtHelper.GetEdtStringTruncated(errorMessage, "TALDETORErrorMessage"));
                 if (connector.getConnectorType() == TALDETORConnectorTypes_Values.Banqup)
                 {
-                    ((Common)projInvoiceJour).setFieldValue(@"TALDETORDocumentID", EdtHelper.GetEdtStringTruncated(documentId, "TALDETORDocumentID"));
+                    projInvoiceJour.setFieldValue(@"TALDETORDocumentID", EdtHelper.GetEdtStringTruncated(documentId, "TALDETORDocumentID"));
                 }
                 projInvoiceJour.update();
             }
@@ -311,7 +311,7 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETOROutboundProjInvoiceStatusService.xpp", @"Dynamics.AX.Application.TALDETOROutboundProjInvoiceStatusService::getCurrentStatusCode", 76);
                 __publisherScope = ManagedSessionState.EnterPublisherScope("class:TALDETOROutboundProjInvoiceStatusService.getCurrentStatusCode", 1, "contoso");
-                return (string)((Common)projInvoiceJour).getFieldValue(@"TALDETORDocumentStatus");
+                return (string)projInvoiceJour.getFieldValue(@"TALDETORDocumentStatus");
             }
             finally
             {
@@ -354,7 +354,7 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETOROutboundProjInvoiceStatusService.xpp", @"Dynamics.AX.Application.TALDETOROutboundProjInvoiceStatusService::getCurrentErrorMessage", 81);
                 __publisherScope = ManagedSessionState.EnterPublisherScope("class:TALDETOROutboundProjInvoiceStatusService.getCurrentErrorMessage", 1, "contoso");
-                return (string)((Common)projInvoiceJour).getFieldValue(@"TALDETORErrorMessage");
+                return (string)projInvoiceJour.getFieldValue(@"TALDETORErrorMessage");
             }
             finally
             {
@@ -397,7 +397,7 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETOROutboundProjInvoiceStatusService.xpp", @"Dynamics.AX.Application.TALDETOROutboundProjInvoiceStatusService::getCurrentDocumentId", 86);
                 __publisherScope = ManagedSessionState.EnterPublisherScope("class:TALDETOROutboundProjInvoiceStatusService.getCurrentDocumentId", 1, "contoso");
-                return (string)((Common)projInvoiceJour).getFieldValue(@"TALDETORDocumentID");
+                return (string)projInvoiceJour.getFieldValue(@"TALDETORDocumentID");
             }
             finally
             {
@@ -440,7 +440,7 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETOROutboundProjInvoiceStatusService.xpp", @"Dynamics.AX.Application.TALDETOROutboundProjInvoiceStatusService::getCurrentTransmissionId", 91);
                 __publisherScope = ManagedSessionState.EnterPublisherScope("class:TALDETOROutboundProjInvoiceStatusService.getCurrentTransmissionId", 1, "contoso");
-                return (string)((Common)projInvoiceJour).getFieldValue(@"TALDETORDocumentTransmissionID");
+                return (string)projInvoiceJour.getFieldValue(@"TALDETORDocumentTransmissionID");
             }
             finally
             {
@@ -526,7 +526,7 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETOROutboundProjInvoiceStatusService.xpp", @"Dynamics.AX.Application.TALDETOROutboundProjInvoiceStatusService::getRefRecId", 101);
                 __publisherScope = ManagedSessionState.EnterPublisherScope("class:TALDETOROutboundProjInvoiceStatusService.getRefRecId", 1, "contoso");
-                return ((Common)projInvoiceJour).RecId;
+                return projInvoiceJour.RecId;
             }
             finally
             {

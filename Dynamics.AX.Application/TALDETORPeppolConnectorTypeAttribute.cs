@@ -216,7 +216,7 @@ namespace Dynamics.AX.Application
                 if (TALDETORPeppolConnectorTypeAttribute.parmCacheKey_public_eh_2 != null)
                 {
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    xppPrePostArgs.setReturnValue((object)__result);
+                    xppPrePostArgs.setReturnValue(__result);
                     TALDETORPeppolConnectorTypeAttribute.parmCacheKey_public_eh_2(xppPrePostArgs);
                     __result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
@@ -291,7 +291,7 @@ namespace Dynamics.AX.Application
                 if (TALDETORPeppolConnectorTypeAttribute.useSingleton_public_eh_2 != null)
                 {
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    xppPrePostArgs.setReturnValue((object)__result);
+                    xppPrePostArgs.setReturnValue(__result);
                     TALDETORPeppolConnectorTypeAttribute.useSingleton_public_eh_2(xppPrePostArgs);
                     __result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(xppPrePostArgs.getReturnValue());
                 }
@@ -314,7 +314,7 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                return Microsoft.Dynamics.Ax.Xpp.ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(TALDETORPeppolConnectorTypeAttribute), (object)this);
+                return Microsoft.Dynamics.Ax.Xpp.ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(TALDETORPeppolConnectorTypeAttribute), this);
             }
         }
 

@@ -19,9 +19,9 @@ namespace Dynamics.AX.Application
                     @"Dynamics.AX.Application.TALDETORResolvePeppolSupplierID::updateCustInvoicejour",
                     250u);
                 PredefinedFunctions.ttsbegin();
-                CustInvoiceJour custInvoiceJour = CustInvoiceJour.findRecId(((Common)_custInvoiceJour).RecId, true);
-                ((Common)custInvoiceJour).setFieldValue("TALDETORSupplierId", (object)_supplierId);
-                ((Common)custInvoiceJour).doUpdate();
+                CustInvoiceJour custInvoiceJour = CustInvoiceJour.findRecId(_custInvoiceJour.RecId, true);
+                custInvoiceJour.setFieldValue("TALDETORSupplierId", _supplierId);
+                custInvoiceJour.doUpdate();
                 PredefinedFunctions.ttscommit();
             }
             finally
@@ -42,9 +42,9 @@ namespace Dynamics.AX.Application
                     @"Dynamics.AX.Application.TALDETORResolvePeppolSupplierID::updateProjInvoicejour",
                     262u);
                 PredefinedFunctions.ttsbegin();
-                ProjInvoiceJour projInvoiceJour = ProjInvoiceJour.findRecId(((Common)_projInvoiceJour).RecId, true);
-                ((Common)projInvoiceJour).setFieldValue("TALDETORSupplierId", (object)_supplierId);
-                ((Common)projInvoiceJour).doUpdate();
+                ProjInvoiceJour projInvoiceJour = ProjInvoiceJour.findRecId(_projInvoiceJour.RecId, true);
+                projInvoiceJour.setFieldValue("TALDETORSupplierId", _supplierId);
+                projInvoiceJour.doUpdate();
                 PredefinedFunctions.ttscommit();
             }
             finally

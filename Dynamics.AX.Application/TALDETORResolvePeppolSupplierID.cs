@@ -119,7 +119,7 @@ namespace Dynamics.AX.Application
 
                 // A missing _args is checked before _args.record() is called, and a missing record
                 // is checked before its TableId is read.
-                if (TrueFalseHelper.TrueFalse((XppObjectBase)_args) && TrueFalseHelper.TrueFalse(_args.record()) && tableIds.In(_args.record().TableId))
+                if (TrueFalseHelper.TrueFalse(_args) && TrueFalseHelper.TrueFalse(_args.record()) && tableIds.In(_args.record().TableId))
                 {
                     XppObjectBase tableSource = FormDataUtil.getFormDataSource(_args.record());
                     // _update is false, so the form's data source is stored in fds rather than
@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application
                 {
                     object[] array = new object[1];
                     string label = LabelHelper.GetLabel("SYS", "@SYS27147");
-                    array[0] = ((DictClass)((XppObjectBase)new DictClass(PredefinedFunctions.classidget(taldetorRsPeppolSuppId, __k_TALDETORResolvePeppolSupplierIDId))).VerifyKernelClass()).Name();
+                    array[0] = ((DictClass)new DictClass(PredefinedFunctions.classidget(taldetorRsPeppolSuppId, __k_TALDETORResolvePeppolSupplierIDId)).VerifyKernelClass()).Name();
                     throw XppExceptions.Throw((int)Global.error(PredefinedFunctions.strfmt(label, array)));
                 }
 
@@ -177,8 +177,8 @@ namespace Dynamics.AX.Application
                     _inboundDocumentds = this.fds;
                 }
 
-                this.fds = (FormDataSource)_inboundDocumentds;
-                return (FormDataSource)this.fds;
+                this.fds = _inboundDocumentds;
+                return fds;
             }
             finally
             {
@@ -253,10 +253,10 @@ namespace Dynamics.AX.Application
                 else
                 {
                     custInvoiceJour = new CustInvoiceJour();
-                    ((Common)custInvoiceJour).SetNullCursor();
+                    custInvoiceJour.SetNullCursor();
                 }
 
-                while (TrueFalseHelper.TrueFalse((Common)custInvoiceJour))
+                while (TrueFalseHelper.TrueFalse(custInvoiceJour))
                 {
                     if (!TrueFalseHelper.TrueFalse((string)custInvoiceJour.getFieldValue("TALDETORSupplierId")))
                     {
@@ -285,7 +285,7 @@ namespace Dynamics.AX.Application
                     else
                     {
                         custInvoiceJour = new CustInvoiceJour();
-                        ((Common)custInvoiceJour).SetNullCursor();
+                        custInvoiceJour.SetNullCursor();
                     }
                 }
             }
@@ -324,10 +324,10 @@ namespace Dynamics.AX.Application
                 else
                 {
                     projInvoiceJour = new ProjInvoiceJour();
-                    ((Common)projInvoiceJour).SetNullCursor();
+                    projInvoiceJour.SetNullCursor();
                 }
 
-                while (TrueFalseHelper.TrueFalse((Common)projInvoiceJour))
+                while (TrueFalseHelper.TrueFalse(projInvoiceJour))
                 {
                     if (!TrueFalseHelper.TrueFalse((string)projInvoiceJour.getFieldValue("TALDETORSupplierId")))
                     {
@@ -354,7 +354,7 @@ namespace Dynamics.AX.Application
                     else
                     {
                         projInvoiceJour = new ProjInvoiceJour();
-                        ((Common)projInvoiceJour).SetNullCursor();
+                        projInvoiceJour.SetNullCursor();
                     }
                 }
             }
@@ -402,7 +402,7 @@ namespace Dynamics.AX.Application
                     inboundDocument.SetNullCursor();
                 }
 
-                while (TrueFalseHelper.TrueFalse((Common)inboundDocument))
+                while (TrueFalseHelper.TrueFalse(inboundDocument))
                 {
                     // Only documents without a SupplierId are filled, so existing values are never
                     // overwritten. Every empty document gets the same company-level ID.
@@ -523,12 +523,12 @@ namespace Dynamics.AX.Application
         /// </summary>
         public static System.Collections.Generic.Stack<int> __XppCoCCallStacks()
         {
-            return (System.Collections.Generic.Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORResolvePeppolSupplierID).TypeHandle.Value, 1));
+            return (System.Collections.Generic.Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORResolvePeppolSupplierID).TypeHandle.Value, 1));
         }
 
         public static void __XppCoCCallStacks(System.Collections.Generic.Stack<int> value)
         {
-            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORResolvePeppolSupplierID).TypeHandle.Value, 1), value);
+            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORResolvePeppolSupplierID).TypeHandle.Value, 1), value);
         }
     }
 }

@@ -92,7 +92,7 @@ namespace  Dynamics.AX.Application
                     }
                 }
 
-                if (!TrueFalseHelper.TrueFalse((XppObjectBase)_args) || ((xArgs)_args).dataset() != VendInvoiceInfoTable.__k_VendInvoiceInfoTableId)
+                if (!TrueFalseHelper.TrueFalse(_args) || _args.dataset() != VendInvoiceInfoTable.__k_VendInvoiceInfoTableId)
                 {
                     object[] labelArgs = new object[1];
 
@@ -201,7 +201,7 @@ namespace  Dynamics.AX.Application
 
                         constructPreHandler(preArgs);
 
-                        Common handlerTable = CastHelper.ObjectToCommon(preArgs.getArg("_vendInvoiceInfoTable")) as Common;
+                        Common handlerTable = CastHelper.ObjectToCommon(preArgs.getArg("_vendInvoiceInfoTable"));
 
                         if (handlerTable != null && (object)handlerTable.GetType() != typeof(Common))
                         {
@@ -617,7 +617,7 @@ namespace  Dynamics.AX.Application
                 string connectionId = PredefinedFunctions.GetNullString();
                 CompanyInfo companyInfo = CompanyInfo.find();
 
-                if ((object)companyInfo == null)
+                if (companyInfo == null)
                 {
                     throw new NullReferenceException();
                 }
@@ -629,7 +629,7 @@ namespace  Dynamics.AX.Application
                 object[] arrayGetInboundPDF;
                 arrayGetInboundPDF = connector.getInboundPDF(_inboundDocument.SupplierId, _inboundDocument.DocumentID, TALDETORWebRequestConstants.pdfDocumentType);
                 pdfStream = (MemoryStream)PredefinedFunctions.qpeek((object)arrayGetInboundPDF, 1);
-                fileName = EdtHelper.GetEdtStringTruncated(CastHelper.ObjectToString((object)PredefinedFunctions.qpeek((object)arrayGetInboundPDF, 2)), "Filename");
+                fileName = EdtHelper.GetEdtStringTruncated(CastHelper.ObjectToString(PredefinedFunctions.qpeek((object)arrayGetInboundPDF, 2)), "Filename");
 
                 if (pdfStream.Length == 0)
                 {
@@ -659,7 +659,7 @@ namespace  Dynamics.AX.Application
 
                 _connectionId = EdtHelper.GetEdtStringTruncated(_connectionId, "TALDETORConnectionId");
 
-                if (!TrueFalseHelper.TrueFalse((XppObjectBase)connector))
+                if (!TrueFalseHelper.TrueFalse(connector))
                 {
                     connector = TALDETORAbstractConnector.construct(_connectionId);
                 }
@@ -760,22 +760,22 @@ namespace  Dynamics.AX.Application
 
         public static Stack<int> __CoCCallStack()
         {
-            return ((Stack<int>)(XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORRetrieveEndpointProviderPDF).TypeHandle.Value, 1))));
+            return ((Stack<int>)(XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORRetrieveEndpointProviderPDF).TypeHandle.Value, 1))));
         }
 
         public static void __CoCCallStack(Stack<int> value)
         {
-            XppSessionStaticVariableHelper.SetObjectInSession((XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORRetrieveEndpointProviderPDF).TypeHandle.Value, 1)), value);
+            XppSessionStaticVariableHelper.SetObjectInSession((XppSessionStaticVariableHelper.GetKey(typeof(TALDETORRetrieveEndpointProviderPDF).TypeHandle.Value, 1)), value);
         }
 
         public static Stack<int> __CoCCallStack2()
         {
-            return ((Stack<int>)(XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORRetrieveEndpointProviderPDF).TypeHandle.Value, 2))));
+            return ((Stack<int>)(XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORRetrieveEndpointProviderPDF).TypeHandle.Value, 2))));
         }
 
         public static void __CoCCallStack2(Stack<int> value)
         {
-            XppSessionStaticVariableHelper.SetObjectInSession((XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORRetrieveEndpointProviderPDF).TypeHandle.Value, 2)), value);
+            XppSessionStaticVariableHelper.SetObjectInSession((XppSessionStaticVariableHelper.GetKey(typeof(TALDETORRetrieveEndpointProviderPDF).TypeHandle.Value, 2)), value);
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]

@@ -96,7 +96,7 @@ namespace Dynamics.AX.Application
                         setConstructCocStack(new Stack<int>());
                     }
                     getConstructCocStack().Push(0);
-                    return TALDETORSendManualOutboundCustInvoicePaymentStatusControllerCoCHelper.nextConstruct((TALDETORSendManualOutboundCustInvoicePaymentStatusController)null, _loadFromSyslastValue, useDefault);
+                    return TALDETORSendManualOutboundCustInvoicePaymentStatusControllerCoCHelper.nextConstruct(null, _loadFromSyslastValue, useDefault);
                 }
                 finally
                 {
@@ -222,7 +222,7 @@ namespace Dynamics.AX.Application
                         setMainCocStack(new Stack<int>());
                     }
                     getMainCocStack().Push(0);
-                    TALDETORSendManualOutboundCustInvoicePaymentStatusControllerCoCHelper.nextMain((TALDETORSendManualOutboundCustInvoicePaymentStatusController)null, _args);
+                    TALDETORSendManualOutboundCustInvoicePaymentStatusControllerCoCHelper.nextMain(null, _args);
                 }
                 finally
                 {
@@ -322,22 +322,22 @@ namespace Dynamics.AX.Application
 
         static public Stack<int> getConstructCocStack()
         {
-            return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORSendManualOutboundCustInvoicePaymentStatusController).TypeHandle.Value, 1));
+            return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORSendManualOutboundCustInvoicePaymentStatusController).TypeHandle.Value, 1));
         }
 
         static public void setConstructCocStack(Stack<int> x)
         {
-            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORSendManualOutboundCustInvoicePaymentStatusController).TypeHandle.Value, 1), x);
+            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORSendManualOutboundCustInvoicePaymentStatusController).TypeHandle.Value, 1), x);
         }
 
         static public Stack<int> getMainCocStack()
         {
-            return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORSendManualOutboundCustInvoicePaymentStatusController).TypeHandle.Value, 2));
+            return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORSendManualOutboundCustInvoicePaymentStatusController).TypeHandle.Value, 2));
         }
 
         static public void setMainCocStack(Stack<int> x)
         {
-            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORSendManualOutboundCustInvoicePaymentStatusController).TypeHandle.Value, 2), x);
+            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORSendManualOutboundCustInvoicePaymentStatusController).TypeHandle.Value, 2), x);
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]

@@ -5,7 +5,7 @@ namespace Dynamics.AX.Application
     /// Dialog builder for manually sending a customer invoice's payment status. It prefills the
     /// fields from the invoice journal passed in and gives a lookup for payment methods.
     /// </summary>
-    [CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)0)]
+    [CompilerTypeAttribute(0)]
     public class TALDETORSendManualOutboundCustInvoicePaymentStatusUIBuilder : SysOperationAutomaticUIBuilder
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -173,7 +173,7 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/DLWPeppolConnector\\AxClass_TALDETORSendManualOutboundCustInvoicePaymentStatusUIBuilder.xpp", "Dynamics.AX.Application.TALDETORSendManualOutboundCustInvoicePaymentStatusUIBuilder::lookupEInvoicePaymentMethod", 70u);
-                Query query = (Query)(new Query())
+                Query query = (new Query())
                     .VerifyKernelClass();
                 QueryBuildDataSource qbds = null;
                 SysTableLookup sysTableLookup = null;

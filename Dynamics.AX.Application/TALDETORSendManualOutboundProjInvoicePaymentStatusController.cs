@@ -327,11 +327,11 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORSendManualOutboundProjInvoicePaymentStatusController).TypeHandle.Value, 1));
+                return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORSendManualOutboundProjInvoicePaymentStatusController).TypeHandle.Value, 1));
             }
             set
             {
-                XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORSendManualOutboundProjInvoicePaymentStatusController).TypeHandle.Value, 1), value);
+                XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORSendManualOutboundProjInvoicePaymentStatusController).TypeHandle.Value, 1), value);
             }
         }
 
@@ -339,11 +339,11 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORSendManualOutboundProjInvoicePaymentStatusController).TypeHandle.Value, 2));
+                return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORSendManualOutboundProjInvoicePaymentStatusController).TypeHandle.Value, 2));
             }
             set
             {
-                XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORSendManualOutboundProjInvoicePaymentStatusController).TypeHandle.Value, 2), value);
+                XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORSendManualOutboundProjInvoicePaymentStatusController).TypeHandle.Value, 2), value);
             }
         }
 

@@ -80,7 +80,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXPeppolConnector\\AxClass_TALDETORSendManualOutboundProjInvoicePaymentStatusUIBuilder.xpp", "Dynamics.AX.Application.TALDETORSendManualOutboundProjInvoicePaymentStatusUIBuilder::lookupEInvoicePaymentMethod", 70);
                 {
-                    Query query = (Query)new Query().VerifyKernelClass();
+                    Query query = new Query().VerifyKernelClass();
                     QueryBuildDataSource debtorQbds = null;
                     SysTableLookup sysTableLookup = null;
                     sysTableLookup = SysTableLookup.newParameters(DLWPCEInvoicePaymentMethod.__k_DLWPCEInvoicePaymentMethodId, _formStringControl);
@@ -122,11 +122,11 @@ namespace Dynamics.AX.Application
                 }
                 
                 {
-                    DialogField dialogField = (DialogField)null;
-                    DialogField paymentDateDialogField = (DialogField)null;
-                    DialogField paymentMethodDialogField = (DialogField)null;
-                    DialogField paymentReferenceNumberDialogField = (DialogField)null;
-                    Args args = (Args)null;
+                    DialogField dialogField = null;
+                    DialogField paymentDateDialogField = null;
+                    DialogField paymentMethodDialogField = null;
+                    DialogField paymentReferenceNumberDialogField = null;
+                    Args args = null;
                     ProjInvoiceJour projInvoiceJour = new ProjInvoiceJour();
                     base.postBuild();
                     paymentReferenceNumberDialogField = this.bindInfo().getDialogField(this.dataContractObject(), "parmPaymentReferenceNumber");

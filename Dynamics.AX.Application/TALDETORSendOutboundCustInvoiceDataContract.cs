@@ -107,7 +107,7 @@ namespace Dynamics.AX.Application
 				// Rebuilds the query from the base64 text written by setQuery or by
 				// deserialization. If packedQuery still holds the initial null string, nothing
 				// here guards the decode, so the query is built from whatever the decode returns.
-				Query query = (Query)new Query(SysOperationHelper.base64Decode(this.packedQuery)).VerifyKernelClass();
+				Query query = new Query(SysOperationHelper.base64Decode(this.packedQuery)).VerifyKernelClass();
 				if (object.ReferenceEquals(TALDETORSendOutboundCustInvoiceDataContract.getQueryPostHandler, null) == false)
 				{
 					// xppPrePostArgs is set whenever a post handler exists, because the check
@@ -375,7 +375,7 @@ namespace Dynamics.AX.Application
 						// exact type nor a base of it, so an extension registered for another
 						// class in the hierarchy is passed over. The list and the type list are
 						// read at the same index and must stay the same length and order.
-						while (num < TALDETORSendOutboundCustInvoiceDataContract.TALDETORSendOutboundCustInvoiceDataContractCoCHelper.getQueryTypeList.Count && ((object)instance).GetType().Equals(TALDETORSendOutboundCustInvoiceDataContract.TALDETORSendOutboundCustInvoiceDataContractCoCHelper.getQueryTypeList[num]) == false && ((object)instance).GetType().IsSubclassOf(TALDETORSendOutboundCustInvoiceDataContract.TALDETORSendOutboundCustInvoiceDataContractCoCHelper.getQueryTypeList[num]) == false)
+						while (num < TALDETORSendOutboundCustInvoiceDataContract.TALDETORSendOutboundCustInvoiceDataContractCoCHelper.getQueryTypeList.Count && instance.GetType().Equals(TALDETORSendOutboundCustInvoiceDataContract.TALDETORSendOutboundCustInvoiceDataContractCoCHelper.getQueryTypeList[num]) == false && instance.GetType().IsSubclassOf(TALDETORSendOutboundCustInvoiceDataContract.TALDETORSendOutboundCustInvoiceDataContractCoCHelper.getQueryTypeList[num]) == false)
 						{
 							num++;
 						}
@@ -412,7 +412,7 @@ namespace Dynamics.AX.Application
 					int num;
 					if ((num = stack.Peek()) < TALDETORSendOutboundCustInvoiceDataContract.TALDETORSendOutboundCustInvoiceDataContractCoCHelper.parmQueryList.Count)
 					{
-						while (num < TALDETORSendOutboundCustInvoiceDataContract.TALDETORSendOutboundCustInvoiceDataContractCoCHelper.parmQueryTypeList.Count && ((object)instance).GetType().Equals(TALDETORSendOutboundCustInvoiceDataContract.TALDETORSendOutboundCustInvoiceDataContractCoCHelper.parmQueryTypeList[num]) == false && ((object)instance).GetType().IsSubclassOf(TALDETORSendOutboundCustInvoiceDataContract.TALDETORSendOutboundCustInvoiceDataContractCoCHelper.parmQueryTypeList[num]) == false)
+						while (num < TALDETORSendOutboundCustInvoiceDataContract.TALDETORSendOutboundCustInvoiceDataContractCoCHelper.parmQueryTypeList.Count && instance.GetType().Equals(TALDETORSendOutboundCustInvoiceDataContract.TALDETORSendOutboundCustInvoiceDataContractCoCHelper.parmQueryTypeList[num]) == false && instance.GetType().IsSubclassOf(TALDETORSendOutboundCustInvoiceDataContract.TALDETORSendOutboundCustInvoiceDataContractCoCHelper.parmQueryTypeList[num]) == false)
 						{
 							num++;
 						}
@@ -442,7 +442,7 @@ namespace Dynamics.AX.Application
 					int num;
 					if ((num = stack.Peek()) < TALDETORSendOutboundCustInvoiceDataContract.TALDETORSendOutboundCustInvoiceDataContractCoCHelper.setQueryList.Count)
 					{
-						while (num < TALDETORSendOutboundCustInvoiceDataContract.TALDETORSendOutboundCustInvoiceDataContractCoCHelper.setQueryTypeList.Count && ((object)instance).GetType().Equals(TALDETORSendOutboundCustInvoiceDataContract.TALDETORSendOutboundCustInvoiceDataContractCoCHelper.setQueryTypeList[num]) == false && ((object)instance).GetType().IsSubclassOf(TALDETORSendOutboundCustInvoiceDataContract.TALDETORSendOutboundCustInvoiceDataContractCoCHelper.setQueryTypeList[num]) == false)
+						while (num < TALDETORSendOutboundCustInvoiceDataContract.TALDETORSendOutboundCustInvoiceDataContractCoCHelper.setQueryTypeList.Count && instance.GetType().Equals(TALDETORSendOutboundCustInvoiceDataContract.TALDETORSendOutboundCustInvoiceDataContractCoCHelper.setQueryTypeList[num]) == false && instance.GetType().IsSubclassOf(TALDETORSendOutboundCustInvoiceDataContract.TALDETORSendOutboundCustInvoiceDataContractCoCHelper.setQueryTypeList[num]) == false)
 						{
 							num++;
 						}

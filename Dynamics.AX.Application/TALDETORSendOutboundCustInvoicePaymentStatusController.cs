@@ -308,22 +308,22 @@ namespace Dynamics.AX.Application
 
         public static Stack<int> getConstructCallStack()
         {
-            return (Stack<int>)(object)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORSendOutboundCustInvoicePaymentStatusController).TypeHandle.Value, 1));
+            return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORSendOutboundCustInvoicePaymentStatusController).TypeHandle.Value, 1));
         }
 
         public static void setConstructCallStack(Stack<int> value)
         {
-            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORSendOutboundCustInvoicePaymentStatusController).TypeHandle.Value, 1), value);
+            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORSendOutboundCustInvoicePaymentStatusController).TypeHandle.Value, 1), value);
         }
 
         public static Stack<int> getMainCallStack()
         {
-            return (Stack<int>)(object)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORSendOutboundCustInvoicePaymentStatusController).TypeHandle.Value, 2));
+            return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORSendOutboundCustInvoicePaymentStatusController).TypeHandle.Value, 2));
         }
 
         public static void setMainCallStack(Stack<int> value)
         {
-            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORSendOutboundCustInvoicePaymentStatusController).TypeHandle.Value, 2), value);
+            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORSendOutboundCustInvoicePaymentStatusController).TypeHandle.Value, 2), value);
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]

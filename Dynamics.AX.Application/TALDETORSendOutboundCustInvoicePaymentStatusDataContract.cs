@@ -107,8 +107,8 @@ namespace Dynamics.AX.Application
                         getQueryPreHandler.Invoke(args);
                     }
                 }
-                __result = ((Query)(((Query)(new Query(((object[])SysOperationHelper.base64Decode(this.packedQuery)))))
-                            .VerifyKernelClass()));
+                __result = new Query(SysOperationHelper.base64Decode(this.packedQuery))
+                            .VerifyKernelClass();
                 if ((getQueryPostHandler != null))
                 {
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
@@ -126,7 +126,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            return ((Query)(__result));
+            return __result;
         }
 
         [DebuggerHidden()]
@@ -181,7 +181,7 @@ namespace Dynamics.AX.Application
                     {
                         args.addArg(@"_packedQuery", _packedQuery);
                         parmQueryPreHandler.Invoke(args);
-                        _packedQuery = (string)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(args.getArg(@"_packedQuery"));
+                        _packedQuery = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(args.getArg(@"_packedQuery"));
                     }
                 }
                 this.packedQuery = _packedQuery;
@@ -192,7 +192,7 @@ namespace Dynamics.AX.Application
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(__result);
                     parmQueryPostHandler.Invoke(args);
-                    __result = (string)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(args.getReturnValue());
+                    __result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(args.getReturnValue());
                 }
             }
             finally
@@ -204,7 +204,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            return (string)(__result);
+            return __result;
         }
 
         [DebuggerHidden()]
@@ -251,7 +251,7 @@ namespace Dynamics.AX.Application
                         _query = (Query)(args.getArg(@"_query"));
                     }
                 }
-                this.packedQuery = SysOperationHelper.base64Encode(((object[])_query.pack()));
+                this.packedQuery = SysOperationHelper.base64Encode(_query.pack());
                 if ((setQueryPostHandler != null))
                 {
                     args.setArg(@"_query", _query);
@@ -298,7 +298,7 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                return Microsoft.Dynamics.Ax.Xpp.ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(Dynamics.AX.Application.TALDETORSendOutboundCustInvoicePaymentStatusDataContract), (object)this);
+                return Microsoft.Dynamics.Ax.Xpp.ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(Dynamics.AX.Application.TALDETORSendOutboundCustInvoicePaymentStatusDataContract), this);
             }
         }
 

@@ -112,14 +112,14 @@ namespace Dynamics.AX.Application
                         }
 
                         CustInvoiceJour currentInvoice;
-                        if (((object)common).GetType() != typeof(Common))
+                        if (common.GetType() != typeof(Common))
                         {
                             currentInvoice = (CustInvoiceJour)common.GetMapTable();
                         }
                         else
                         {
                             currentInvoice = new CustInvoiceJour();
-                            ((Common)currentInvoice).SetNullCursor();
+                            currentInvoice.SetNullCursor();
                         }
 
                         custInvoiceJour = currentInvoice;
@@ -135,7 +135,7 @@ namespace Dynamics.AX.Application
                     }
                     finally
                     {
-                        ((IDisposable)setPrefixGuard).Dispose();
+                        setPrefixGuard.Dispose();
                     }
                 }
 
@@ -219,7 +219,7 @@ namespace Dynamics.AX.Application
                 int failedCount = 0;
                 PredefinedFunctions.ttsbegin();
                 custInvoiceJour = CustInvoiceJour.findRecId(_contract.parmInvoiceRecId(), true);
-                if (TrueFalseHelper.TrueFalse(((Common)custInvoiceJour).RecId) ? ((DLWPCEInvoicePaymentStatusTypes)((Common)custInvoiceJour).getFieldValue("DLWPCEInvoicePaymentStatusType") != ExtensibleEnumValues.DLWPCEInvoicePaymentStatusTypes_Values.Ok) : false)
+                if (TrueFalseHelper.TrueFalse(custInvoiceJour.RecId) ? ((DLWPCEInvoicePaymentStatusTypes)custInvoiceJour.getFieldValue("DLWPCEInvoicePaymentStatusType") != ExtensibleEnumValues.DLWPCEInvoicePaymentStatusTypes_Values.Ok) : false)
                 {
                     SetPrefixGuard setPrefixGuard = SetPrefixGuard.CreateSetPrefixGuard();
                     try
@@ -227,7 +227,7 @@ namespace Dynamics.AX.Application
                         setPrefixGuard.PushPrefix(custInvoiceJour.InvoiceId);
                         if (_contract.parmUpdateManually() != NoYes.No)
                         {
-                            ((Common)custInvoiceJour).setFieldValue("DLWPCEInvoicePaymentStatusType", ExtensibleEnumValues.DLWPCEInvoicePaymentStatusTypes_Values.Ok);
+                            custInvoiceJour.setFieldValue("DLWPCEInvoicePaymentStatusType", ExtensibleEnumValues.DLWPCEInvoicePaymentStatusTypes_Values.Ok);
                             custInvoiceJour.update();
                             processedCount++;
                         }
@@ -242,7 +242,7 @@ namespace Dynamics.AX.Application
                     }
                     finally
                     {
-                        ((IDisposable)setPrefixGuard).Dispose();
+                        setPrefixGuard.Dispose();
                     }
                 }
 
@@ -314,7 +314,7 @@ namespace Dynamics.AX.Application
                 bool sent = false;
                 Exception exception = null;
                 DLWPCEInvoicePaymentStatusTypes paymentStatus = ExtensibleEnumValues.DLWPCEInvoicePaymentStatusTypes_Values.Error;
-                if (!TrueFalseHelper.TrueFalse((string)((Common)_custInvoiceJour).getFieldValue("TALDETORSupplierId")))
+                if (!TrueFalseHelper.TrueFalse((string)_custInvoiceJour.getFieldValue("TALDETORSupplierId")))
                 {
                     object[] args = new object[1];
                     string text = LabelHelper.GetLabel("TALDETOR", "TALDETOR0216");
@@ -329,14 +329,14 @@ namespace Dynamics.AX.Application
                         throw new NullReferenceException();
                     }
 
-                    if (!TrueFalseHelper.TrueFalse(TALDETORCompanyInfoTable_Extension.TALDETORGetConnectionId((CompanyInfo)((Common)companyInfo).GetConcreteTable(), (string)((Common)_custInvoiceJour).getFieldValue("TALDETORSupplierId"))))
+                    if (!TrueFalseHelper.TrueFalse(TALDETORCompanyInfoTable_Extension.TALDETORGetConnectionId((CompanyInfo)companyInfo.GetConcreteTable(), (string)_custInvoiceJour.getFieldValue("TALDETORSupplierId"))))
                     {
                         object[] args = new object[1];
                         string text = LabelHelper.GetLabel("TALDETOR", "TALDETOR0216");
                         args[0] = _custInvoiceJour.InvoiceId;
                         result = Global.checkFailed(PredefinedFunctions.strfmt(text, args));
                     }
-                    else if ((DLWPCEInvoicePaymentStatusTypes)((Common)_custInvoiceJour).getFieldValue("DLWPCEInvoicePaymentStatusType") == ExtensibleEnumValues.DLWPCEInvoicePaymentStatusTypes_Values.Ok)
+                    else if ((DLWPCEInvoicePaymentStatusTypes)_custInvoiceJour.getFieldValue("DLWPCEInvoicePaymentStatusType") == ExtensibleEnumValues.DLWPCEInvoicePaymentStatusTypes_Values.Ok)
                     {
                         result = true;
                     }
@@ -350,7 +350,7 @@ namespace Dynamics.AX.Application
                             try
                             {
                                 PredefinedFunctions.EnterTryBlock();
-                                if (!string.IsNullOrEmpty((string)((Common)_custInvoiceJour).getFieldValue("TALDETORSupplierId")) ? ((DLWPCEInvoicePaymentStatusTypes)((Common)_custInvoiceJour).getFieldValue("DLWPCEInvoicePaymentStatusType") != ExtensibleEnumValues.DLWPCEInvoicePaymentStatusTypes_Values.Ok) : false)
+                                if (!string.IsNullOrEmpty((string)_custInvoiceJour.getFieldValue("TALDETORSupplierId")) ? ((DLWPCEInvoicePaymentStatusTypes)_custInvoiceJour.getFieldValue("DLWPCEInvoicePaymentStatusType") != ExtensibleEnumValues.DLWPCEInvoicePaymentStatusTypes_Values.Ok) : false)
                                 {
                                     sent = TALDETORSendOutboundDocumentHelper.createOutboundPaymentStatus(_custInvoiceJour);
                                     if (sent)
@@ -380,8 +380,8 @@ namespace Dynamics.AX.Application
                             PredefinedFunctions.ReplaceRetryCount(retryCount);
                         }
                         PredefinedFunctions.ttsbegin();
-                        ((Common)_custInvoiceJour).selectForUpdate(true);
-                        ((Common)_custInvoiceJour).setFieldValue("DLWPCEInvoicePaymentStatusType", paymentStatus);
+                        _custInvoiceJour.selectForUpdate(true);
+                        _custInvoiceJour.setFieldValue("DLWPCEInvoicePaymentStatusType", paymentStatus);
                         _custInvoiceJour.update();
                         PredefinedFunctions.ttscommit();
                         result = sent;

@@ -80,7 +80,7 @@ namespace Dynamics.AX.Application {
             int __xpp_catch_starting_try_level;
             int __xpp_catch_block_level = 0;
             try {
-                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORSendOutboundCustInvoiceService.xpp", "Dynamics.AX.Application.TALDETORSendOutboundCustInvoiceService::process", ((ushort)(88)));
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORSendOutboundCustInvoiceService.xpp", "Dynamics.AX.Application.TALDETORSendOutboundCustInvoiceService::process", 88);
                 callDirect = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(String.Concat("class", ":", "TALDETORSendOutboundCustInvoiceService", ".", "process"), 1, "ixsalio");
                 if (((object)(process_Pre) != null)
                     || ((object)(process_Post) != null)) {
@@ -98,7 +98,7 @@ namespace Dynamics.AX.Application {
                 queryRun = null;
                 invoiceJour = new CustInvoiceJour();
                 formatMappingRunJobTable = new ERFormatMappingRunJobTable();
-                stream = ((System.IO.Stream)(null));
+                stream = null;
                 exception = null;
                 temp = GetNullString();
                 count = 0;
@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application {
                                     }
                                     else {
                                         CompanyInfo companyInfo = CompanyInfo.find();
-                                        if (((object)companyInfo) == null) {
+                                        if (companyInfo == null) {
                                             throw new System.NullReferenceException();
                                         }
                                         connectionId = EdtHelper.GetEdtStringTruncated(TALDETORCompanyInfoTable_Extension.TALDETORGetConnectionId((CompanyInfo)companyInfo.GetConcreteTable(), (string)invoiceJour.getFieldValue("TALDETORSupplierId")), "TALDETORConnectionId");
@@ -166,7 +166,7 @@ namespace Dynamics.AX.Application {
                                 }
                             }
                             catch (System.Exception catch_7_e) {
-                                exception = ((System.Exception)(catch_7_e));
+                                exception = catch_7_e;
                                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.SetTryBlockLevelCount(__xpp_catch_block_level);
                                 Microsoft.Dynamics.Ax.Xpp.CLRInterop.setCLRException(exception);
                                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttsabort();
@@ -200,7 +200,7 @@ namespace Dynamics.AX.Application {
                 }
             }
             finally {
-                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORSendOutboundCustInvoiceService.xpp", "Dynamics.AX.Application.TALDETORSendOutboundCustInvoiceService::process", ((ushort)(88)));
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORSendOutboundCustInvoiceService.xpp", "Dynamics.AX.Application.TALDETORSendOutboundCustInvoiceService::process", 88);
                 if (callDirect) {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(String.Concat("class", ":", "TALDETORSendOutboundCustInvoiceService", ".", "process"), 1, "ixsalio");
                 }

@@ -399,7 +399,7 @@ namespace Dynamics.AX.Application
                         // If a pre handler returns nothing, or only a plain Common record, the
                         // journal becomes an empty record with a null cursor. The field reads
                         // below then work on that empty buffer.
-                        Common argCommon = CastHelper.ObjectToCommon(xArgs.getArg("_custInvoiceJour")) as Common;
+                        Common argCommon = CastHelper.ObjectToCommon(xArgs.getArg("_custInvoiceJour"));
                         if (argCommon != null && argCommon.GetType() != typeof(Common))
                         {
                             _custInvoiceJour = (CustInvoiceJour)argCommon.GetMapTable();
@@ -581,7 +581,7 @@ namespace Dynamics.AX.Application
 
                         // A missing or plain Common record from the pre handler is replaced with
                         // an empty ProjInvoiceJour that has a null cursor.
-                        Common argCommon = CastHelper.ObjectToCommon(xArgs.getArg("_projInvoiceJour")) as Common;
+                        Common argCommon = CastHelper.ObjectToCommon(xArgs.getArg("_projInvoiceJour"));
                         if (argCommon != null && argCommon.GetType() != typeof(Common))
                         {
                             _projInvoiceJour = (ProjInvoiceJour)argCommon.GetMapTable();
@@ -982,7 +982,7 @@ namespace Dynamics.AX.Application
 
                     // A post handler that returns nothing, or only a plain Common record, yields
                     // an empty run-job buffer with a null cursor.
-                    Common returnCommon = CastHelper.ObjectToCommon(xArgs.getReturnValue()) as Common;
+                    Common returnCommon = CastHelper.ObjectToCommon(xArgs.getReturnValue());
                     if (returnCommon != null && returnCommon.GetType() != typeof(Common))
                     {
                         ret = (ERFormatMappingRunJobTable)returnCommon.GetMapTable();
@@ -1136,17 +1136,17 @@ namespace Dynamics.AX.Application
         /// number from 1 to 6, one slot per extensible method. Stacks are therefore per session,
         /// not per process. Getters return null until the first chained call in a session.
         /// </summary>
-        [SpecialName] public static System.Collections.Generic.Stack<int> getCreateOutboundDocumentChain() { return (System.Collections.Generic.Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORSendOutboundDocumentHelper).TypeHandle.Value, 1)); }
-        [SpecialName] public static void setCreateOutboundDocumentChain(System.Collections.Generic.Stack<int> ustack) { XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORSendOutboundDocumentHelper).TypeHandle.Value, 1), ustack); }
-        [SpecialName] public static System.Collections.Generic.Stack<int> getCreateOutboundPaymentStatusChain() { return (System.Collections.Generic.Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORSendOutboundDocumentHelper).TypeHandle.Value, 2)); }
-        [SpecialName] public static void setCreateOutboundPaymentStatusChain(System.Collections.Generic.Stack<int> ustack) { XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORSendOutboundDocumentHelper).TypeHandle.Value, 2), ustack); }
-        [SpecialName] public static System.Collections.Generic.Stack<int> getCreateOutboundPaymentStatusProjChain() { return (System.Collections.Generic.Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORSendOutboundDocumentHelper).TypeHandle.Value, 3)); }
-        [SpecialName] public static void setCreateOutboundPaymentStatusProjChain(System.Collections.Generic.Stack<int> ustack) { XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORSendOutboundDocumentHelper).TypeHandle.Value, 3), ustack); }
-        [SpecialName] public static System.Collections.Generic.Stack<int> getDocurefStreamChain() { return (System.Collections.Generic.Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORSendOutboundDocumentHelper).TypeHandle.Value, 4)); }
-        [SpecialName] public static void setDocurefStreamChain(System.Collections.Generic.Stack<int> ustack) { XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORSendOutboundDocumentHelper).TypeHandle.Value, 4), ustack); }
-        [SpecialName] public static System.Collections.Generic.Stack<int> getERFormatMappingRunJobTableChain() { return (System.Collections.Generic.Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORSendOutboundDocumentHelper).TypeHandle.Value, 5)); }
-        [SpecialName] public static void setERFormatMappingRunJobTableChain(System.Collections.Generic.Stack<int> ustack) { XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORSendOutboundDocumentHelper).TypeHandle.Value, 5), ustack); }
-        [SpecialName] public static System.Collections.Generic.Stack<int> getInsertDocumentStatusHistorySentChain() { return (System.Collections.Generic.Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORSendOutboundDocumentHelper).TypeHandle.Value, 6)); }
-        [SpecialName] public static void setInsertDocumentStatusHistorySentChain(System.Collections.Generic.Stack<int> ustack) { XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORSendOutboundDocumentHelper).TypeHandle.Value, 6), ustack); }
+        [SpecialName] public static System.Collections.Generic.Stack<int> getCreateOutboundDocumentChain() { return (System.Collections.Generic.Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORSendOutboundDocumentHelper).TypeHandle.Value, 1)); }
+        [SpecialName] public static void setCreateOutboundDocumentChain(System.Collections.Generic.Stack<int> ustack) { XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORSendOutboundDocumentHelper).TypeHandle.Value, 1), ustack); }
+        [SpecialName] public static System.Collections.Generic.Stack<int> getCreateOutboundPaymentStatusChain() { return (System.Collections.Generic.Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORSendOutboundDocumentHelper).TypeHandle.Value, 2)); }
+        [SpecialName] public static void setCreateOutboundPaymentStatusChain(System.Collections.Generic.Stack<int> ustack) { XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORSendOutboundDocumentHelper).TypeHandle.Value, 2), ustack); }
+        [SpecialName] public static System.Collections.Generic.Stack<int> getCreateOutboundPaymentStatusProjChain() { return (System.Collections.Generic.Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORSendOutboundDocumentHelper).TypeHandle.Value, 3)); }
+        [SpecialName] public static void setCreateOutboundPaymentStatusProjChain(System.Collections.Generic.Stack<int> ustack) { XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORSendOutboundDocumentHelper).TypeHandle.Value, 3), ustack); }
+        [SpecialName] public static System.Collections.Generic.Stack<int> getDocurefStreamChain() { return (System.Collections.Generic.Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORSendOutboundDocumentHelper).TypeHandle.Value, 4)); }
+        [SpecialName] public static void setDocurefStreamChain(System.Collections.Generic.Stack<int> ustack) { XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORSendOutboundDocumentHelper).TypeHandle.Value, 4), ustack); }
+        [SpecialName] public static System.Collections.Generic.Stack<int> getERFormatMappingRunJobTableChain() { return (System.Collections.Generic.Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORSendOutboundDocumentHelper).TypeHandle.Value, 5)); }
+        [SpecialName] public static void setERFormatMappingRunJobTableChain(System.Collections.Generic.Stack<int> ustack) { XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORSendOutboundDocumentHelper).TypeHandle.Value, 5), ustack); }
+        [SpecialName] public static System.Collections.Generic.Stack<int> getInsertDocumentStatusHistorySentChain() { return (System.Collections.Generic.Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORSendOutboundDocumentHelper).TypeHandle.Value, 6)); }
+        [SpecialName] public static void setInsertDocumentStatusHistorySentChain(System.Collections.Generic.Stack<int> ustack) { XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORSendOutboundDocumentHelper).TypeHandle.Value, 6), ustack); }
     }
 }

@@ -98,7 +98,7 @@ namespace Dynamics.AX.Application
                 }
                 {
 
-                    f__Result = (Query)new Query(SysOperationHelper.base64Decode(this.packedQuery)).VerifyKernelClass();
+                    f__Result = new Query(SysOperationHelper.base64Decode(this.packedQuery)).VerifyKernelClass();
                 }
                 if (TALDETORSendOutboundProjInvoiceDataContract.getQueryPostHandler != null)
                 {
@@ -255,7 +255,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 {
-                    this.packedQuery = SysOperationHelper.base64Encode((object[])_query.pack());
+                    this.packedQuery = SysOperationHelper.base64Encode(_query.pack());
                 }
                 if (TALDETORSendOutboundProjInvoiceDataContract.setQueryPostHandler != null)
                 {

@@ -129,7 +129,7 @@ namespace Dynamics.AX.Application
         [DebuggerStepThrough]
         protected override bool __shouldCallNew(System.Type classType)
         {
-            return (object) classType == (object) typeof (TALDETORSendOutboundProjInvoicePaymentStatusController);
+            return classType == (object) typeof (TALDETORSendOutboundProjInvoicePaymentStatusController);
         }
 
         [GeneratedCode("xppc", "7.0.0.0")]
@@ -377,25 +377,25 @@ namespace Dynamics.AX.Application
         [SpecialName]
         public static Stack<int> getConstructCallStack()
         {
-            return (Stack<int>) XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long) typeof (TALDETORSendOutboundProjInvoicePaymentStatusController).TypeHandle.Value, 1));
+            return (Stack<int>) XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORSendOutboundProjInvoicePaymentStatusController).TypeHandle.Value, 1));
         }
 
         [SpecialName]
         public static void setConstructCallStack(Stack<int> stack)
         {
-            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long) typeof (TALDETORSendOutboundProjInvoicePaymentStatusController).TypeHandle.Value, 1), stack);
+            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORSendOutboundProjInvoicePaymentStatusController).TypeHandle.Value, 1), stack);
         }
 
         [SpecialName]
         public static Stack<int> getMainCallStack()
         {
-            return (Stack<int>) XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long) typeof (TALDETORSendOutboundProjInvoicePaymentStatusController).TypeHandle.Value, 2));
+            return (Stack<int>) XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORSendOutboundProjInvoicePaymentStatusController).TypeHandle.Value, 2));
         }
 
         [SpecialName]
         public static void setMainCallStack(Stack<int> stack)
         {
-            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long) typeof (TALDETORSendOutboundProjInvoicePaymentStatusController).TypeHandle.Value, 2), stack);
+            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORSendOutboundProjInvoicePaymentStatusController).TypeHandle.Value, 2), stack);
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]

@@ -109,7 +109,7 @@ namespace Dynamics.AX.Application
                         getQueryPre(local_arg);
                     }
                 }
-                __result = (Query)new Query((object[])SysOperationHelper.base64Decode(this.packedQuery)).VerifyKernelClass();
+                __result = new Query(SysOperationHelper.base64Decode(this.packedQuery)).VerifyKernelClass();
                 if((getQueryPost != null))
                 {
                     local_arg.setCalledWhen(XppEventHandlerCalledWhen.Post);
@@ -261,7 +261,7 @@ namespace Dynamics.AX.Application
                         _query = ((Query)(local_arg.getArg("_query")));
                     }
                 }
-                this.packedQuery = SysOperationHelper.base64Encode((object[])_query.pack());
+                this.packedQuery = SysOperationHelper.base64Encode(_query.pack());
                 if((setQueryPost != null))
                 {
                     local_arg.setArg("_query", _query);

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application {
 
     using Microsoft.Dynamics.Ax.Xpp;
 
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType) 0)]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(0)]
     public class TALDETORSendOutboundProjInvoicePaymentStatusService : SysOperationServiceBase
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -92,7 +92,7 @@ namespace Dynamics.AX.Application {
                 ProjInvoiceJour record = new ProjInvoiceJour();
                 int success = 0;
                 int failed = 0;
-                qRun = (QueryRun)Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.MakeNewQueryRunObj(@"", new Args(null, (Microsoft.Dynamics.Ax.Xpp.XppObjectBase)_contract.getQuery()));
+                qRun = (QueryRun)Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.MakeNewQueryRunObj(@"", new Args(null, _contract.getQuery()));
 
                 if (!(Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((TALDETORPeppolParameters.find().DefaultEInvoicePaymentMethod))))
                 {

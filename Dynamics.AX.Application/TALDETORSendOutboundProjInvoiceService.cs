@@ -129,7 +129,7 @@ namespace Dynamics.AX.Application
                 connectionId = PredefinedFunctions.GetNullString();
                 // The query comes from the contract, so the contract must hold a query over
                 // ProjInvoiceJour; each row fetched is one invoice to send.
-                queryRun = (QueryRun)ReflectionCallHelper.MakeNewQueryRunObj("", new Args((object)null, _contract.getQuery()));
+                queryRun = (QueryRun)ReflectionCallHelper.MakeNewQueryRunObj("", new Args(null, _contract.getQuery()));
                 while (queryRun.next())
                 {
                     Common record = queryRun.get(ProjInvoiceJour.__k_ProjInvoiceJourId);

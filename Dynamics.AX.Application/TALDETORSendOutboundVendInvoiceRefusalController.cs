@@ -103,11 +103,11 @@ namespace Dynamics.AX.Application
 
                 if ((object)TALDETORSendOutboundVendInvoiceRefusalController.StaticMethodPre_hd4d889d2c128ac2d346b87f79d287bcaEventHandler != null || (object)TALDETORSendOutboundVendInvoiceRefusalController.StaticMethodPost_h39f7b2048111402154295776c0174665EventHandler != null)
                 {
-                    eventHandlerArgument = new XppPrePostArgs((object)null);
+                    eventHandlerArgument = new XppPrePostArgs(null);
 
                     if ((object)TALDETORSendOutboundVendInvoiceRefusalController.StaticMethodPre_hd4d889d2c128ac2d346b87f79d287bcaEventHandler != null)
                     {
-                        eventHandlerArgument.addArg("_args", (object)_args);
+                        eventHandlerArgument.addArg("_args", _args);
                         TALDETORSendOutboundVendInvoiceRefusalController.StaticMethodPre_hd4d889d2c128ac2d346b87f79d287bcaEventHandler(eventHandlerArgument);
                         _args = (Args)(eventHandlerArgument.getArg("_args"));
                     }
@@ -121,7 +121,7 @@ namespace Dynamics.AX.Application
                 List vendInvoiceInfoTableList = new List(Types.Int64);
                 if (TrueFalseHelper.TrueFalse(_args.record()) && _args.dataset() == VendInvoiceInfoTable.__k_VendInvoiceInfoTableId)
                 {
-                    multiSelectionHelper.parmDatasource((FormDataSource)(FormDataUtil.getFormDataSource(_args.record())));
+                    multiSelectionHelper.parmDatasource(FormDataUtil.getFormDataSource(_args.record()));
                     Microsoft.Dynamics.Ax.Xpp.Common record = multiSelectionHelper.getFirst();
                     if (record.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                     {
@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application
 
                 if ((object)TALDETORSendOutboundVendInvoiceRefusalController.StaticMethodPost_h39f7b2048111402154295776c0174665EventHandler != null)
                 {
-                    eventHandlerArgument.setArg("_args", (object)_args);
+                    eventHandlerArgument.setArg("_args", _args);
                     eventHandlerArgument.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     TALDETORSendOutboundVendInvoiceRefusalController.StaticMethodPost_h39f7b2048111402154295776c0174665EventHandler(eventHandlerArgument);
                 }
@@ -272,13 +272,13 @@ namespace Dynamics.AX.Application
 
                 if ((object)TALDETORSendOutboundVendInvoiceRefusalController.StaticMethodPre_h91dd6aa412cd432abdd00cac8e894e7aEventHandler != null || (object)TALDETORSendOutboundVendInvoiceRefusalController.StaticMethodPost_hd2740c56e88e4fd5f6503581c2469abcEventHandler != null)
                 {
-                    __pre_eventArgs = new XppPrePostArgs((object)null);
+                    __pre_eventArgs = new XppPrePostArgs(null);
 
                     if ((object)TALDETORSendOutboundVendInvoiceRefusalController.StaticMethodPre_h91dd6aa412cd432abdd00cac8e894e7aEventHandler != null)
                     {
-                        __pre_eventArgs.addArg("_loadFromSyslastValue", (object)_loadFromSyslastValue);
+                        __pre_eventArgs.addArg("_loadFromSyslastValue", _loadFromSyslastValue);
                         TALDETORSendOutboundVendInvoiceRefusalController.StaticMethodPre_h91dd6aa412cd432abdd00cac8e894e7aEventHandler(__pre_eventArgs);
-                        _loadFromSyslastValue = CastHelper.ToBoolean((object)__pre_eventArgs.getArg("_loadFromSyslastValue"));
+                        _loadFromSyslastValue = CastHelper.ToBoolean(__pre_eventArgs.getArg("_loadFromSyslastValue"));
                     }
                 }
 
@@ -291,9 +291,9 @@ namespace Dynamics.AX.Application
 
                 if ((object)TALDETORSendOutboundVendInvoiceRefusalController.StaticMethodPost_hd2740c56e88e4fd5f6503581c2469abcEventHandler != null)
                 {
-                    __pre_eventArgs.setArg("_loadFromSyslastValue", (object)_loadFromSyslastValue);
+                    __pre_eventArgs.setArg("_loadFromSyslastValue", _loadFromSyslastValue);
                     __pre_eventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    __pre_eventArgs.setReturnValue((object)__staticMethodReturnValue);
+                    __pre_eventArgs.setReturnValue(__staticMethodReturnValue);
                     TALDETORSendOutboundVendInvoiceRefusalController.StaticMethodPost_hd2740c56e88e4fd5f6503581c2469abcEventHandler(__pre_eventArgs);
                     __staticMethodReturnValue = (TALDETORSendOutboundVendInvoiceRefusalController)(__pre_eventArgs.getReturnValue());
                 }
@@ -419,7 +419,7 @@ namespace Dynamics.AX.Application
 
                 if ((object)TALDETORSendOutboundVendInvoiceRefusalController.SysOperationServiceControllerMethodPre_hc48841bfe94ab9879b3b0d7bcb23e28bEventHandler != null || (object)TALDETORSendOutboundVendInvoiceRefusalController.SysOperationServiceControllerMethodPost_h8f6eb2bdb8b53394a9e457bb36ab6a71EventHandler != null)
                 {
-                    __pre_eventArgs = new XppPrePostArgs((object)this);
+                    __pre_eventArgs = new XppPrePostArgs(this);
 
                     if ((object)TALDETORSendOutboundVendInvoiceRefusalController.SysOperationServiceControllerMethodPre_hc48841bfe94ab9879b3b0d7bcb23e28bEventHandler != null)
                     {
@@ -432,9 +432,9 @@ namespace Dynamics.AX.Application
                 if ((object)TALDETORSendOutboundVendInvoiceRefusalController.SysOperationServiceControllerMethodPost_h8f6eb2bdb8b53394a9e457bb36ab6a71EventHandler != null)
                 {
                     __pre_eventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    __pre_eventArgs.setReturnValue((object)__instanceMethodReturnValue);
+                    __pre_eventArgs.setReturnValue(__instanceMethodReturnValue);
                     TALDETORSendOutboundVendInvoiceRefusalController.SysOperationServiceControllerMethodPost_h8f6eb2bdb8b53394a9e457bb36ab6a71EventHandler(__pre_eventArgs);
-                    __instanceMethodReturnValue = CastHelper.ToBoolean((object)__pre_eventArgs.getReturnValue());
+                    __instanceMethodReturnValue = CastHelper.ToBoolean(__pre_eventArgs.getReturnValue());
                 }
             }
             finally
@@ -481,11 +481,11 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORSendOutboundVendInvoiceRefusalController).TypeHandle.Value, 1));
+                return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORSendOutboundVendInvoiceRefusalController).TypeHandle.Value, 1));
             }
             set
             {
-                XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORSendOutboundVendInvoiceRefusalController).TypeHandle.Value, 1), (object)value);
+                XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORSendOutboundVendInvoiceRefusalController).TypeHandle.Value, 1), value);
             }
         }
 
@@ -493,11 +493,11 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORSendOutboundVendInvoiceRefusalController).TypeHandle.Value, 2));
+                return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORSendOutboundVendInvoiceRefusalController).TypeHandle.Value, 2));
             }
             set
             {
-                XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORSendOutboundVendInvoiceRefusalController).TypeHandle.Value, 2), (object)value);
+                XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORSendOutboundVendInvoiceRefusalController).TypeHandle.Value, 2), value);
             }
         }
 
@@ -506,7 +506,7 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(TALDETORSendOutboundVendInvoiceRefusalController), (object)this);
+                return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(TALDETORSendOutboundVendInvoiceRefusalController), this);
             }
         }
 

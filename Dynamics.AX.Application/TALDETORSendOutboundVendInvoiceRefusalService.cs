@@ -145,7 +145,7 @@ namespace Dynamics.AX.Application
 							Map_Extension.add(map2, (string)vendInvoiceInfoTable.getFieldValue("TALDETORSupplierId"), text3);
 						}
 						list3 = (Microsoft.Dynamics.Ax.Xpp.List)map.lookup((string)vendInvoiceInfoTable.getFieldValue("TALDETORSupplierId"));
-						list3.addEnd((object)(string)vendInvoiceInfoTable.getFieldValue("TALDETORDocumentID"));
+						list3.addEnd((string)vendInvoiceInfoTable.getFieldValue("TALDETORDocumentID"));
 					}
 					else
 					{

@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
     /// <summary>
     /// The <c>TALDETORSendOutboundVendInvoiceRefusalUIBuilder</c> class builds the dialog fields for refusing a vendor invoice.
     /// </summary>
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)(0)))]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(0)]
     public class TALDETORSendOutboundVendInvoiceRefusalUIBuilder : SysOperationAutomaticUIBuilder
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application
                     @"xppSource://Source/BRALERIXPeppolConnector\AxClass_TALDETORSendOutboundVendInvoiceRefusalUIBuilder.xpp"
                     , @"Dynamics.AX.Application.TALDETORSendOutboundVendInvoiceRefusalUIBuilder::lookupRefusalReason"
                     , 30);
-                Query query = (Query)((new Query()).VerifyKernelClass());
+                Query query = (new Query()).VerifyKernelClass();
 
                 QueryBuildDataSource qbds;
                 SysTableLookup sysTableLookup = SysTableLookup.newParameters(DLWPCEInvoiceRefusalReasonCodes.__k_DLWPCEInvoiceRefusalReasonCodesId,

@@ -203,12 +203,12 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                return CastHelper.ToBoolean(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(global::Dynamics.AX.Application.TALDETORSmartlinkConnector).TypeHandle.Value, 1)));
+                return CastHelper.ToBoolean(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TALDETORSmartlinkConnector).TypeHandle.Value, 1)));
             }
 
             set
             {
-                Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(global::Dynamics.AX.Application.TALDETORSmartlinkConnector).TypeHandle.Value, 1), value);
+                Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TALDETORSmartlinkConnector).TypeHandle.Value, 1), value);
             }
 
         }
@@ -612,7 +612,7 @@ namespace Dynamics.AX.Application
 
                 if (!String.IsNullOrEmpty(responseString))
                 {
-                    inboundDocumentsResult = (List)FormJsonSerializer.deserializeCollectionStrict(PredefinedFunctions.ClassName2Id("List"), responseString, Types.Class, "TALDETORSmartlinkInboundDocument");
+                    inboundDocumentsResult = FormJsonSerializer.deserializeCollectionStrict(PredefinedFunctions.ClassName2Id("List"), responseString, Types.Class, "TALDETORSmartlinkInboundDocument");
                     if (TrueFalseHelper.TrueFalse(inboundDocumentsResult) && !inboundDocumentsResult.empty())
                     {
                         inboundDocumentsEnu = inboundDocumentsResult.getEnumerator();

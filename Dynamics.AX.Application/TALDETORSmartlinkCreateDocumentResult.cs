@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application
     using System.Security.Permissions;
 
     [
-        Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType) 0), 
+        Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(0), 
         System.Runtime.Serialization.DataContractAttribute
     ]
     [Dynamics.AX.Application.Attributes.DataContractAttribute]

@@ -57,14 +57,14 @@ namespace Dynamics.AX.Application
                 prepostscope = ManagedSessionState.EnterPublisherScope("class:TALDETORVendParametersForm_Extension.init", 1, "ixsalio");
                 if ((initPreHandler != null) || (initPostHandler != null))
                 {
-                    args = new XppPrePostArgs(((object)@this));
+                    args = new XppPrePostArgs(@this);
                     if (initPreHandler != null)
                     {
                         initPreHandler(args);
                     }
                 }
                 Dynamics.AX.Application.Forms.VendParameters.VendParametersCoCHelper.__nedf5550e2b3a412e32b4d4bc(@this);
-                var _formDataObject = ((FormDataSource)((xFormRun)@this).dataSource("PurchParameters")).@object(PredefinedFunctions.Fieldname2id(PredefinedFunctions.Tablename2id("PurchParameters"), "TALDETORVendInvoiceERModelMappingId"));
+                var _formDataObject = @this.dataSource("PurchParameters").@object(PredefinedFunctions.Fieldname2id(PredefinedFunctions.Tablename2id("PurchParameters"), "TALDETORVendInvoiceERModelMappingId"));
                 _formDataObject.registerOverrideMethod("lookupReference", "DLWPCERlookupReference");
                 if (initPostHandler != null)
                 {
@@ -94,7 +94,7 @@ namespace Dynamics.AX.Application
                 prepostscope = ManagedSessionState.EnterPublisherScope("class:TALDETORVendParametersForm_Extension.DLWPCERlookupReference", 1, "ixsalio");
                 if ((lookupReferencePreHandler != null) || (lookupReferencePostHandler != null))
                 {
-                    args = new XppPrePostArgs(((object)@this));
+                    args = new XppPrePostArgs(@this);
                     if (lookupReferencePreHandler != null)
                     {
                         args.addArg("_formControl", _formControl);

@@ -1,7 +1,7 @@
 using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application
 {
-    [CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)0)]
+    [CompilerTypeAttribute(0)]
     public sealed partial class TALDETORVendorInvoiceSetNotProcessed : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -127,7 +127,7 @@ namespace Dynamics.AX.Application
                 {
                     System.Object[] xwm_parmXppArray = new System.Object[1];
                     string xwm_variableInitialiser1 = LabelHelper.GetLabel("SYS", "@SYS27147");
-                    xwm_parmXppArray[0] = ((DictClass)((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)new DictClass(PredefinedFunctions.classidget((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)xppTypeInstance, __k_TALDETORVendorInvoiceSetNotProcessedId)))
+                    xwm_parmXppArray[0] = ((DictClass)new DictClass(PredefinedFunctions.classidget(xppTypeInstance, __k_TALDETORVendorInvoiceSetNotProcessedId))
                         .VerifyKernelClass())
                         .Name();
                     // Throwing here means the post handler never runs for a rejected call.
@@ -198,7 +198,7 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerHidden]
         FormDataSource formDataSource([System.Runtime.InteropServices.In]FormDataSource _inboundDocument_ds)
         {
-            return this.formDataSource((FormDataSource)_inboundDocument_ds, false);
+            return this.formDataSource(_inboundDocument_ds, false);
         }
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

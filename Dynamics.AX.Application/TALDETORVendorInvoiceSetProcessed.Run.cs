@@ -21,7 +21,7 @@ namespace Dynamics.AX.Application
                 while (selectedRecord.GetType() != typeof(Common))
                 {
                     inboundDocument = TALDETORInboundDocument.findRecId(selectedRecord.RecId, true);
-                    if (TrueFalseHelper.TrueFalse((Common)inboundDocument))
+                    if (TrueFalseHelper.TrueFalse(inboundDocument))
                     {
                         inboundDocument.Processed = NoYes.Yes;
                         inboundDocument.ManuallyProcessed = NoYes.Yes;

@@ -223,13 +223,13 @@ namespace Dynamics.AX.Application
         [SpecialName]
         public static System.Collections.Generic.Stack<int> getMainCallStack()
         {
-            return (System.Collections.Generic.Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORVendorInvoiceSetProcessed).TypeHandle.Value, 1));
+            return (System.Collections.Generic.Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORVendorInvoiceSetProcessed).TypeHandle.Value, 1));
         }
 
         [SpecialName]
         public static void setMainCallStack(System.Collections.Generic.Stack<int> _callStack)
         {
-            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TALDETORVendorInvoiceSetProcessed).TypeHandle.Value, 1), _callStack);
+            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(TALDETORVendorInvoiceSetProcessed).TypeHandle.Value, 1), _callStack);
         }
 
     }

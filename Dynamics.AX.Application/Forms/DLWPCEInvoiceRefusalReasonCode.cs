@@ -233,9 +233,9 @@ namespace Dynamics.AX.Application.Forms
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXPeppolConnector\AxForm_DLWPCEInvoiceRefusalReasonCode.xpp", @"Dynamics.AX.Application.Forms.DLWPCEInvoiceRefusalReasonCode::__InitializeExtDesign", 35U);
                 __requestResponse = ManagedSessionState.EnterPublisherScope(@"form:DLWPCEInvoiceRefusalReasonCode.__InitializeExtDesign", 1, @"ixsalio");
 
-                Form buildForm = ((xFormRun)formRun).form();
+                Form buildForm = formRun.form();
                 FormBuildDesign design = buildForm.design();
-                FormBuildControl filterGroup = design.control(@"FormGroupControl1") as FormBuildControl;
+                FormBuildControl filterGroup = design.control(@"FormGroupControl1");
 
                 QuickFilterControlBuild quickFilter = (QuickFilterControlBuild)filterGroup.addControlEx(@"QuickFilterControl", @"QuickFilterControl1", null, true);
                 quickFilter.name(@"QuickFilterControl1");
@@ -312,7 +312,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     var ds = this.dataSource(@"DLWPCEInvoiceRefusalReasonCodes");
 
-                    this._DLWPCEInvoiceRefusalReasonCodes_q = ((FormDataSource)ds).query() as Query;
+                    this._DLWPCEInvoiceRefusalReasonCodes_q = ds.query();
                 }
 
                 return this._DLWPCEInvoiceRefusalReasonCodes_q;
@@ -336,7 +336,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     var ds = this.dataSource(@"DLWPCEInvoiceRefusalReasonCodes");
 
-                    this._DLWPCEInvoiceRefusalReasonCodes_qr = ((FormDataSource)ds).queryRun() as QueryRun;
+                    this._DLWPCEInvoiceRefusalReasonCodes_qr = ds.queryRun();
                 }
 
                 return this._DLWPCEInvoiceRefusalReasonCodes_qr;

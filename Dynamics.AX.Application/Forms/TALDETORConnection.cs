@@ -62,19 +62,19 @@ namespace Dynamics.AX.Application.Forms
             
             _connectorType = element.x.ConnectorType;
             
-            if (EqualHelper.Equal((System.Enum)_connectorType, (System.Enum)Dynamics.AX.Application.ExtensibleEnumValues.TALDETORConnectorTypes_Values.IbanityFlowin))
+            if (EqualHelper.Equal(_connectorType, ExtensibleEnumValues.TALDETORConnectorTypes_Values.IbanityFlowin))
             {
                 element.enableFieldsFlowin(true);
                 element.enableFieldsSmartLink(false);
                 element.enableFieldsBanqUp(false);
             }
-            else if (EqualHelper.Equal((System.Enum)_connectorType, (System.Enum)Dynamics.AX.Application.ExtensibleEnumValues.TALDETORConnectorTypes_Values.SmartLink))
+            else if (EqualHelper.Equal(_connectorType, ExtensibleEnumValues.TALDETORConnectorTypes_Values.SmartLink))
             {
                 element.enableFieldsFlowin(false);
                 element.enableFieldsSmartLink(true);
                 element.enableFieldsBanqUp(false);
             }
-            else if (EqualHelper.Equal((System.Enum)_connectorType, (System.Enum)Dynamics.AX.Application.ExtensibleEnumValues.TALDETORConnectorTypes_Values.Banqup))
+            else if (EqualHelper.Equal(_connectorType, ExtensibleEnumValues.TALDETORConnectorTypes_Values.Banqup))
             {
                 element.enableFieldsFlowin(false);
                 element.enableFieldsSmartLink(false);
@@ -313,7 +313,7 @@ namespace Dynamics.AX.Application.Forms
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("active", "TALDETORConnection", "TALDETORConnection"))
                 {
                     FormNestedElementsCoCSubscriptionsManager.InitializeCoCState(this, "active", "TALDETORConnection", "TALDETORConnection");
-                    return CastHelper.ObjectToInt((object)FormNestedElementsCoCSubscriptionsManager.MakeCoCNextCallOnNonOverridenMethod("active", new object[]{this}));
+                    return CastHelper.ObjectToInt(FormNestedElementsCoCSubscriptionsManager.MakeCoCNextCallOnNonOverridenMethod("active", new object[] { this }));
                 }
                 return this.__nc17c2e91d92137fa308bd418();
             }
@@ -414,7 +414,7 @@ namespace Dynamics.AX.Application.Forms
             try
             {
                 publisherTargetsCalled = ManagedSessionState.EnterPublisherScope("form:TALDETORConnection.__InitializeExtDesign", 1, @"ixsalio");
-                Form form = (Form)formRun.form();
+                Form form = formRun.form();
                 FormBuildDesign design = null;
                 FormBuildControl build = null;
                 FormBuildDataSource ds = null;
@@ -462,7 +462,7 @@ namespace Dynamics.AX.Application.Forms
                 ds = form.dataSource("TALDETORConnection");
                 ds.RegisterXppDataFieldILImplementation("ConnectorType", "Forms.TALDETORConnection+FormDataField.TALDETORConnection.ConnectorType");
                 build = (object)design.control("GridContainer") as FormBuildControl;
-                quickFilter = (QuickFilterControlBuild)(object)build.addControlEx("QuickFilterControl", "QuickFilterControl", (FormBuildControl)null, true)
+                quickFilter = (QuickFilterControlBuild)(object)build.addControlEx("QuickFilterControl", "QuickFilterControl", null, true)
                 ;
                 quickFilter.name("QuickFilterControl");
                 quickFilter.width(0, 3);

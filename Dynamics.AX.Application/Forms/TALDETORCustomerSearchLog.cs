@@ -234,9 +234,9 @@ namespace Dynamics.AX.Application.Forms
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXPeppolConnector\AxForm_TALDETORCustomerSearchLog.xpp", @"Dynamics.AX.Application.Forms.TALDETORCustomerSearchLog::__InitializeExtDesign", 43U);
                 __requestResponse = ManagedSessionState.EnterPublisherScope(@"form:TALDETORCustomerSearchLog.__InitializeExtDesign", 1, @"ixsalio");
 
-                Form buildForm = ((xFormRun)formRun).form();
+                Form buildForm = formRun.form();
                 FormBuildDesign design = buildForm.design();
-                FormBuildControl filterGroup = design.control(@"FilterGroup") as FormBuildControl;
+                FormBuildControl filterGroup = design.control(@"FilterGroup");
 
                 QuickFilterControlBuild quickFilter = (QuickFilterControlBuild)filterGroup.addControlEx(@"QuickFilterControl", @"QuickFilterControl1", null, true);
                 quickFilter.name(@"QuickFilterControl1");
@@ -315,7 +315,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     var ds = this.dataSource(@"TALDETORCustomerSearchLog");
 
-                    this._TALDETORCustomerSearchLog_q = ((FormDataSource)ds).query() as Query;
+                    this._TALDETORCustomerSearchLog_q = ds.query();
                 }
 
                 return this._TALDETORCustomerSearchLog_q;
@@ -339,7 +339,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     var ds = this.dataSource(@"TALDETORCustomerSearchLog");
 
-                    this._TALDETORCustomerSearchLog_qr = ((FormDataSource)ds).queryRun() as QueryRun;
+                    this._TALDETORCustomerSearchLog_qr = ds.queryRun();
                 }
 
                 return this._TALDETORCustomerSearchLog_qr;

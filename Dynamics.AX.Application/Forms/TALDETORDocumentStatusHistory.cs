@@ -31,7 +31,7 @@ namespace Dynamics.AX.Application.Forms
         {
             __InitFields();
             Args args = new Args();
-            ((xArgs)args).name("TALDETORDocumentStatusHistory");
+            args.name("TALDETORDocumentStatusHistory");
             __SetupArgs(args);
         }
         /// <summary>
@@ -191,7 +191,7 @@ namespace Dynamics.AX.Application.Forms
                 if (this._TALDETORDocumentStatusHistory_q == null)
                 {
                     FormObjectSet dataSourceSet = this.dataSource((object)"TALDETORDocumentStatusHistory");
-                    this._TALDETORDocumentStatusHistory_q = (((FormDataSource)dataSourceSet).query() as Query);
+                    this._TALDETORDocumentStatusHistory_q = ((FormDataSource)dataSourceSet).query();
                 }
                 return this._TALDETORDocumentStatusHistory_q;
             }
@@ -207,7 +207,7 @@ namespace Dynamics.AX.Application.Forms
                 if (this._TALDETORDocumentStatusHistory_qr == null)
                 {
                     FormObjectSet dataSourceSet = this.dataSource((object)"TALDETORDocumentStatusHistory");
-                    this._TALDETORDocumentStatusHistory_qr = (((FormDataSource)dataSourceSet).queryRun() as QueryRun);
+                    this._TALDETORDocumentStatusHistory_qr = ((FormDataSource)dataSourceSet).queryRun();
                 }
                 return this._TALDETORDocumentStatusHistory_qr;
             }
@@ -260,10 +260,10 @@ namespace Dynamics.AX.Application.Forms
                 FormBuildDataSource buildDataSource = null;
                 QuickFilterControlBuild quickFilter = null;
                 design = builtForm.design();
-                buildDataSource = builtForm.dataSource((object)"TALDETORDocumentStatusHistory");
-                filterGroup = (design.control((object)"FilterGroup") as FormBuildControl);
-                quickFilter = (QuickFilterControlBuild)filterGroup.addControlEx("QuickFilterControl", "QuickFilter", (FormBuildControl)null, true);
-                ((FormBuildControl)quickFilter).name("QuickFilter");
+                buildDataSource = builtForm.dataSource("TALDETORDocumentStatusHistory");
+                filterGroup = design.control("FilterGroup");
+                quickFilter = (QuickFilterControlBuild)filterGroup.addControlEx("QuickFilterControl", "QuickFilter", null, true);
+                quickFilter.name("QuickFilter");
                 quickFilter.targetControlName("Grid");
                 quickFilter.defaultColumnName("Grid_DocumentUUID");
                 result = builtForm;

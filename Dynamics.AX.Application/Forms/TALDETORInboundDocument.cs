@@ -312,7 +312,7 @@ namespace Dynamics.AX.Application.Forms
                 if (_TALDETORInboundDocument_q == null)
                 {
                     var fds = this.dataSource("TALDETORInboundDocument");
-                    _TALDETORInboundDocument_q = ((FormDataSource)fds).query() as Query;
+                    _TALDETORInboundDocument_q = fds.query();
                 }
                 return _TALDETORInboundDocument_q;
             }
@@ -328,7 +328,7 @@ namespace Dynamics.AX.Application.Forms
                 if (_TALDETORInboundDocument_qr == null)
                 {
                     var fds = this.dataSource("TALDETORInboundDocument");
-                    _TALDETORInboundDocument_qr = ((FormDataSource)fds).queryRun() as QueryRun;
+                    _TALDETORInboundDocument_qr = fds.queryRun();
                 }
                 return _TALDETORInboundDocument_qr;
             }
@@ -400,7 +400,7 @@ namespace Dynamics.AX.Application.Forms
                 FormBuildStringControl BRALERIXFormElementPreview = null;
                 design = form.design();
                 TALDETORInboundDocument_ds = form.dataSource("TALDETORInboundDocument");
-                control = design.control("FilterGroup") as FormBuildControl;
+                control = design.control("FilterGroup");
                 // The quick filter is added inside FilterGroup, which must exist in the design; a
                 // missing group makes control null and this line throws.
                 QuickFilterControl = (QuickFilterControlBuild)control.addControlEx("QuickFilterControl", "QuickFilterControl", null, true);

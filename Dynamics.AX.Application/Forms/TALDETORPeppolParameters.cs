@@ -30,7 +30,7 @@ namespace Dynamics.AX.Application.Forms
         {
             __InitFields();
             Args args = new Args();
-            ((xArgs)args).name("TALDETORPeppolParameters");
+            args.name("TALDETORPeppolParameters");
             __SetupArgs(args);
         }
         /// <summary>
@@ -190,7 +190,7 @@ namespace Dynamics.AX.Application.Forms
                 if (this._TALDETORPeppolParameters_q == null)
                 {
                     FormObjectSet dataSourceSet = this.dataSource((object)"TALDETORPeppolParameters");
-                    this._TALDETORPeppolParameters_q = (((FormDataSource)dataSourceSet).query() as Query);
+                    this._TALDETORPeppolParameters_q = ((FormDataSource)dataSourceSet).query();
                 }
                 return this._TALDETORPeppolParameters_q;
             }
@@ -206,7 +206,7 @@ namespace Dynamics.AX.Application.Forms
                 if (this._TALDETORPeppolParameters_qr == null)
                 {
                     FormObjectSet dataSourceSet = this.dataSource((object)"TALDETORPeppolParameters");
-                    this._TALDETORPeppolParameters_qr = (((FormDataSource)dataSourceSet).queryRun() as QueryRun);
+                    this._TALDETORPeppolParameters_qr = ((FormDataSource)dataSourceSet).queryRun();
                 }
                 return this._TALDETORPeppolParameters_qr;
             }
@@ -257,7 +257,7 @@ namespace Dynamics.AX.Application.Forms
                 FormBuildDesign design = null;
                 FormBuildDataSource buildDataSource = null;
                 design = builtForm.design();
-                buildDataSource = builtForm.dataSource((object)"TALDETORPeppolParameters");
+                buildDataSource = builtForm.dataSource("TALDETORPeppolParameters");
                 result = builtForm;
 #pragma warning restore 219, 162
             }
