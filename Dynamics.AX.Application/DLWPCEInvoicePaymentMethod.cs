@@ -55,9 +55,9 @@ namespace Dynamics.AX.Application
                 __k_Description_ID = PredefinedFunctions.Fieldname2id(__k_DLWPCEInvoicePaymentMethodId, "Description");
                 __k_IdxPaymentMethod_Idx_ID = PredefinedFunctions.Indexname2id(__k_DLWPCEInvoicePaymentMethodId, "IdxPaymentMethod");
             }
-            catch (Exception _en_a4)
+            catch (Exception ex)
             {
-                throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", _en_a4);
+                throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", ex);
             }
         }
         
@@ -159,17 +159,17 @@ namespace Dynamics.AX.Application
         {
             if ((DLWPCEInvoicePaymentMethod.DLWPCEInvoicePaymentMethodCoCHelper.shouldThrowExceptionOnZeroDeleteList.Count > 0))
             {
-                Stack<int> ?_en_a5 = null;
+                Stack<int> ?cocStack = null;
                 try
                 {
-                    _en_a5 = this.getCocErrorStackCount("shouldThrowExceptionOnZeroDelete");
-                    _en_a5.Push(0);
+                    cocStack = this.getCocErrorStackCount("shouldThrowExceptionOnZeroDelete");
+                    cocStack.Push(0);
                     return DLWPCEInvoicePaymentMethod.DLWPCEInvoicePaymentMethodCoCHelper.callShouldThrowExceptionOnZeroDelete(this);
                 }
                 finally
                 {
-                    _en_a5!.Pop();
-                    if ((_en_a5.Count <= 0))
+                    cocStack!.Pop();
+                    if ((cocStack.Count <= 0))
                     {
                         this.removeCocErrorStackCount("shouldThrowExceptionOnZeroDelete");
                     }
@@ -180,32 +180,32 @@ namespace Dynamics.AX.Application
         
         public bool shouldThrowExceptionOnZeroDeleteImpl()
         {
-            XppPrePostArgs _fn_a3 = null;
-            bool _p_pop0 = false;
+            XppPrePostArgs prePostArgs = null;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter
                     ("xppSource://Source/BRALERIXPeppolConnector\\AxTable_DLWPCEInvoicePaymentMethod.xpp"
                     + "", "Dynamics.AX.Application.DLWPCEInvoicePaymentMethod::shouldThrowExceptionOnZer"
                     + "oDelete", 10U);
-                _p_pop0 = ManagedSessionState.EnterPublisherScope("table:DLWPCEInvoicePaymentMethod.shouldThrowExceptionOnZeroDelete"
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:DLWPCEInvoicePaymentMethod.shouldThrowExceptionOnZeroDelete"
                     , 1, "ixsalio");
                 if (shouldThrowExceptionOnZeroDeletePreHandler is not null || shouldThrowExceptionOnZeroDeletePostHandler is not null)
                 {
-                    _fn_a3 = new XppPrePostArgs(this);
+                    prePostArgs = new XppPrePostArgs(this);
                     if (shouldThrowExceptionOnZeroDeletePreHandler is not null)
                     {
-                        shouldThrowExceptionOnZeroDeletePreHandler(_fn_a3);
+                        shouldThrowExceptionOnZeroDeletePreHandler(prePostArgs);
                     }
                 }
 
                 bool ret = true;
                 if (shouldThrowExceptionOnZeroDeletePostHandler is not null)
                 {
-                    _fn_a3.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    _fn_a3.setReturnValue(ret);
-                    shouldThrowExceptionOnZeroDeletePostHandler(_fn_a3);
-                    ret = CastHelper.ToBoolean(_fn_a3.getReturnValue());
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(ret);
+                    shouldThrowExceptionOnZeroDeletePostHandler(prePostArgs);
+                    ret = CastHelper.ToBoolean(prePostArgs.getReturnValue());
                 }
 
                 return ret;
@@ -216,7 +216,7 @@ namespace Dynamics.AX.Application
                     ("xppSource://Source/BRALERIXPeppolConnector\\AxTable_DLWPCEInvoicePaymentMethod.xpp"
                     + "", "Dynamics.AX.Application.DLWPCEInvoicePaymentMethod::shouldThrowExceptionOnZer"
                     + "oDelete", 10U);
-                if (_p_pop0)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("table:DLWPCEInvoicePaymentMethod.shouldThrowExceptionOnZeroDelete"
                         , 1, "ixsalio");
@@ -262,8 +262,8 @@ namespace Dynamics.AX.Application
         [DebuggerHidden()]
         public static DLWPCEInvoicePaymentMethod find([In] string _paymentMethod)
         {
-            bool _en_a21 = false;
-            return DLWPCEInvoicePaymentMethod.find(_paymentMethod, _en_a21, true);
+            bool forUpdate = false;
+            return DLWPCEInvoicePaymentMethod.find(_paymentMethod, forUpdate, true);
         }
         
         [DebuggerHidden()]
@@ -274,26 +274,26 @@ namespace Dynamics.AX.Application
         
         public static DLWPCEInvoicePaymentMethod findImpl([In] string _paymentMethod, [In] bool _forUpdate, [In] [DefaultParameterValueAttribute(true)] bool _useLegacyVersion)
         {
-            XppPrePostArgs _fn_a4 = null;
-            bool _p_pop0 = false;
+            XppPrePostArgs prePostArgs = null;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter
                     ("xppSource://Source/BRALERIXPeppolConnector\\AxTable_DLWPCEInvoicePaymentMethod.xpp"
                     + "", "Dynamics.AX.Application.DLWPCEInvoicePaymentMethod::find", 25U);
-                _p_pop0 = ManagedSessionState.EnterPublisherScope("table:DLWPCEInvoicePaymentMethod.find"
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:DLWPCEInvoicePaymentMethod.find"
                     , 1, "ixsalio");
                 if (DLWPCEInvoicePaymentMethod.findPreHandler is not null || DLWPCEInvoicePaymentMethod.findPostHandler is not null)
                 {
-                    _fn_a4 = new XppPrePostArgs(null);
+                    prePostArgs = new XppPrePostArgs(null);
                     if (DLWPCEInvoicePaymentMethod.findPreHandler is not null)
                     {
-                        _fn_a4.addArg("_paymentMethod", EdtHelper.GetEdtStringTruncated(_paymentMethod, "DLWPCEInvoicePaymentMethodType"
+                        prePostArgs.addArg("_paymentMethod", EdtHelper.GetEdtStringTruncated(_paymentMethod, "DLWPCEInvoicePaymentMethodType"
                             ));
-                        _fn_a4.addArg("_forUpdate", _forUpdate);
-                        DLWPCEInvoicePaymentMethod.findPreHandler(_fn_a4);
-                        _paymentMethod = CastHelper.ObjectToString(_fn_a4.getArg("_paymentMethod"));
-                        _forUpdate = CastHelper.ToBoolean(_fn_a4.getArg("_forUpdate"));
+                        prePostArgs.addArg("_forUpdate", _forUpdate);
+                        DLWPCEInvoicePaymentMethod.findPreHandler(prePostArgs);
+                        _paymentMethod = CastHelper.ObjectToString(prePostArgs.getArg("_paymentMethod"));
+                        _forUpdate = CastHelper.ToBoolean(prePostArgs.getArg("_forUpdate"));
                     }
                 }
 
@@ -312,14 +312,14 @@ namespace Dynamics.AX.Application
 
                 if (DLWPCEInvoicePaymentMethod.findPostHandler is not null)
                 {
-                    _fn_a4.setArg("_paymentMethod", _paymentMethod);
-                    _fn_a4.setArg("_forUpdate", _forUpdate);
-                    _fn_a4.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    _fn_a4.setReturnValue(ret);
-                    DLWPCEInvoicePaymentMethod.findPostHandler(_fn_a4);
-                    if (CastHelper.ObjectToCommon(_fn_a4.getReturnValue()) is Common _fn_a5 && _fn_a5.GetType() != typeof(Common))
+                    prePostArgs.setArg("_paymentMethod", _paymentMethod);
+                    prePostArgs.setArg("_forUpdate", _forUpdate);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(ret);
+                    DLWPCEInvoicePaymentMethod.findPostHandler(prePostArgs);
+                    if (CastHelper.ObjectToCommon(prePostArgs.getReturnValue()) is Common returnedRecord && returnedRecord.GetType() != typeof(Common))
                     {
-                        ret = (DLWPCEInvoicePaymentMethod)_fn_a5.GetMapTable();
+                        ret = (DLWPCEInvoicePaymentMethod)returnedRecord.GetMapTable();
                     }
                     else
                     {
@@ -335,7 +335,7 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit
                     ("xppSource://Source/BRALERIXPeppolConnector\\AxTable_DLWPCEInvoicePaymentMethod.xpp"
                     + "", "Dynamics.AX.Application.DLWPCEInvoicePaymentMethod::find", 25U);
-                if (_p_pop0)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("table:DLWPCEInvoicePaymentMethod.find"
                         , 1, "ixsalio");

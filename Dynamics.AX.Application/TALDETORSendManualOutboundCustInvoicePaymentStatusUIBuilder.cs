@@ -55,19 +55,19 @@ namespace Dynamics.AX.Application
         {
             if (TALDETORSendManualOutboundCustInvoicePaymentStatusUIBuilderCoCHelper.postBuildList.Count > 0)
             {
-                System.Collections.Generic.Stack<int> xwm_instanceStack = null;
+                System.Collections.Generic.Stack<int> instanceStack = null;
                 try
                 {
-                    xwm_instanceStack = getCallStack("postBuild");
-                    xwm_instanceStack.Push(0);
+                    instanceStack = getCallStack("postBuild");
+                    instanceStack.Push(0);
                     TALDETORSendManualOutboundCustInvoicePaymentStatusUIBuilderCoCHelper.callNextPostBuild(this);
                 }
                 finally
                 {
                     // Pops in finally, so a throwing wrapper still unwinds; the entry is removed
                     // when the outermost call finishes.
-                    xwm_instanceStack.Pop();
-                    if (xwm_instanceStack.Count <= 0)
+                    instanceStack.Pop();
+                    if (instanceStack.Count <= 0)
                     {
                         removeCallStack("postBuild");
                     }
@@ -81,18 +81,18 @@ namespace Dynamics.AX.Application
 
         public void postBuildBody()
         {
-            bool xwm_publisherScope01 = false;
-            XppPrePostArgs xwm_prePostArgs = default(XppPrePostArgs);
+            bool publisherScopeEntered = false;
+            XppPrePostArgs prePostArgs = default(XppPrePostArgs);
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/DLWPeppolConnector\\AxClass_TALDETORSendManualOutboundCustInvoicePaymentStatusUIBuilder.xpp", "Dynamics.AX.Application.TALDETORSendManualOutboundCustInvoicePaymentStatusUIBuilder::postBuild", 54u);
-                xwm_publisherScope01 = ManagedSessionState.EnterPublisherScope("class:TALDETORSendManualOutboundCustInvoicePaymentStatusUIBuilder.postBuild", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:TALDETORSendManualOutboundCustInvoicePaymentStatusUIBuilder.postBuild", 1, "ixsalio");
                 if (System.Object.ReferenceEquals(postBuildPreHandler, null) == false || System.Object.ReferenceEquals(postBuildPostHandler, null) == false)
                 {
-                    xwm_prePostArgs = new XppPrePostArgs(this);
+                    prePostArgs = new XppPrePostArgs(this);
                     if (System.Object.ReferenceEquals(postBuildPreHandler, null) == false)
                     {
-                        postBuildPreHandler(xwm_prePostArgs);
+                        postBuildPreHandler(prePostArgs);
                     }
                 }
                 DialogField paymentAmountControl = null;
@@ -147,14 +147,14 @@ namespace Dynamics.AX.Application
                 }
                 if (System.Object.ReferenceEquals(postBuildPostHandler, null) == false)
                 {
-                    xwm_prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    postBuildPostHandler(xwm_prePostArgs);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    postBuildPostHandler(prePostArgs);
                 }
             }
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/DLWPeppolConnector\\AxClass_TALDETORSendManualOutboundCustInvoicePaymentStatusUIBuilder.xpp", "Dynamics.AX.Application.TALDETORSendManualOutboundCustInvoicePaymentStatusUIBuilder::postBuild", 54u);
-                if (xwm_publisherScope01)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:TALDETORSendManualOutboundCustInvoicePaymentStatusUIBuilder.postBuild", 1, "ixsalio");
                 }
@@ -198,16 +198,16 @@ namespace Dynamics.AX.Application
             {
                 callStacks = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
             }
-            System.Collections.Generic.Stack<int> xwm_returnValue;
-            if (callStacks.TryGetValue(name, out xwm_returnValue))
+            System.Collections.Generic.Stack<int> returnValue;
+            if (callStacks.TryGetValue(name, out returnValue))
             {
-                return xwm_returnValue;
+                return returnValue;
             }
             else
             {
-                System.Collections.Generic.Stack<int> xwm_countStack = new System.Collections.Generic.Stack<int>();
-                callStacks.Add(name, xwm_countStack);
-                return xwm_countStack;
+                System.Collections.Generic.Stack<int> countStack = new System.Collections.Generic.Stack<int>();
+                callStacks.Add(name, countStack);
+                return countStack;
             }
         }
         void removeCallStack(string name)
@@ -237,32 +237,32 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static void callNextPostBuild(TALDETORSendManualOutboundCustInvoicePaymentStatusUIBuilder instance)
             {
-                System.Collections.Generic.Stack<int> xwm_instanceStack = instance.getCallStack("postBuild");
-                if (xwm_instanceStack != null && postBuildList != null && xwm_instanceStack.Count != 0)
+                System.Collections.Generic.Stack<int> instanceStack = instance.getCallStack("postBuild");
+                if (instanceStack != null && postBuildList != null && instanceStack.Count != 0)
                 {
-                    int xwm_i;
-                    if ((xwm_i = xwm_instanceStack.Peek()) < postBuildList.Count)
+                    int index;
+                    if ((index = instanceStack.Peek()) < postBuildList.Count)
                     {
                         // Skips wrappers whose registered type is neither this instance's type nor
                         // a base of it, so subclass-specific wrappers do not run for other types.
-                        while (xwm_i < postBuildTypeList.Count && instance.GetType().Equals(postBuildTypeList[xwm_i]) == false && instance.GetType().IsSubclassOf(postBuildTypeList[xwm_i]) == false)
+                        while (index < postBuildTypeList.Count && instance.GetType().Equals(postBuildTypeList[index]) == false && instance.GetType().IsSubclassOf(postBuildTypeList[index]) == false)
                         {
-                            xwm_i++;
+                            index++;
                         }
-                        if (xwm_i < postBuildList.Count)
+                        if (index < postBuildList.Count)
                         {
-                            TALDETORSendManualOutboundCustInvoicePaymentStatusUIBuilder.PostBuildHandler xwm_method = postBuildList[xwm_i];
-                            TALDETORSendManualOutboundCustInvoicePaymentStatusUIBuilder xwm_parameter0 = instance;
-                            xwm_instanceStack.Pop();
-                            xwm_instanceStack.Push(xwm_i + 1);
-                            xwm_method(xwm_parameter0);
+                            TALDETORSendManualOutboundCustInvoicePaymentStatusUIBuilder.PostBuildHandler handler = postBuildList[index];
+                            TALDETORSendManualOutboundCustInvoicePaymentStatusUIBuilder argument = instance;
+                            instanceStack.Pop();
+                            instanceStack.Push(index + 1);
+                            handler(argument);
                         }
                         else
                         {
                             // When no further wrapper matches, the counter is kept at the end
                             // index so that repeat calls also go straight to postBuildBody.
-                            xwm_instanceStack.Pop();
-                            xwm_instanceStack.Push(xwm_i);
+                            instanceStack.Pop();
+                            instanceStack.Push(index);
                             instance.postBuildBody();
                         }
                     }

@@ -244,8 +244,8 @@ namespace Dynamics.AX.Application
         [DebuggerHidden]
         public static TALDETORSendOutboundVendInvoiceRefusalController construct()
         {
-            bool __e_IK_0 = default;
-            return TALDETORSendOutboundVendInvoiceRefusalController.construct(__e_IK_0,true);
+            bool _loadFromSyslastValue = default;
+            return TALDETORSendOutboundVendInvoiceRefusalController.construct(_loadFromSyslastValue,true);
         }
 
         [DebuggerHidden]

@@ -96,22 +96,22 @@ namespace Dynamics.AX.Application
         /// </summary>
         public static void mainBody([System.Runtime.InteropServices.In] Args _args)
         {
-            bool xwm_publisherScope01 = false;
-            XppPrePostArgs xwm_prePostArgs = default(XppPrePostArgs);
+            bool publisherScopeEntered = false;
+            XppPrePostArgs prePostArgs = default(XppPrePostArgs);
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/DLWPeppolConnector\\AxClass_TALDETORVendorInvoiceSetNotProcessed.xpp", "Dynamics.AX.Application.TALDETORVendorInvoiceSetNotProcessed::main", 21u);
-                xwm_publisherScope01 = ManagedSessionState.EnterPublisherScope("class:TALDETORVendorInvoiceSetNotProcessed.main", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:TALDETORVendorInvoiceSetNotProcessed.main", 1, "ixsalio");
                 if (System.Object.ReferenceEquals(mainPreHandler, null) == false || System.Object.ReferenceEquals(mainPostHandler, null) == false)
                 {
-                    xwm_prePostArgs = new XppPrePostArgs(null);
+                    prePostArgs = new XppPrePostArgs(null);
                     if (System.Object.ReferenceEquals(mainPreHandler, null) == false)
                     {
-                        xwm_prePostArgs.addArg("_args", _args);
-                        mainPreHandler(xwm_prePostArgs);
+                        prePostArgs.addArg("_args", _args);
+                        mainPreHandler(prePostArgs);
                         // A pre handler may replace _args, so the value is read back before the
                         // record check.
-                        _args = (Args)xwm_prePostArgs.getArg("_args");
+                        _args = (Args)prePostArgs.getArg("_args");
                     }
                 }
                 TALDETORVendorInvoiceSetNotProcessed xppTypeInstance = new TALDETORVendorInvoiceSetNotProcessed();
@@ -119,27 +119,27 @@ namespace Dynamics.AX.Application
                 // what gets handed to the instance.
                 if (TrueFalseHelper.TrueFalse(_args) && TrueFalseHelper.TrueFalse(_args.record()) && _args.record().TableId == TALDETORInboundDocument.__k_TALDETORInboundDocumentId)
                 {
-                    Microsoft.Dynamics.Ax.Xpp.XppObjectBase xwm_variableInitialiser = FormDataUtil.getFormDataSource(_args.record());
-                    xppTypeInstance.formDataSource((FormDataSource)xwm_variableInitialiser);
+                    Microsoft.Dynamics.Ax.Xpp.XppObjectBase callerDataSource = FormDataUtil.getFormDataSource(_args.record());
+                    xppTypeInstance.formDataSource((FormDataSource)callerDataSource);
                     xppTypeInstance.run();
                 }
                 else
                 {
-                    System.Object[] xwm_parmXppArray = new System.Object[1];
-                    string xwm_variableInitialiser1 = LabelHelper.GetLabel("SYS", "@SYS27147");
-                    xwm_parmXppArray[0] = ((DictClass)new DictClass(PredefinedFunctions.classidget(xppTypeInstance, __k_TALDETORVendorInvoiceSetNotProcessedId))
+                    System.Object[] labelArgs = new System.Object[1];
+                    string errorLabel = LabelHelper.GetLabel("SYS", "@SYS27147");
+                    labelArgs[0] = ((DictClass)new DictClass(PredefinedFunctions.classidget(xppTypeInstance, __k_TALDETORVendorInvoiceSetNotProcessedId))
                         .VerifyKernelClass())
                         .Name();
                     // Throwing here means the post handler never runs for a rejected call.
-                    throw XppExceptions.Throw((int)Global.error(PredefinedFunctions.strfmt(xwm_variableInitialiser1, xwm_parmXppArray)));
+                    throw XppExceptions.Throw((int)Global.error(PredefinedFunctions.strfmt(errorLabel, labelArgs)));
                 }
                 // Post handlers see the final _args and only run after the instance has run
                 // without throwing.
                 if (System.Object.ReferenceEquals(mainPostHandler, null) == false)
                 {
-                    xwm_prePostArgs.setArg("_args", _args);
-                    xwm_prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    mainPostHandler(xwm_prePostArgs);
+                    prePostArgs.setArg("_args", _args);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    mainPostHandler(prePostArgs);
                 }
             }
             finally
@@ -147,7 +147,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/DLWPeppolConnector\\AxClass_TALDETORVendorInvoiceSetNotProcessed.xpp", "Dynamics.AX.Application.TALDETORVendorInvoiceSetNotProcessed::main", 21u);
                 // The publisher scope is left only if it was entered, so an exception before entry
                 // does not unbalance it.
-                if (xwm_publisherScope01)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:TALDETORVendorInvoiceSetNotProcessed.main", 1, "ixsalio");
                 }
@@ -163,7 +163,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethod]
         FormDataSource formDataSource([System.Runtime.InteropServices.In]FormDataSource _inboundDocument_ds, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.DefaultParameterValue(true)]bool useDefault)
         {
-            FormDataSource xwm_returnValue;
+            FormDataSource returnValue;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/DLWPeppolConnector\\AxClass_TALDETORVendorInvoiceSetNotProcessed.xpp", "Dynamics.AX.Application.TALDETORVendorInvoiceSetNotProcessed::formDataSource", 28u);
@@ -172,13 +172,13 @@ namespace Dynamics.AX.Application
                     _inboundDocument_ds = inboundDocument_ds;
                 }
                 inboundDocument_ds = _inboundDocument_ds;
-                xwm_returnValue = inboundDocument_ds;
+                returnValue = inboundDocument_ds;
             }
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/DLWPeppolConnector\\AxClass_TALDETORVendorInvoiceSetNotProcessed.xpp", "Dynamics.AX.Application.TALDETORVendorInvoiceSetNotProcessed::formDataSource", 28u);
             }
-            return xwm_returnValue;
+            return returnValue;
         }
 
         /// <summary>
@@ -213,16 +213,16 @@ namespace Dynamics.AX.Application
             {
                 callStacks = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
             }
-            System.Collections.Generic.Stack<int> xwm_returnValue;
-            if (callStacks.TryGetValue(name, out xwm_returnValue))
+            System.Collections.Generic.Stack<int> returnValue;
+            if (callStacks.TryGetValue(name, out returnValue))
             {
-                return xwm_returnValue;
+                return returnValue;
             }
             else
             {
-                System.Collections.Generic.Stack<int> xwm_countStack = new System.Collections.Generic.Stack<int>();
-                callStacks.Add(name, xwm_countStack);
-                return xwm_countStack;
+                System.Collections.Generic.Stack<int> countStack = new System.Collections.Generic.Stack<int>();
+                callStacks.Add(name, countStack);
+                return countStack;
             }
         }
         /// <summary>
@@ -265,20 +265,20 @@ namespace Dynamics.AX.Application
             {
                 // The top of the stack is the index of the next wrapper to run for the current
                 // call.
-                System.Collections.Generic.Stack<int> xwm_instanceStack = TALDETORVendorInvoiceSetNotProcessed.getMainCallStack();
-                if (xwm_instanceStack != null && mainList != null && xwm_instanceStack.Count != 0)
+                System.Collections.Generic.Stack<int> instanceStack = TALDETORVendorInvoiceSetNotProcessed.getMainCallStack();
+                if (instanceStack != null && mainList != null && instanceStack.Count != 0)
                 {
-                    int xwm_i;
+                    int index;
                     // Before invoking a wrapper, the stored index is moved past it, so its next
                     // call goes on to the following wrapper. Once the list is used up, or with no
                     // stack, mainBody runs.
-                    if ((xwm_i = xwm_instanceStack.Peek()) < mainList.Count)
+                    if ((index = instanceStack.Peek()) < mainList.Count)
                     {
-                        TALDETORVendorInvoiceSetNotProcessed.MainHandler xwm_method = mainList[xwm_i];
-                        Args xwm_parameter0 = arg0;
-                        xwm_instanceStack.Pop();
-                        xwm_instanceStack.Push(xwm_i + 1);
-                        xwm_method(xwm_parameter0);
+                        TALDETORVendorInvoiceSetNotProcessed.MainHandler handler = mainList[index];
+                        Args argument = arg0;
+                        instanceStack.Pop();
+                        instanceStack.Push(index + 1);
+                        handler(argument);
                     }
                     else
                     {
