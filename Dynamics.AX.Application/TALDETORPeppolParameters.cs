@@ -348,11 +348,10 @@ namespace Dynamics.AX.Application
                 xargs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 xargs.setReturnValue(_result);
                 __s_find_X_Post(xargs);
-                 object __rt_1 = CastHelper.ObjectToCommon(xargs.getReturnValue());
-                Common __rt_common = __rt_1 as Common;
-                if (__rt_common != null && __rt_common.GetType() != typeof(Common))
+                Common returnedRecord = CastHelper.ObjectToCommon(xargs.getReturnValue());
+                if (returnedRecord != null && returnedRecord.GetType() != typeof(Common))
                 {
-                    _result = (TALDETORPeppolParameters)__rt_common.GetMapTable();
+                    _result = (TALDETORPeppolParameters)returnedRecord.GetMapTable();
                 }
                 else
                 {
@@ -604,8 +603,8 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                object __rt_0 = this.debuggedObject.GetDebuggerDisplay("EInvoiceAttachment");
-                return (__rt_0!=null) ? new NoYes?((NoYes)(int)__rt_0) : null;
+                object value = this.debuggedObject.GetDebuggerDisplay("EInvoiceAttachment");
+                return (value!=null) ? new NoYes?((NoYes)(int)value) : null;
             }
             set
             {
@@ -665,8 +664,7 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    TableSystemFields __rt_0 = new TableSystemFields(debuggedObject);
-                    return __rt_0;
+                    return new TableSystemFields(debuggedObject);
                 }
             }
             
@@ -674,8 +672,7 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    TableExtensionFields __rt_1 = new TableExtensionFields(debuggedObject);
-                    return __rt_1;
+                    return new TableExtensionFields(debuggedObject);
                 }
             }
         }

@@ -180,7 +180,7 @@ namespace Dynamics.AX.Application {
                             }
                         }
                         finally {
-                            nint __temp_var_bvr_0 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.delprefix(__pos_tot);
+                            nint prefixPointer = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.delprefix(__pos_tot);
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.SetTryBlockLevelCount(__xpp_catch_block_level);
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ReplaceRetryCount(__xpp_catch_retry_count);
                         }

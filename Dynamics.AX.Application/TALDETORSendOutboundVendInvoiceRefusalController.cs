@@ -540,12 +540,12 @@ namespace Dynamics.AX.Application
                         {
                             TALDETORSendOutboundVendInvoiceRefusalController.main_Delegate func = TALDETORSendOutboundVendInvoiceRefusalControllerCoCHelper.mainList[iteratorDelegateIndex];
 
-                            Args __p0 = arg0;
+                            Args argument = arg0;
 
                             counterStack.Pop();
                             counterStack.Push(iteratorDelegateIndex + 1);
 
-                            func(__p0);
+                            func(argument);
                             return;
                         }
 
@@ -577,12 +577,12 @@ namespace Dynamics.AX.Application
                         {
                             TALDETORSendOutboundVendInvoiceRefusalController.construct_Delegate func = TALDETORSendOutboundVendInvoiceRefusalControllerCoCHelper.constructList[iteratorDelegateIndex];
 
-                            bool __p0 = arg0;
+                            bool argument = arg0;
 
                             counterStack.Pop();
                             counterStack.Push(iteratorDelegateIndex + 1);
 
-                            return func(__p0);
+                            return func(argument);
                         }
 
                         // Execute the base implementation.
